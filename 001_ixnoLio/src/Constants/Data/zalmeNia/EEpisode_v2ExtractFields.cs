@@ -1,0 +1,75 @@
+namespace ixnoLio.Constants.Data.zalmeNia
+{
+    /// <summary>
+    /// Extract layout of a version 2 episode. Positions 0 to 58 match EEpisode_v2Fields, and the
+    /// encrypted names follow at 59 and 60. From EpisodeStartModeOther at 13 onward, values differ
+    /// from the version 1 layouts, so version 1 and version 2 positions are not interchangeable.
+    /// </summary>
+    public enum EEpisode_v2ExtractFields
+    {
+        EpisodeID,
+        EpisodeIdentifier,
+        FacilityID,
+        FacilityIdentifier,
+        PatientID,
+        PatientIdentifier,
+        EpisodeStatusID,
+        ReferralDate,
+        ReferralSource,
+        ReferralSourceOther,
+        CancerPain,
+        EpisodeStartDate,
+        EpisodeStartMode,
+        EpisodeStartModeOther,
+        Flag_NZ_FundedACC,
+        Flag_DVAPreviouslyServing,
+        Flag_DVAClient,
+        Flag_CompensationCase,
+        CompensationCaseType,
+        CompensationOtherDetail,
+        EncryptedCompensationInsurer,
+        EncryptedCompensationClaimNumber,
+        EncryptedCompensationCaseManager,
+        PainSource,
+        PainSourceOtherDetail,
+        PainDuration,
+        Flag_CMHeartCirculation,
+        Flag_CMCholesterol,
+        Flag_CMRespiratory,
+        Flag_CMDiabetes,
+        Flag_CMDigestive,
+        Flag_CMLiverKidneyPancreas,
+        Flag_CMMentalHealth,
+        Flag_CMPTSD,
+        Flag_CMAnxiety,
+        ComorbiditiesMentalHealthOther,
+        Flag_CMArthritis,
+        Flag_CMMuscle,
+        Flag_CMNeurological,
+        Flag_CMThyroid,
+        Flag_CMBloodPressure,
+        Flag_CMDepression,
+        Flag_CMCancer,
+        Flag_CMOther,
+        ComorbiditiesOther,
+        EpisodeEndDate,
+        EpisodeEndMode,
+        EpisodeEndModeOther,
+        Flag_Archived,
+        Flag_Deleted,
+        Flag_PreviouslyAttended,
+        Flag_PedHealthProblemChronicDisease,
+        Flag_PedHealthProblemMental,
+        Flag_PedHealthProblemCancer,
+        Flag_PedDisabilitySight,
+        Flag_PedDisabilityHearing,
+        Flag_PedDisabilityIntellectual,
+        Flag_PedDisabilityPhysical,
+        PedHealthConditionsAndDisabilityOther,
+        /// <summary>
+        /// Extract-only columns, following PedHealthConditionsAndDisabilityOther at 58.
+        /// </summary>
+        EncryptedGivenNames,
+        EncryptedFamilyNames,
+    }
+}

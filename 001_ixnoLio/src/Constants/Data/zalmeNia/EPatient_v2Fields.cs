@@ -1,0 +1,50 @@
+namespace ixnoLio.Constants.Data.zalmeNia {
+	public enum EPatient_v2Fields : int {
+		PatientID,
+		PatientIdentifier,
+		FacilityIdentifier,
+		FacilityID,
+		EncryptedTitle,
+		EncryptedFamilyNames,
+		EncryptedGivenNames,
+		DateOfBirth,
+		StatisticalLinkageKey,
+		Sex,
+		StateOrProvince,
+		Postcode,
+		CountryOfBirth,
+		CountryOfBirthOther,
+		InterpreterLanguage,
+		Flag_RequireInterpreter,
+		Flag_CommunicationAssist,
+		Flag_HearingSightImpaired,
+		/// <summary>
+		/// A single IndigenousStatus column at 18 takes the place of the four EPatient_v1Fields
+		/// indigenous flags. Every later member sits 3 lower than there, for example
+		/// Flag_NZ_EthnicityEuropean at 19 against 22.
+		/// </summary>
+		IndigenousStatus,
+		Flag_NZ_EthnicityEuropean,
+		Flag_NZ_EthnicitySamoan,
+		Flag_NZ_EthnicityTongan,
+		Flag_NZ_EthnicityChinese,
+		Flag_NZ_EthnicityMaori,
+		Flag_NZ_EthnicityCookIslands,
+		Flag_NZ_EthnicityNiuean,
+		Flag_NZ_EthnicityIndian,
+		Flag_NZ_EthnicityNotStated,
+		Flag_NZ_EthnicityOther,
+		NZ_EthnicityOther,
+		EncryptedAddressStreet,
+		EncryptedAddressSuburb,
+		EncryptedPhoneHome,
+		EncryptedPhoneWork,
+		EncryptedPhoneMobile,
+		EncryptedEmail,
+		EncryptedCarerEmail,
+		Urgency,
+		Flag_Archived,
+		Flag_Deleted,
+		Flag_PedIntellectualDisability,
+	}
+}

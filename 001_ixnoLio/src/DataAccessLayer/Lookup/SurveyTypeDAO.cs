@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using ixnoLio.DataSystem.Collections;
+using ixnoLio.DataSystem.DataAccessLayer;
+using ixnoLio.Constants;
+using ixnoLio.Session;
+using ixnoLio.DataSystem.BusinessAccessLayer;
+using ixnoLio.QuestionnaireSystem.Utilities;
+using log4net;
+using ixnoLio.Exceptions;
+using ixnoLio.Connection.Database;
+
+
+namespace ixnoLio.DataAccessLayer.Lookup
+{
+    /// <summary>
+    /// Survey type lookup. The base class reads from the table that _tableName names; this override
+    /// changes only the table and the code set query.
+    /// </summary>
+    class SurveyTypeDAO: CodeSetValueDAO
+    {
+
+        #region Private Properties - Protected Overrides
+
+        protected override string _tableName
+        {
+            get
+            {
+                return DatatableNames.SurveyTypeDatatable;
+            }
+        }
+
+        #endregion
+
+        #region Public Methods - Overrides
+
+        /// <summary>
+        /// Returns null for every codeSetID, so callers must test for null before iterating.
+        /// </summary>
+        public override  List<Model> getByCodeSetID(int codeSetID, bool pCloseConnection = true)
+        {
+            return null;
+        }
+
+        #endregion
+
+    }
+}

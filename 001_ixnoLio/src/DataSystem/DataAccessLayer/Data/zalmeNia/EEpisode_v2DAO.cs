@@ -1,0 +1,160 @@
+using System;
+using System.Data.Common;
+using ixnoLio.Connection.Database;
+using ixnoLio.Constants;
+using ixnoLio.Constants.Data.zalmeNia;
+using ixnoLio.Constants.Extract;
+using ixnoLio.Constants.Extract.zalmeNia.Episode;
+using ixnoLio.DataSystem.BusinessAccessLayer;
+using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
+using ixnoLio.Constants.Data.zalmeNia.Extract;
+
+namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
+{
+    /// <summary>
+    /// Episode DAO bound to the version 2 episode table. Each related-table override below names a
+    /// version 2 table, so joins never mix versions.
+    /// </summary>
+    internal class EEpisode_v2DAO : EEpisodeDAO
+    {
+        #region Implementation of DandyDao
+
+        protected override String _tableName
+        {
+            get { return DatatableNames.EEpisode_v2Datatable; }
+        }
+
+        protected override Enum dbFields
+        {
+            get { return EEpisode_v2Fields.EpisodeID; }
+        }
+
+        protected override String modelName
+        {
+            get { return "Data.zalmeNia.EEpisode_v2"; }
+        }
+
+        protected override bool _isAutonumber
+        {
+            get { return true; }
+        }
+
+        protected override FileExtractorHandler _fileExtractorManager
+        {
+            get { return new EEpisode_v2ExtractorHandler(); }
+        }
+
+        /// <summary>
+        /// These overrides name the related tables that EEpisodeDAO uses. Keep all of them on
+        /// version 2 to match _tableName.
+        /// </summary>
+        protected override String _PatientDatatable
+        {
+            get {return DatatableNames.EPatient_v2Datatable;}
+        }
+
+        protected override String _EpisodeDatatable
+        {
+            get { return DatatableNames.EEpisode_v2Datatable; }
+        }
+
+        protected override String _PathwayDatatable
+        {
+            get { return DatatableNames.EPathway_v2Datatable; }
+        }
+
+        protected override String _ServiceEventDatatable
+        {
+            get { return DatatableNames.EServiceEvent_v2Datatable; }
+        }
+
+        protected override String _AdultSurveyDatatable
+        {
+            get { return DatatableNames.EAdultSurvey_v2Datatable; }
+        }
+
+        protected override String _PedSurveyDatatable
+        {
+            get { return DatatableNames.EPedSurvey_v2Datatable; }
+        }
+
+        protected override String _CarerImpactSurveyDatatable
+        {
+            get { return DatatableNames.ECarerImpactSurvey_v2Datatable; }
+        }
+
+        /// <summary>
+        /// Maps one row onto EEpisodeExtract_v2 and reads the column whose ordinal equals each
+        /// EEpisode_v2ExtractFields value. The select that feeds it must therefore emit columns in
+        /// that enum order. Non-null Double values are stored as decimal.
+        /// </summary>
+        protected override Model read_extract(DbDataReader reader)
+        {
+            var retVal = new EEpisodeExtract_v2();
+            foreach (object fieldObject in Enum.GetValues(enumType: typeof(EEpisode_v2ExtractFields)))
+            {
+                String key = Enum.GetName(enumType: typeof(EEpisode_v2ExtractFields), value: fieldObject);
+
+                if (reader.GetValue((int)fieldObject) != DBNull.Value)
+                {
+                    object retValue = reader.GetValue((int)fieldObject);
+                    switch (Type.GetTypeCode(type: retValue.GetType()))
+                    {
+                        case TypeCode.DateTime:
+                            retVal.WriteProperty(prop: key, value: (DateTime)retValue);
+                            break;
+                        case TypeCode.Int32:
+                            retVal.WriteProperty(prop: key, value: (int)retValue);
+                            break;
+                        case TypeCode.Int16:
+                            retVal.WriteProperty(prop: key, value: (Int16)retValue);
+                            break;
+                        case TypeCode.Double:
+                            retVal.WriteProperty(prop: key, value: Convert.ToDecimal(value: retValue));
+                            break;
+                        default:
+                            retVal.WriteProperty(prop: key, value: retValue);
+                            break;
+                    }
+                }
+                else
+                {
+                    // For a null column, a property that already reads non-null gets a
+                    // placeholder: DateTime.MinValue, an empty string, false, or -5. For example,
+                    // an Int16 property holding 0 becomes -5 when its column is null. A property
+                    // reading null stays null.
+                    if (retVal.ReadProperty(prop: key) != null)
+                    {
+                        switch (Type.GetTypeCode(type: retVal.ReadProperty(prop: key).GetType()))
+                        {
+                            case TypeCode.DateTime:
+                                retVal.WriteProperty(prop: key, value: DateTime.MinValue);
+                                break;
+                            case TypeCode.String:
+                                retVal.WriteProperty(prop: key, value: "");
+                                break;
+                            case TypeCode.Boolean:
+                                retVal.WriteProperty(prop: key, value: false);
+                                break;
+                            case TypeCode.Double:
+                                retVal.WriteProperty(prop: key, value: Convert.ToDouble(value: -5));
+                                break;
+                            case TypeCode.Decimal:
+                                retVal.WriteProperty(prop: key, value: Convert.ToDecimal(value: -5));
+                                break;
+                            case TypeCode.Int16:
+                                retVal.WriteProperty(prop: key, value: Convert.ToInt16(value: -5));
+                                break;
+                            case TypeCode.Int32:
+                                retVal.WriteProperty(prop: key, value: -5);
+                                break;
+                        }
+                    }
+                }
+            }
+
+            return retVal;
+        }
+        #endregion
+    }
+}
