@@ -5,7 +5,6 @@ using System.Xml;
 using System.Security.Cryptography;
 using ixnoLio.Utilities;
 using ixnoLio.Session;
-using ixnoLio.Exceptions;
 using ixnoLio.Constants;
 using log4net;
 using System.Data.SqlServerCe;
@@ -465,7 +464,7 @@ namespace ixnoLio.Connection
             else
             {
                 // Server Type = Compact
-                if (!string.IsNullOrEmpty(_sqlcepassword))
+                if (_sqlcepassword != null)
                 {
                     AddChildElement(doc, root, "sqlcepassword", CryptoUtilities.Encrypt(_sqlcepassword));
                 }

@@ -20,6 +20,26 @@ namespace ixnoLio.Constants
         }
 
         /// <summary>
+        /// Stored in place of a key. A phase's AssessmentEndID holds INVALID_KEY when the phase
+        /// ends with the patient's death and has no end assessment, and FORCE_REGENERATE when it
+        /// ends on the episode end date without one (PEpisodeHelper writes the same -4 and -2).
+        /// </summary>
+        public struct Default
+        {
+            public const int INVALID_KEY = -4;
+            public const int FORCE_REGENERATE = -2;
+        }
+
+        /// <summary>
+        /// Joins the parts of a generated data identifier. "TEST_RENRATRA_IMPORT" is 20
+        /// characters, the longest patient identifier the data set takes.
+        /// </summary>
+        public struct Seperator
+        {
+            public const string DATAIDENTIFIER = "_";
+        }
+
+        /// <summary>
         /// Most code sets use -1 for None. Check each set before assuming this, since several below
         /// use -5 or 0.
         /// </summary>

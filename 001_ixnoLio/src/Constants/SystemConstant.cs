@@ -10,6 +10,11 @@ namespace ixnoLio.Constants
     /// </summary>
     public static class SystemConstant
     {
+        public static class Enum
+        {
+            public const int UNINITIALIZED = -1;
+        }
+
         /// <summary>
         /// NotDefined = 0 is default(DataSetVersion), so an unset field reads as NotDefined rather
         /// than as a real version.
@@ -94,6 +99,15 @@ namespace ixnoLio.Constants
             None        = 0,
             And         = 1,
             Or          = 2
+        }
+
+        /// <summary>
+        /// Values of the 0/1 flag columns such as Flag_Deleted, Flag_Archived and Flag_Extract.
+        /// </summary>
+        public enum Is
+        {
+            False       = 0,
+            True        = 1
         }
 
         public enum PatientSearchType

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using ixnoLio.Connection;
 using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
-using ixnoLio.DataSystem.BusinessAccessLayer.Core;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
@@ -330,7 +330,7 @@ namespace ixnoLio.epiCentreSystem
 
                             // An end assessment with an undefined phase type takes the phase's own
                             // type.
-                            if (endAssessment.PhaseType == (int) PhaseType.Undefined)
+                            if (endAssessment.PhaseType == (int) PhaseTypeEnum.Select)
                             {
                                 endAssessment.PhaseType = Phase.PhaseType;
                                 flag &= PAssessmentManager.update(endAssessment, true);
@@ -338,7 +338,7 @@ namespace ixnoLio.epiCentreSystem
 
                             // An end assessment of Unknown type is deleted, and the phase stores
                             // -4 in place of its ID.
-                            if (endAssessment.PhaseType == (int)PhaseType.Unknown)
+                            if (endAssessment.PhaseType == (int)DataSystem.BusinessAccessLayer.FieldMaps._codeSetIsNotValid)
                             {
                                 Phase.AssessmentEndID = -4;
                                 flag &= PAssessmentManager.delete(endAssessment.AssessmentID, true);
@@ -367,7 +367,7 @@ namespace ixnoLio.epiCentreSystem
                         if (PEpisodeHelper.isPatientDead(Ep))
                         {
                             LastPhase.AssessmentEndID = -4;
-                            LastPhase.PhaseEndReason = (int)PhaseEndReason.PatientOutcome;
+                            LastPhase.PhaseEndReason = (int)PhaseEndReasonEnum.Death;
                             flag &= PPhaseManager.update(LastPhase, true);
                         }
                         else
@@ -389,12 +389,12 @@ namespace ixnoLio.epiCentreSystem
                                     if (lastAssessment.AssessmentDate.Date == Ep.EpisodeEndDate)
                                     {
                                         LastPhase.AssessmentEndID = lastAssessment.AssessmentID;
-                                        LastPhase.PhaseEndReason = (int)PhaseEndReason.PhaseCompleted;
+                                        LastPhase.PhaseEndReason = (int)PhaseEndReasonEnum.Discharge;
                                     }
                                     else
                                     {
                                         LastPhase.AssessmentEndID = -2;
-                                        LastPhase.PhaseEndReason = (int)PhaseEndReason.PhaseCompleted;
+                                        LastPhase.PhaseEndReason = (int)PhaseEndReasonEnum.Discharge;
                                     }
 
                                     flag &= PPhaseManager.update(LastPhase, true);
@@ -416,12 +416,12 @@ namespace ixnoLio.epiCentreSystem
                                 if (endAssessment != null && endAssessment.AssessmentDate.Date == Ep.EpisodeEndDate)
                                 {
                                     LastPhase.AssessmentEndID = endAssessment.AssessmentID;
-                                    LastPhase.PhaseEndReason = (int)PhaseEndReason.PhaseCompleted;
+                                    LastPhase.PhaseEndReason = (int)PhaseEndReasonEnum.Discharge;
                                 }
                                 else
                                 {
                                     LastPhase.AssessmentEndID = -2;
-                                    LastPhase.PhaseEndReason = (int)PhaseEndReason.PhaseCompleted;
+                                    LastPhase.PhaseEndReason = (int)PhaseEndReasonEnum.Discharge;
                                 }
 
                                 flag &= PPhaseManager.update(LastPhase, true);

@@ -415,7 +415,7 @@ namespace epiCentre.Forms
                 if (validatePageChange())
                 {
                     cleanScreen();
-                    SessionHandler.CurrentForm = Page.PatientMain;
+                    SessionHandler.CurrentForm = Page.Patients;
                     Form frmPatient;
 
                     if (SessionHandler.Facility.DataSystemID == 3) //3 is zalmeNia
@@ -443,7 +443,7 @@ namespace epiCentre.Forms
             }
             else
             {
-                SessionHandler.CurrentForm = Page.ReportMain;
+                SessionHandler.CurrentForm = Page.Report;
                 Form frmReport = new frmPReport();
                 frmReport.MdiParent = this;
                 frmReport.Dock = DockStyle.Fill;
@@ -465,7 +465,7 @@ namespace epiCentre.Forms
                 else
                 {
                     this.Icon = Resources.zalmeNia_icon;
-                    SessionHandler.CurrentForm = Page.SurveyMain;
+                    SessionHandler.CurrentForm = Page.Questionnaires;
                     Form frmSurvey = new frmSurveys();
                     frmSurvey.MdiParent = this;
                     frmSurvey.Dock = DockStyle.Fill;
@@ -483,7 +483,7 @@ namespace epiCentre.Forms
                 if (validatePageChange())
                 {
                     cleanScreen();
-                    SessionHandler.CurrentForm = Page.UserMain;
+                    SessionHandler.CurrentForm = Page.Users;
                     Form frmUser = new frmUser();
                     frmUser.MdiParent = this;
                     frmUser.Dock = DockStyle.Fill;
@@ -501,7 +501,7 @@ namespace epiCentre.Forms
                 if (validatePageChange())
                 {
                     cleanScreen();
-                    SessionHandler.CurrentForm = Page.FacilitySettingsMain;
+                    SessionHandler.CurrentForm = Page.Facilities;
                     Form frmFacility = new frmFacility();
                     frmFacility.MdiParent = this;
                     frmFacility.Dock = DockStyle.Fill;
@@ -617,7 +617,7 @@ namespace epiCentre.Forms
         /// </summary>
         private void CountQuestionnairesToFollowUp()
         {
-            SurveyScheduleFilter filter = new SurveyScheduleFilter { CompletedStatus = new List<SurveyCompletedStatus> { SurveyCompletedStatus.Unanswered } };
+            SurveyScheduleFilter filter = new SurveyScheduleFilter { CompletedStatus = new List<SurveyCompletedStatus> { SurveyCompletedStatus.AwaitingResponse } };
             int count = ESurveyScheduleManager.count(filter);
 
             lblNumberQuestionnaireFollowup.Text = count.ToString();
@@ -629,7 +629,7 @@ namespace epiCentre.Forms
         /// </summary>
         private void CountPostDischargeQuestionnairesToSend()
         {
-            SurveyScheduleFilter filter = new SurveyScheduleFilter { SentStatus = SurveySentStatus.ToBeSent, Category = SurveyCategories.Posts_Episodes };
+            SurveyScheduleFilter filter = new SurveyScheduleFilter { SentStatus = SurveySentStatus.DoItLater, Category = SurveyCategories.EpisodeFollowUp };
             int count = ESurveyScheduleManager.count(filter);
 
             lblCountPostDischargeToSend.Text = count.ToString();
@@ -987,7 +987,7 @@ namespace epiCentre.Forms
         /// </summary>
         private void RefreshQuestionnaireToFollowup()
         {
-            SurveyScheduleFilter filter = new SurveyScheduleFilter { CompletedStatus = new List<SurveyCompletedStatus> { SurveyCompletedStatus.Unanswered } };
+            SurveyScheduleFilter filter = new SurveyScheduleFilter { CompletedStatus = new List<SurveyCompletedStatus> { SurveyCompletedStatus.AwaitingResponse } };
             List<SurveySchedule> listSurveySchedule = ESurveyScheduleManager.search(filter);
             this.grdQuestFollowUp.DataSource = listSurveySchedule;
 
@@ -1196,12 +1196,12 @@ namespace epiCentre.Forms
         /// <param name="lCurrentSurveySchedule"></param>
         private void QuestionnairePostDischargeDismiss(SurveySchedule lCurrentSurveySchedule)
         {
-            lCurrentSurveySchedule.Derived_SentStatusID = (int)SurveySentStatus.Dimissed;
-            lCurrentSurveySchedule.PatientSurveySentStatusID = (int)SurveySentStatus.Dimissed;
+            lCurrentSurveySchedule.Derived_SentStatusID = (int)SurveySentStatus.Cancelled;
+            lCurrentSurveySchedule.PatientSurveySentStatusID = (int)SurveySentStatus.Cancelled;
             if (SessionHandler.Facility.Flag_IsPediatrics == 1)
             {
-                lCurrentSurveySchedule.CarerImpactSurveySentStatusID = (int)SurveySentStatus.Dimissed;
-                lCurrentSurveySchedule.CarerSurveySentStatusID = (int)SurveySentStatus.Dimissed;
+                lCurrentSurveySchedule.CarerImpactSurveySentStatusID = (int)SurveySentStatus.Cancelled;
+                lCurrentSurveySchedule.CarerSurveySentStatusID = (int)SurveySentStatus.Cancelled;
             }
 
 
@@ -1271,7 +1271,7 @@ namespace epiCentre.Forms
         /// </summary>
         private void RefreshQuestionnairePostDischarge()
         {
-            SurveyScheduleFilter filter = new SurveyScheduleFilter { Category = SurveyCategories.Posts_Episodes, SentStatus = SurveySentStatus.ToBeSent };
+            SurveyScheduleFilter filter = new SurveyScheduleFilter { Category = SurveyCategories.EpisodeFollowUp, SentStatus = SurveySentStatus.DoItLater };
             List<SurveySchedule> listSurveySchedule = ESurveyScheduleManager.search(filter);
             this.grdQuestPostDischarge.DataSource = listSurveySchedule;
         }
@@ -1571,12 +1571,12 @@ namespace epiCentre.Forms
             {
                 SurveySchedule lCurrentSurveySchedule = ESurveyScheduleManager.getByID(lReminderTableItem.SurveyScheduleID);
 
-                lCurrentSurveySchedule.Derived_SentStatusID = (int)SurveySentStatus.Dimissed;
-                lCurrentSurveySchedule.PatientSurveySentStatusID = (int)SurveySentStatus.Dimissed;
+                lCurrentSurveySchedule.Derived_SentStatusID = (int)SurveySentStatus.Cancelled;
+                lCurrentSurveySchedule.PatientSurveySentStatusID = (int)SurveySentStatus.Cancelled;
                 if (SessionHandler.Facility.Flag_IsPediatrics == 1)
                 {
-                    lCurrentSurveySchedule.CarerImpactSurveySentStatusID = (int)SurveySentStatus.Dimissed;
-                    lCurrentSurveySchedule.CarerSurveySentStatusID = (int)SurveySentStatus.Dimissed;
+                    lCurrentSurveySchedule.CarerImpactSurveySentStatusID = (int)SurveySentStatus.Cancelled;
+                    lCurrentSurveySchedule.CarerSurveySentStatusID = (int)SurveySentStatus.Cancelled;
                 }
 
                 ESurveyScheduleManager.update(lCurrentSurveySchedule);
@@ -1807,7 +1807,7 @@ namespace epiCentre.Forms
             tblFooter.Show();
 
             Init_Counters();
-            SessionHandler.CurrentForm = Page.Main;
+            SessionHandler.CurrentForm = Page.Intro;
             this.OpenIntro();
         }
 
@@ -1840,7 +1840,7 @@ namespace epiCentre.Forms
             updateToolStripMenu.Visible = false;
 
             mnuMain.Show();
-            SessionHandler.CurrentForm = Page.Main;
+            SessionHandler.CurrentForm = Page.Intro;
             this.OpenIntro();
         }
 

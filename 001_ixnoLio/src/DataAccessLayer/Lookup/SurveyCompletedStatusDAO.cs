@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ixnoLio.DataSystem.Collections;
 using ixnoLio.DataSystem.DataAccessLayer;
 using ixnoLio.Constants;
 using ixnoLio.Session;

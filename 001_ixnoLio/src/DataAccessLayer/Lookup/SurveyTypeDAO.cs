@@ -1,12 +1,9 @@
 using System.Collections.Generic;
-using ixnoLio.DataSystem.Collections;
 using ixnoLio.DataSystem.DataAccessLayer;
 using ixnoLio.Constants;
 using ixnoLio.Session;
 using ixnoLio.DataSystem.BusinessAccessLayer;
-using ixnoLio.QuestionnaireSystem.Utilities;
 using log4net;
-using ixnoLio.Exceptions;
 using ixnoLio.Connection.Database;
 
 

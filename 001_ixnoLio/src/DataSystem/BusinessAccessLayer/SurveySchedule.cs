@@ -168,14 +168,14 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer
             // The derived status is checked first. On an adult schedule it shares storage with the
             // patient status, so the next check no longer matches. In this class the two fields
             // are converted independently.
-            if (this.Derived_CompletedStatusID == (int)AES.QUESTIONNAIRE_COMPLETED)
-            { this.Derived_CompletedStatusID = (int)AES.QUESTIONNAIRE_FOLLOWUP_REQUIRED; }
-            if (this.PatientSurveyCompletedStatusID == (int)AES.QUESTIONNAIRE_COMPLETED)
-            { this.PatientSurveyCompletedStatusID = (int)AES.QUESTIONNAIRE_FOLLOWUP_REQUIRED; }
-            if (this.CarerSurveyCompletedStatusID == (int)AES.QUESTIONNAIRE_COMPLETED)
-            { this.CarerSurveyCompletedStatusID = (int)AES.QUESTIONNAIRE_FOLLOWUP_REQUIRED; }
-            if (this.CarerImpactSurveyCompletedStatusID == (int)AES.QUESTIONNAIRE_COMPLETED)
-            { this.CarerImpactSurveyCompletedStatusID = (int)AES.QUESTIONNAIRE_FOLLOWUP_REQUIRED; }
+            if (this.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
+            { this.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp; }
+            if (this.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
+            { this.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp; }
+            if (this.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
+            { this.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp; }
+            if (this.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
+            { this.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp; }
 
             // Runs after all changes, so if the update throws, this object keeps the new statuses.
             BusinessLogicLayer.Data.zalmeNia.ESurveyScheduleManager.update(this);

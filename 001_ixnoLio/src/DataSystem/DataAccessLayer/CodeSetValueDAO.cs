@@ -15,7 +15,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer {
     /// </summary>
     internal class CodeSetValueDAO : ModelDAO {
         protected override string _tableName { get { return DatatableNames.CodeSetValueDatatable; } }
-        protected override Enum dbFields { get { return Common.CodeSetValueFields.Code; } }
+        protected override Enum dbFields { get { return Constants.Data.Common.CodeSetValueFields.Code; } }
 
         protected override string modelName {
             get { return "CodeSetValue"; }
@@ -54,7 +54,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer {
     /// </summary>
     public class DocumentDAO : ModelDAO{
 		protected override string _tableName{get{return DatatableNames.DocumentDatatable;}}
-		protected override Enum dbFields {get {return Common.DocumentFields.DocumentID;}}
+		protected override Enum dbFields {get {return Constants.Data.Common.DocumentFields.DocumentID;}}
 		protected override string modelName {get{return "Document";}}
 		protected override bool _isAutonumber {get{return true;}}
 

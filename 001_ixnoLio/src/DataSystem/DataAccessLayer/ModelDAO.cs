@@ -921,6 +921,14 @@ namespace ixnoLio.DataSystem.DataAccessLayer
         #region Utilitaires
 
         /// <summary>
+        /// Column name of a Fields enum member: the member name.
+        /// </summary>
+        protected string getFieldName(Enum pField)
+        {
+            return Enum.GetName(pField.GetType(), pField);
+        }
+
+        /// <summary>
         /// Initialize a sql query resource
         /// </summary>
         protected void initializeDatabase(bool pSkipConnection = false, bool pSkipCommand = false)
@@ -937,13 +945,13 @@ namespace ixnoLio.DataSystem.DataAccessLayer
                 // value falls back to SQL Server.
                 switch (_ForcedDbType == DbTypeEnum.None ? (DbTypeEnum)ConfigurationFileSettings.DbType : _ForcedDbType)
                 {
-                    case DbTypeEnum.SQLSERVER:
+                    case DbTypeEnum.SQLServer:
                         sqlCommand = new SqlCommand();
                         break;
-                    case DbTypeEnum.COMPACTSQLSERVER:
+                    case DbTypeEnum.SQLCompact:
                         sqlCommand = new SqlCeCommand();
                         break;
-                    case DbTypeEnum.ACCESS:
+                    case DbTypeEnum.OleDb:
                         sqlCommand = new OleDbCommand();
                         break;
                     default:

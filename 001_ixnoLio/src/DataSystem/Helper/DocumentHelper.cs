@@ -5,7 +5,6 @@ using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.Constants;
 using ixnoLio.Session;
-using ixnoLio.Logging;
 using log4net;
 
 namespace ixnoLio.DataSystem.Helper

@@ -10,7 +10,6 @@ using ixnoLio.Constants;
 using ixnoLio.DataSystem.Errors;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
-using ixnoLio.Communications;
 
 namespace ixnoLio.DataSystem.Helper
 {

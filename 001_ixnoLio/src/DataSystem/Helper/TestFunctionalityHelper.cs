@@ -6,6 +6,7 @@ namespace ixnoLio.DataSystem.Helper
     using System.Diagnostics;
     using ixnoLio.Connection.Database;
     using ixnoLio.Constants;
+    using ixnoLio.DataSystem.BusinessAccessLayer;
     using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
     using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
     using ixnoLio.DataSystem.Helper.RENRATRA;
@@ -47,14 +48,14 @@ namespace ixnoLio.DataSystem.Helper
                 // The identifier joins "TEST", "RENRATRA" and "IMPORT" with the data identifier
                 // separator.
                 lp.PatientIdentifier = "TEST" + CodeSetConstants.Seperator.DATAIDENTIFIER + "RENRATRA" + CodeSetConstants.Seperator.DATAIDENTIFIER + "IMPORT";
-                lp.Sex = CodeSetConstants.Sex.SEX_UNDEFINED;
+                lp.Sex = FieldMaps._codeSetIsNotValid;
                 lp.DateOfBirth = DateTime.MinValue;
-                lp.StateOrProvince = CodeSetConstants.state.UNDEFINED;
+                lp.StateOrProvince = FieldMaps._codeSetIsNotValid;
                 lp.Postcode = "2500";
-                lp.CountryOfBirth = CodeSetConstants.CountryOfBirth.UNDEFINED;
-                lp.PreferredLanguage = CodeSetConstants.PreferredLanguage.UNDEFINED;
-                lp.IndigenousStatus = CodeSetConstants.IndigenousStatus.UNDEFINED;
-                lp.Diagnosis = CodeSetConstants.PrimaryCancerDiagnosis.UNDEFINED;
+                lp.CountryOfBirth = FieldMaps._codeSetIsNotValid;
+                lp.PreferredLanguage = FieldMaps._codeSetIsNotValid;
+                lp.IndigenousStatus = FieldMaps._codeSetIsNotValid;
+                lp.Diagnosis = FieldMaps._codeSetIsNotValid;
 
 
 
@@ -71,8 +72,8 @@ namespace ixnoLio.DataSystem.Helper
 
                 pep.TeamID = CodeSetConstants.Default.INVALID_KEY;
                 pep.TeamIdentifier = "";
-                pep.EpisodeType = CodeSetConstants.EpisodeType.UNDEFINED;
-                pep.ReferralSource = CodeSetConstants.ReferralSource.UNDEFINED;
+                pep.EpisodeType = FieldMaps._codeSetIsNotValid;
+                pep.ReferralSource = FieldMaps._codeSetIsNotValid;
                 pep.ReferralDate = DateTime.MinValue;
                 pep.FirstContactDate = DateTime.MinValue;
                 pep.ReadyForCareDate = DateTime.MinValue;
@@ -80,13 +81,13 @@ namespace ixnoLio.DataSystem.Helper
                 // so that it is unlikely that an assessment taken right 
                 // before the deletion process will be saved
                 pep.EpisodeStartDate = DateTime.Now.AddMinutes(-5);
-                pep.EpisodeStartMode = CodeSetConstants.EpisodeStartMode.UNDEFINED;
-                pep.EpisodeStartAccomodation = CodeSetConstants.LocaleType.None;
+                pep.EpisodeStartMode = FieldMaps._codeSetIsNotValid;
+                pep.EpisodeStartAccomodation = FieldMaps._errorMissingField;
                 pep.EndDateUpdated = false;
                 pep.EpisodeEndDate = DateTime.MinValue;
-                pep.EpisodeEndMode = CodeSetConstants.EpisodeEndMode.UNDEFINED;
-                pep.PlaceOfDeath = CodeSetConstants.LocaleType.None;
-                pep.EpisodeEndAccomodation = CodeSetConstants.LocaleType.None;
+                pep.EpisodeEndMode = FieldMaps._codeSetIsNotValid;
+                pep.PlaceOfDeath = FieldMaps._errorMissingField;
+                pep.EpisodeEndAccomodation = FieldMaps._errorMissingField;
                 PEpisodeManager.insert(ref pep, true);
 
                 PAssessment_v3 p = new PAssessment_v3();
@@ -94,27 +95,27 @@ namespace ixnoLio.DataSystem.Helper
                 // assessment lies inside the episode.
                 p.AssessmentDate = DateTime.Now.AddMinutes(-2);
                 p.PhaseType = 1;
-                p.RUGEating = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
-                p.RUGMobility = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
-                p.RUGToileting = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
-                p.RUGTransfer = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
+                p.RUGEating = FieldMaps._codeSetIsNotValid;
+                p.RUGMobility = FieldMaps._codeSetIsNotValid;
+                p.RUGToileting = FieldMaps._codeSetIsNotValid;
+                p.RUGTransfer = FieldMaps._codeSetIsNotValid;
                 // Runs once the four RUG fields are set. Fields assigned after this call are not
                 // visible to it.
                 p.generateDerivedItems();
-                p.PSSFamily = CodeSetConstants.PSSProxy.UNDEFINED;
-                p.PSSOtherSymptoms = CodeSetConstants.PSSOtherSymptoms.UNDEFINED;
-                p.PSSPain = CodeSetConstants.PSSPain.UNDEFINED;
-                p.PSSPsychological = CodeSetConstants.PSSProxy.UNDEFINED;
-                p.AKPS = CodeSetConstants.AKPSNumber.UNDEFINED;
-                p.SASAppetite = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
+                p.PSSFamily = FieldMaps._codeSetIsNotValid;
+                p.PSSOtherSymptoms = FieldMaps._codeSetIsNotValid;
+                p.PSSPain = FieldMaps._codeSetIsNotValid;
+                p.PSSPsychological = FieldMaps._codeSetIsNotValid;
+                p.AKPS = FieldMaps._codeSetIsNotValid;
+                p.SASAppetite = FieldMaps._codeSetIsNotValid;
               
-                p.SASBowels = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p.SASBreathing = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p.SASFatigue = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p.SASInsomnia = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p.SASNausea = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p.SASPain = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p.Proxy = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
+                p.SASBowels = FieldMaps._codeSetIsNotValid;
+                p.SASBreathing = FieldMaps._codeSetIsNotValid;
+                p.SASFatigue = FieldMaps._codeSetIsNotValid;
+                p.SASInsomnia = FieldMaps._codeSetIsNotValid;
+                p.SASNausea = FieldMaps._codeSetIsNotValid;
+                p.SASPain = FieldMaps._codeSetIsNotValid;
+                p.Proxy = FieldMaps._codeSetIsNotValid;
                 p.EpisodeID = pep.EpisodeID;
                 // Each insert also regenerates the episode's phase data, so that work is timed
                 // three times.
@@ -127,25 +128,25 @@ namespace ixnoLio.DataSystem.Helper
                 PAssessment_v3 p2 = new PAssessment_v3();
                 p2.AssessmentDate = DateTime.Now.AddMinutes(-2);
                 p2.PhaseType = 1;
-                p2.RUGEating = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
-                p2.RUGMobility = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
-                p2.RUGToileting = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
-                p2.RUGTransfer = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
+                p2.RUGEating = FieldMaps._codeSetIsNotValid;
+                p2.RUGMobility = FieldMaps._codeSetIsNotValid;
+                p2.RUGToileting = FieldMaps._codeSetIsNotValid;
+                p2.RUGTransfer = FieldMaps._codeSetIsNotValid;
                 p2.generateDerivedItems();
-                p2.PSSFamily = CodeSetConstants.PSSProxy.UNDEFINED;
-                p2.PSSOtherSymptoms = CodeSetConstants.PSSOtherSymptoms.UNDEFINED;
-                p2.PSSPain = CodeSetConstants.PSSPain.UNDEFINED;
-                p2.PSSPsychological = CodeSetConstants.PSSProxy.UNDEFINED;
-                p2.AKPS = CodeSetConstants.AKPSNumber.UNDEFINED;
-                p2.SASAppetite = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
+                p2.PSSFamily = FieldMaps._codeSetIsNotValid;
+                p2.PSSOtherSymptoms = FieldMaps._codeSetIsNotValid;
+                p2.PSSPain = FieldMaps._codeSetIsNotValid;
+                p2.PSSPsychological = FieldMaps._codeSetIsNotValid;
+                p2.AKPS = FieldMaps._codeSetIsNotValid;
+                p2.SASAppetite = FieldMaps._codeSetIsNotValid;
                
-                p2.SASBowels = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p2.SASBreathing = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p2.SASFatigue = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p2.SASInsomnia = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p2.SASNausea = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p2.SASPain = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p2.Proxy = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
+                p2.SASBowels = FieldMaps._codeSetIsNotValid;
+                p2.SASBreathing = FieldMaps._codeSetIsNotValid;
+                p2.SASFatigue = FieldMaps._codeSetIsNotValid;
+                p2.SASInsomnia = FieldMaps._codeSetIsNotValid;
+                p2.SASNausea = FieldMaps._codeSetIsNotValid;
+                p2.SASPain = FieldMaps._codeSetIsNotValid;
+                p2.Proxy = FieldMaps._codeSetIsNotValid;
                 p2.EpisodeID = pep.EpisodeID;
 
                 PPhaseHelper.insertNewAssessment(ref p2, false);
@@ -153,25 +154,25 @@ namespace ixnoLio.DataSystem.Helper
                 PAssessment_v3 p3 = new PAssessment_v3();
                 p3.AssessmentDate = DateTime.Now.AddMinutes(-2);
                 p3.PhaseType = 1;
-                p3.RUGEating = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
-                p3.RUGMobility = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
-                p3.RUGToileting = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
-                p3.RUGTransfer = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
+                p3.RUGEating = FieldMaps._codeSetIsNotValid;
+                p3.RUGMobility = FieldMaps._codeSetIsNotValid;
+                p3.RUGToileting = FieldMaps._codeSetIsNotValid;
+                p3.RUGTransfer = FieldMaps._codeSetIsNotValid;
                 p3.generateDerivedItems();
-                p3.PSSFamily = CodeSetConstants.PSSProxy.UNDEFINED;
-                p3.PSSOtherSymptoms = CodeSetConstants.PSSOtherSymptoms.UNDEFINED;
-                p3.PSSPain = CodeSetConstants.PSSPain.UNDEFINED;
-                p3.PSSPsychological = CodeSetConstants.PSSProxy.UNDEFINED;
-                p3.AKPS = CodeSetConstants.AKPSNumber.UNDEFINED;
-                p3.SASAppetite = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
+                p3.PSSFamily = FieldMaps._codeSetIsNotValid;
+                p3.PSSOtherSymptoms = FieldMaps._codeSetIsNotValid;
+                p3.PSSPain = FieldMaps._codeSetIsNotValid;
+                p3.PSSPsychological = FieldMaps._codeSetIsNotValid;
+                p3.AKPS = FieldMaps._codeSetIsNotValid;
+                p3.SASAppetite = FieldMaps._codeSetIsNotValid;
 
-                p3.SASBowels = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p3.SASBreathing = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p3.SASFatigue = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p3.SASInsomnia = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p3.SASNausea = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p3.SASPain = CodeSetConstants.NoneMildSevereUndefined.UNDEFINED;
-                p3.Proxy = CodeSetConstants.YesNoUnknownRefuse.UNDEFINED;
+                p3.SASBowels = FieldMaps._codeSetIsNotValid;
+                p3.SASBreathing = FieldMaps._codeSetIsNotValid;
+                p3.SASFatigue = FieldMaps._codeSetIsNotValid;
+                p3.SASInsomnia = FieldMaps._codeSetIsNotValid;
+                p3.SASNausea = FieldMaps._codeSetIsNotValid;
+                p3.SASPain = FieldMaps._codeSetIsNotValid;
+                p3.Proxy = FieldMaps._codeSetIsNotValid;
                 p3.EpisodeID = pep.EpisodeID;
                 PPhaseHelper.insertNewAssessment(ref p3, false);
 

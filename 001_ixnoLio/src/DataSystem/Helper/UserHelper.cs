@@ -19,7 +19,7 @@ namespace ixnoLio.DataSystem.Helper
         public static int CountAdminUserRoles(bool pCloseConnection = true)
         {
             // The count covers roles matching the administrator access role.
-            List<UserRole> lur = UserRoleManager.search(-1, -1, -1, CodeSetConstants.Access_Role.ADMINUSERROLE, pCloseConnection);
+            List<UserRole> lur = UserRoleManager.search(-1, -1, -1, (int)CodeSetConstants.ERole.Administrator, pCloseConnection);
 
             return lur.Count;
         }

@@ -11,7 +11,7 @@ using ixnoLio.RedCapConnector.REDCapSurveys;
 using ixnoLio.REDCapConnector.CreateSurvey;
 using ixnoLio.REDCapConnector.PullSurvey;
 using ixnoLio.RedCapConnector.PullSurvey;
-using ixnoLio.RedCapConnector.Engine.Constant;
+using static ixnoLio.RedCapConnector.Engine.Constant;
 using log4net;
 
 namespace ixnoLio.REDCapConnector.Engine

@@ -4,7 +4,7 @@ using System.Net;
 using System.Text;
 using log4net;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
-using ixnoLio.RedCapConnector.Engine.Constant;
+using static ixnoLio.RedCapConnector.Engine.Constant;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 
 namespace ixnoLio.REDCapConnector.Engine

@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.XPath;
 using log4net;
 using ixnoLio.RedCapConnector.REDCapSurveys;
-using ixnoLio.RedCapConnector.Engine.Constant;
+using static ixnoLio.RedCapConnector.Engine.Constant;
 using ixnoLio.Constants;
 using System.Reflection;
 using ixnoLio.DataSystem.BusinessAccessLayer;

@@ -21,9 +21,10 @@ namespace ixnoLio.RedCapConnector.PullSurvey
         /// </summary>
         public override void process()
         {
-            StreamReader sr = new StreamReader(this.httpWebResponse.GetResponseStream());
             XmlDocument xml = new XmlDocument();
-            xml.Load(sr);
+            // The response is closed once read, or later requests to the host wait for a free connection.
+            using (StreamReader sr = new StreamReader(this.httpWebResponse.GetResponseStream()))
+                xml.Load(sr);
 
             XmlNodeList items = xml.GetElementsByTagName("records");
             REDCapSurvey survey = null;

@@ -1,5 +1,5 @@
 using ixnoLio.Constants;
-using ixnoLio.RedCapConnector.Engine.Constant;
+using static ixnoLio.RedCapConnector.Engine.Constant;
 using ixnoLio.RedCapConnector.REDCapSurveys;
 using ixnoLio.RedCapConnector.RedCapSurveys.Adult;
 using ixnoLio.RedCapConnector.RedCapSurveys.CarerImpact;

@@ -125,7 +125,7 @@ namespace epiCentre.Forms.Configuration
             // Default email texts, reminder timings and the token set are filled in only for the
             // paediatric questionnaire data system. Any other data system saves only the fields
             // set above.
-            if (_currentFacility.DataSystemID == (short)CodeSetConstants.DataSystemType.epi_Paeds_Questionnaire)
+            if (_currentFacility.DataSystemID == (short)SystemConstant.DataSystemID.zalmeNia)
             {
                 _currentFacility.InitialEmail = Constant.DefaultInitialEmail;
                 _currentFacility.FollowupEmail = Constant.DefaultFollowupEmail;
@@ -170,40 +170,40 @@ namespace epiCentre.Forms.Configuration
                 var tFacilityTokenSet = new List<FacilityTokenSet>();
 
                 if (!string.IsNullOrEmpty(txtYoungChildToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtYoungChildToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Young_Child, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtYoungChildToken.Text, CodeSetConstants.QuestionnaireTokenType.YoungChild, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtChildToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtChildToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Child, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtChildToken.Text, CodeSetConstants.QuestionnaireTokenType.Child, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtAdolescentToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtAdolescentToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Adolescent, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtAdolescentToken.Text, CodeSetConstants.QuestionnaireTokenType.Adolescent, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtInitialYoungChildCarerToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtInitialYoungChildCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Initial_YoungChild_Carer, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtInitialYoungChildCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.InitialYoungChildCarer, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtFollowupYoungChildCarerToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtFollowupYoungChildCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Followup_YoungChild_Carer, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtFollowupYoungChildCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.FollowupYoungChildCarer, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtInitialChildCarerToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtInitialChildCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Initial_Child_Carer, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtInitialChildCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.InitialChildCarer, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtFollowupChildCarerToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtFollowupChildCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Followup_Child_Carer, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtFollowupChildCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.FollowupChildCarer, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtInitialAdoCarerToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtInitialAdoCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Initial_Adolescent_Carer, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtInitialAdoCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.InitialAdolescentCarer, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtFollowupAdoCarerToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtFollowupAdoCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Followup_Adolescent_Carer, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtFollowupAdoCarerToken.Text, CodeSetConstants.QuestionnaireTokenType.FollowupAdolescentCarer, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtCarerImpact.Text))
-                    tFacilityTokenSet.Add(generateToken(txtCarerImpact.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Carer_Impact, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtCarerImpact.Text, CodeSetConstants.QuestionnaireTokenType.CarerImpact, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtInitialAdultToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtInitialAdultToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Initial, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtInitialAdultToken.Text, CodeSetConstants.QuestionnaireTokenType.InitialAdult, 1, 1));
 
                 if (!string.IsNullOrEmpty(txtFollowupAdultToken.Text))
-                    tFacilityTokenSet.Add(generateToken(txtFollowupAdultToken.Text, CodeSetConstants.QuestionnaireTokenType.Questionnaire_Followup, 1, 1));
+                    tFacilityTokenSet.Add(generateToken(txtFollowupAdultToken.Text, CodeSetConstants.QuestionnaireTokenType.FollowupAdult, 1, 1));
 
                 _currentFacility.FacilityTokens = tFacilityTokenSet;
             }

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using ixnoLio;
 using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.DataSystem.DataAccessLayer;
-using ixnoLio.DataSystem.BusinessEntity;
-using ixnoLio.DataSystem.BusinessException;
 using ixnoLio.DataSystem.Helper;
 using ixnoLio.Connection.Database;
 using ixnoLio.Connection;

@@ -374,6 +374,9 @@ namespace epiCentre.Forms.Configuration
         {
             switch ((TabPages)tabProcess.SelectedIndex)
             {
+                case TabPages.DatabaseType:
+                    DatabaseType_Previous();
+                    break;
                 case TabPages.AdminConnection:
                     AdminDatabaseSetting_Previous();
                     break;

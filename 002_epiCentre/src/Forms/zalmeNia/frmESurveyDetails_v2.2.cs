@@ -9,24 +9,14 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using epiCentre.ReusableFunctions;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
-using ixnoLio.Utility;
 using ixnoLio.Constants;
-using epiCentre.Reporting;
-using epiCentre.Printing;
-using epiCentre.EncounterPlanner;
 
-using epiCentre.Settings;
 
-using epiCentre.Utils.Appenders;
-using epiCentre.Utils.Format;
-using epiCentre.Utils.Date;
-using epiCentre.Reporting.ePCOMS;
 
 
 
@@ -135,17 +125,17 @@ namespace epiCentre.Forms.zalmeNia
             // assigned here.
             if (_patientID > 0)
             {
-                _patient = (EPatient_v2)EPatientManager.getByID(_facility.FacilityID, _patientID, SystemConstant.EePPOCVersion.v2);
+                _patient = (EPatient_v2)EPatientManager.getByID(_facility.FacilityID, _patientID, SystemConstant.EePPOCVersion.Version2);
             }
 
             if (_episodeID > 0)
             {
-                _episode = (EEpisode_v2)EEpisodeManager.getByID(_episodeID, SystemConstant.EePPOCVersion.v2);
+                _episode = (EEpisode_v2)EEpisodeManager.getByID(_episodeID, SystemConstant.EePPOCVersion.Version2);
             }
 
             if (_surveyID > 0)
             {
-                _survey = (EAdultSurvey_v2)EAdultSurveyManager.getByID(_surveyID, SystemConstant.EePPOCVersion.v3);
+                _survey = (EAdultSurvey_v2)EAdultSurveyManager.getByID(_surveyID, SystemConstant.EePPOCVersion.Version2);
                 grdMedications.Medications = ((EAdultSurvey)_survey).Medications;
 
             }

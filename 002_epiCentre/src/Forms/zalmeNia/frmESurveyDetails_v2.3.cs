@@ -101,45 +101,45 @@ namespace epiCentre.Forms.zalmeNia {
                 if (_survey.Flag_PainSiteOther_Abdomen == 1)
                     parts.Add(CodeSetConstants.BodyParts.Abdomen);
                 if (_survey.Flag_PainSiteOther_AnkleLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Ankle_Left);
+                    parts.Add(CodeSetConstants.BodyParts.AnkleLeft);
                 if (_survey.Flag_PainSiteOther_AnkleRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Ankle_Right);
+                    parts.Add(CodeSetConstants.BodyParts.AnkleRight);
                 if (_survey.Flag_PainSiteOther_CalfLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Calf_Left);
+                    parts.Add(CodeSetConstants.BodyParts.CalfLeft);
                 if (_survey.Flag_PainSiteOther_CalfRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Calf_Right);
+                    parts.Add(CodeSetConstants.BodyParts.CalfRight);
                 if (_survey.Flag_PainSiteOther_Chest == 1)
                     parts.Add(CodeSetConstants.BodyParts.Chest);
                 if (_survey.Flag_PainSiteOther_ElbowLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Elbow_Left);
+                    parts.Add(CodeSetConstants.BodyParts.ElbowLeft);
                 if (_survey.Flag_PainSiteOther_ElbowRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Elbow_Right);
+                    parts.Add(CodeSetConstants.BodyParts.ElbowRight);
                 if (_survey.Flag_PainSiteOther_Face == 1)
                     parts.Add(CodeSetConstants.BodyParts.Face);
                 if (_survey.Flag_PainSiteOther_FootLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Foot_Left);
+                    parts.Add(CodeSetConstants.BodyParts.FootLeft);
                 if (_survey.Flag_PainSiteOther_FootRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Foot_Right);
+                    parts.Add(CodeSetConstants.BodyParts.FootRight);
                 if (_survey.Flag_PainSiteOther_ForearmLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Forearm_Left);
+                    parts.Add(CodeSetConstants.BodyParts.ForearmLeft);
                 if (_survey.Flag_PainSiteOther_ForearmRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Forearm_Right);
+                    parts.Add(CodeSetConstants.BodyParts.ForearmRight);
                 if (_survey.Flag_PainSiteOther_Groin == 1)
                     parts.Add(CodeSetConstants.BodyParts.Groin);
                 if (_survey.Flag_PainSiteOther_HandLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Hand_Left);
+                    parts.Add(CodeSetConstants.BodyParts.HandLeft);
                 if (_survey.Flag_PainSiteOther_HandRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Hand_Right);
+                    parts.Add(CodeSetConstants.BodyParts.HandRight);
                 if (_survey.Flag_PainSiteOther_Head == 1)
                     parts.Add(CodeSetConstants.BodyParts.Head);
                 if (_survey.Flag_PainSiteOther_HipLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Hip_Left);
+                    parts.Add(CodeSetConstants.BodyParts.HipLeft);
                 if (_survey.Flag_PainSiteOther_HipRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Hip_Right);
+                    parts.Add(CodeSetConstants.BodyParts.HipRight);
                 if (_survey.Flag_PainSiteOther_KneeLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Knee_Left);
+                    parts.Add(CodeSetConstants.BodyParts.KneeLeft);
                 if (_survey.Flag_PainSiteOther_KneeRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Knee_Right);
+                    parts.Add(CodeSetConstants.BodyParts.KneeRight);
                 if (_survey.Flag_PainSiteOther_LowBack == 1)
                     parts.Add(CodeSetConstants.BodyParts.LowBack);
                 if (_survey.Flag_PainSiteOther_MidBack == 1)
@@ -147,23 +147,23 @@ namespace epiCentre.Forms.zalmeNia {
                 if (_survey.Flag_PainSiteOther_Neck == 1)
                     parts.Add(CodeSetConstants.BodyParts.Neck);
                 if (_survey.Flag_PainSiteOther_ShoulderLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Shoulder_Left);
+                    parts.Add(CodeSetConstants.BodyParts.ShoulderLeft);
                 if (_survey.Flag_PainSiteOther_ShoulderRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Shoulder_Right);
+                    parts.Add(CodeSetConstants.BodyParts.ShoulderRight);
                 if (_survey.Flag_PainSiteOther_ThighLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Thigh_Left);
+                    parts.Add(CodeSetConstants.BodyParts.ThighLeft);
                 if (_survey.Flag_PainSiteOther_ThighRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Thigh_Right);
+                    parts.Add(CodeSetConstants.BodyParts.ThighRight);
                 if (_survey.Flag_PainSiteOther_UpperArmLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.UpperArm_Left);
+                    parts.Add(CodeSetConstants.BodyParts.UpperArmLeft);
                 if (_survey.Flag_PainSiteOther_UpperArmRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.UpperArm_Right);
+                    parts.Add(CodeSetConstants.BodyParts.UpperArmRight);
                 if (_survey.Flag_PainSiteOther_UpperBack == 1)
                     parts.Add(CodeSetConstants.BodyParts.UpperBack);
                 if (_survey.Flag_PainSiteOther_WristLeft == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Wrist_Left);
+                    parts.Add(CodeSetConstants.BodyParts.WristLeft);
                 if (_survey.Flag_PainSiteOther_WristRight == 1)
-                    parts.Add(CodeSetConstants.BodyParts.Wrist_Right);
+                    parts.Add(CodeSetConstants.BodyParts.WristRight);
                 // The whole selection is replaced by this list. When "none" is checked this line
                 // is skipped, so the control keeps any areas it already had.
                 cusPainSiteOther.AreaSelected = parts;

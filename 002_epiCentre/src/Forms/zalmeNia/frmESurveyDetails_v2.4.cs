@@ -9,7 +9,6 @@ using epiCentre.Constants;
 using ixnoLio.Constants;
 using ixnoLio;
 using ixnoLio.DataSystem.BusinessLogicLayer;
-using epiCentre.Forms.Common.Enumerations;
 
 namespace epiCentre.Forms.zalmeNia
 {
@@ -339,7 +338,7 @@ namespace epiCentre.Forms.zalmeNia
                 this._surveySchedule.PatientSurveyCompletedStatusID = this._surveySchedule.Derived_CompletedStatusID;
 
                 // Updates the survey in place using the version 2 layout.
-                EAdultSurveyManager.update(_survey, SystemConstant.EePPOCVersion.Version_2);
+                EAdultSurveyManager.update(_survey, SystemConstant.EePPOCVersion.Version2);
             }
             else
             {

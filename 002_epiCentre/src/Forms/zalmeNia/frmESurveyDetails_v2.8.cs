@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using epiCentre.Business;
 
 namespace epiCentre.Forms.zalmeNia
 {

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using epiCentre.Forms.Common;
 using epiCentre.Forms.Common.UserControls;
-using ixnoLio.Constants.CodeSetConstants;
+using static ixnoLio.Constants.CodeSetConstants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.Session;
 using epiCentre.Forms.zalmeNia.UserControls;
-using ixnoLio.DataSystem.BusinessAccessLayer.CodeSets;
-using ixnoLio.Exceptions;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
-using ixnoLio.DataSystem.SessionManagement;
 using ixnoLio.Constants;
 
 namespace epiCentre.Forms.zalmeNia

@@ -27,6 +27,7 @@ namespace ixnoLio.Constants.DataFields.RENRATRA
         Diagnosis,
         Urgency,
         Flag_Archived,
-        Flag_Deleted
+        Flag_Deleted,
+        Flag_Extract
     }
 }

@@ -24,6 +24,7 @@ namespace ixnoLio.Constants.DataFields.RENRATRA
         AssessmentEndID,
         PhaseEndReason,
         Flag_Deleted,
-        Flag_Archived
+        Flag_Archived,
+        Flag_Extract
     }
 }

@@ -43,7 +43,7 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
 
             if (lse2.Count > 0)
             {
-                lret.Add(new Error(ErrorCodes.OVERLAPPING_EPISODE, "", -5));
+                lret.Add(new Error(Constants.PErrors.CONCURRENT_EPISODE, "", -5));
             }
 
             return lret;

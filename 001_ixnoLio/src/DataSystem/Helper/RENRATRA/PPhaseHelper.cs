@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ixnoLio.Constants;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
 using ixnoLio.Filters;
 using ixnoLio.DataSystem.Helper.RENRATRA;
-using ixnoLio.Timer;
 using log4net;
 
 namespace ixnoLio.DataSystem.Helper.RENRATRA
@@ -72,16 +72,16 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
                     {
                         newPhase.PhaseEndDate = pEpisode.EpisodeEndDate;
                         newPhase.AssessmentEndID = CodeSetConstants.Default.INVALID_KEY;
-                        newPhase.PhaseEndReason = CodeSetConstants.PhaseEndReason.EPISODE_END;
+                        newPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Death;
                     }
                     else if (pEpisode.EpisodeEndDate == pAssessment.AssessmentDate.Date)
                     {
                         newPhase.AssessmentEnd = pAssessment;
-                        newPhase.PhaseEndReason = CodeSetConstants.PhaseEndReason.TRANSFER;
+                        newPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Discharge;
                     }
                     else
                     {
-                        newPhase.PhaseEndReason = CodeSetConstants.PhaseEndReason.TRANSFER;
+                        newPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Discharge;
                         newPhase.PhaseEndDate = pEpisode.EpisodeEndDate;
                         newPhase.AssessmentEndID = CodeSetConstants.Default.FORCE_REGENERATE;
                     }
@@ -103,14 +103,14 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
                             if (!PEpisodeHelper.isPatientDead(pEpisode))
                             {
                                 ppLastPhase.AssessmentEnd = pAssessment;
-                                ppLastPhase.PhaseEndReason = CodeSetConstants.PhaseEndReason.TRANSFER;
+                                ppLastPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Discharge;
 
                                 return PPhaseManager.update(ppLastPhase, pCloseConnection);
                             }
                             else
                             {
                                 ppLastPhase.AssessmentEnd = pAssessment;
-                                ppLastPhase.PhaseEndReason = CodeSetConstants.PhaseEndReason.EPISODE_END;
+                                ppLastPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Death;
 
                                 return PPhaseManager.update(ppLastPhase, pCloseConnection);
                             }
@@ -131,16 +131,16 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
 
                     // The last phase had no positive end assessment ID and was not ended by
                     // episode end.
-                    if (tmpEndID <= 0 && tmpReason != CodeSetConstants.PhaseEndReason.EPISODE_END)
+                    if (tmpEndID <= 0 && tmpReason != (short)PhaseEndReasonEnum.Death)
                     {
-                        if (tmpReason == CodeSetConstants.PhaseEndReason.TRANSFER)
+                        if (tmpReason == (short)PhaseEndReasonEnum.Discharge)
                         {
                             // The new phase carries over the transfer end. It ends on this
                             // assessment when that falls on the episode end day, and otherwise on
                             // the episode end date.
                             PPhase_v3 newPhase = new PPhase_v3(pEpisode, pPhaseList);
                             newPhase.AssessmentStart = pAssessment;
-                            newPhase.PhaseEndReason = CodeSetConstants.PhaseEndReason.TRANSFER;
+                            newPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Discharge;
                             if (pEpisode.EpisodeEndDate == pAssessment.AssessmentDate.Date)
                             {
                                 newPhase.AssessmentEndID = pAssessment.AssessmentID;
@@ -166,20 +166,20 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
                     {
                         // The last phase had an end assessment or ended with the episode. The new
                         // phase takes the same end reason.
-                        if (tmpReason == CodeSetConstants.PhaseEndReason.EPISODE_END)
+                        if (tmpReason == (short)PhaseEndReasonEnum.Death)
                         {
                             PPhase_v3 newPhase = new PPhase_v3(pEpisode, pPhaseList);
                             newPhase.AssessmentStart = pAssessment;
-                            newPhase.PhaseEndReason = CodeSetConstants.PhaseEndReason.EPISODE_END;
+                            newPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Death;
                             newPhase.PhaseEndDate = pEpisode.EpisodeEndDate;
 
                             return PPhaseManager.insert(ref newPhase, pPhaseList, pCloseConnection);
                         }
-                        else if (tmpReason == CodeSetConstants.PhaseEndReason.TRANSFER)
+                        else if (tmpReason == (short)PhaseEndReasonEnum.Discharge)
                         {
                             PPhase_v3 newPhase = new PPhase_v3(pEpisode, pPhaseList);
                             newPhase.AssessmentStart = pAssessment;
-                            newPhase.PhaseEndReason = CodeSetConstants.PhaseEndReason.TRANSFER;
+                            newPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Discharge;
                             newPhase.PhaseEndDate = pEpisode.EpisodeEndDate;
 
                             return PPhaseManager.insert(ref newPhase, pPhaseList, pCloseConnection);
@@ -194,8 +194,8 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
                             if (pEpisode.EpisodeEndDate == pAssessment.AssessmentDate.Date)
                             {
                                 newPhase.PhaseEndReason = PEpisodeHelper.isPatientDead(pEpisode)
-                                    ? CodeSetConstants.PhaseEndReason.EPISODE_END
-                                    : CodeSetConstants.PhaseEndReason.TRANSFER;
+                                    ? (short)PhaseEndReasonEnum.Death
+                                    : (short)PhaseEndReasonEnum.Discharge;
                                 newPhase.AssessmentEnd = pAssessment;
                             }
 

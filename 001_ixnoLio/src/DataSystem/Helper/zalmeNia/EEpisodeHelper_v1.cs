@@ -86,7 +86,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     FacilityID = patient.FacilityID,
                     PatientID = patient.PatientID,
                     LastActionDate = pReferralDate,
-                    LastActionTypeID = (int)ApplicationConstant.ReminderAction.Referral,
+                    LastActionTypeID = (int)CodeSetConstants.ActionType.Referral,
                     EpisodeID = episode.EpisodeID,
                     PathwayID = -5,
                     ServiceID = -5,
@@ -147,7 +147,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     }
 
                     reminder.LastActionDate = pEpisodeStartDate;
-                    reminder.LastActionTypeID = (int)ApplicationConstant.ReminderAction.EpisodeStart;
+                    reminder.LastActionTypeID = (int)CodeSetConstants.ActionType.EpisodeStart;
                     reminder.CreationDate = pEpisodeStartDate.AddDays(remindAboutInterval);
 
                     // A ReminderID of zero or less is treated as not yet stored.
@@ -274,7 +274,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 if (pNewEpisode.EpisodeStatusID == 2)
                 {
                     reminder.LastActionDate = pNewEpisode.EpisodeStartDate;
-                    reminder.LastActionTypeID = (Int32)ApplicationConstant.ReminderAction.EpisodeStart;
+                    reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.EpisodeStart;
                     reminder.CreationDate = pNewEpisode.EpisodeStartDate.AddDays(remindAboutInterval);
 
                     if (reminder.ReminderID >= 0)
@@ -300,13 +300,13 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 if (pNewEpisode.EpisodeStatusID == 1)
                 {
                     reminder.LastActionDate = pNewEpisode.ReferralDate;
-                    reminder.LastActionTypeID = (Int32)ApplicationConstant.ReminderAction.Referral;
+                    reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.Referral;
                     reminder.CreationDate = pNewEpisode.ReferralDate.AddDays(remindAboutInterval);
                 }
                 else
                 {
                     reminder.LastActionDate = pNewEpisode.EpisodeStartDate;
-                    reminder.LastActionTypeID = (Int32)ApplicationConstant.ReminderAction.EpisodeStart;
+                    reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.EpisodeStart;
                     reminder.CreationDate = pNewEpisode.EpisodeStartDate.AddDays(remindAboutInterval);
                 }
 
@@ -315,7 +315,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             {
                 // From referred, the reminder follows the referral date whatever the new status.
                 reminder.LastActionDate = pNewEpisode.ReferralDate;
-                reminder.LastActionTypeID = (Int32)ApplicationConstant.ReminderAction.Referral;
+                reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.Referral;
                 reminder.CreationDate = pNewEpisode.ReferralDate.AddDays(remindAboutInterval);
 
             }

@@ -76,7 +76,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     FacilityID = patient.FacilityID,
                     PatientID = patient.PatientID,
                     LastActionDate = pReferralDate,
-                    LastActionTypeID = (int)ApplicationConstant.ReminderAction.Referral,
+                    LastActionTypeID = (int)CodeSetConstants.ActionType.Referral,
                     EpisodeID = episode.EpisodeID,
                     PathwayID = -5,
                     ServiceID = -5,
@@ -111,7 +111,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
             // This is reset on every start. Outside NZ, or when the flag is negative, NotSpecified
             // is stored rather than an earlier value.
-            episode.Flag_NZ_FundedACC = (int)ApplicationConstant.YesNo.NotSpecified;
+            episode.Flag_NZ_FundedACC = RedCapConnector.RedCapTransformations.transforms.BinaryConstants.MISSING;
             //New Data Variable Element
             if (SessionHandler.Facility.CountryCode == CodeSetConstants.CountryCode.NZ)
             {
@@ -125,11 +125,11 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
             // Compensation is only touched for TAC facilities with a positive type. Otherwise the
             // loaded compensation fields stay as they were.
-            if (SessionHandler.Facility.Flag_TACFacility == (int)ApplicationConstant.YesNo.Yes)
+            if (SessionHandler.Facility.Flag_TACFacility == (int)SystemConstant.Is.True)
             {
                 if (pTACCompensationType > 0)
                 {
-                    episode.Flag_CompensationCase = (int)ApplicationConstant.YesNo.Yes;
+                    episode.Flag_CompensationCase = RedCapConnector.RedCapTransformations.transforms.BinaryConstants.YES;
                     episode.CompensationCaseType = (int)ApplicationConstant.CompensationCaseType.TAC;
 
                     //TAC / Worksafe
@@ -170,7 +170,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     }
 
                     reminder.LastActionDate = pEpisodeStartDate;
-                    reminder.LastActionTypeID = (int)ApplicationConstant.ReminderAction.EpisodeStart;
+                    reminder.LastActionTypeID = (int)CodeSetConstants.ActionType.EpisodeStart;
                     reminder.CreationDate = pEpisodeStartDate.AddDays(remindAboutInterval);
 
                     // A ReminderID of zero or less is treated as not yet stored.
@@ -294,7 +294,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 if (pNewEpisode.EpisodeStatusID == 2)
                 {
                     reminder.LastActionDate = pNewEpisode.EpisodeStartDate;
-                    reminder.LastActionTypeID = (Int32)ApplicationConstant.ReminderAction.EpisodeStart;
+                    reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.EpisodeStart;
                     reminder.CreationDate = pNewEpisode.EpisodeStartDate.AddDays(remindAboutInterval);
 
                     if (reminder.ReminderID >= 0)
@@ -315,13 +315,13 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 if (pNewEpisode.EpisodeStatusID == 1)
                 {
                     reminder.LastActionDate = pNewEpisode.ReferralDate;
-                    reminder.LastActionTypeID = (Int32)ApplicationConstant.ReminderAction.Referral;
+                    reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.Referral;
                     reminder.CreationDate = pNewEpisode.ReferralDate.AddDays(remindAboutInterval);
                 }
                 else
                 {
                     reminder.LastActionDate = pNewEpisode.EpisodeStartDate;
-                    reminder.LastActionTypeID = (Int32)ApplicationConstant.ReminderAction.EpisodeStart;
+                    reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.EpisodeStart;
                     reminder.CreationDate = pNewEpisode.EpisodeStartDate.AddDays(remindAboutInterval);
                 }
 
@@ -330,7 +330,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             {
                 // From referred, the referral date always drives the reminder.
                 reminder.LastActionDate = pNewEpisode.ReferralDate;
-                reminder.LastActionTypeID = (Int32)ApplicationConstant.ReminderAction.Referral;
+                reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.Referral;
                 reminder.CreationDate = pNewEpisode.ReferralDate.AddDays(remindAboutInterval);
 
             }

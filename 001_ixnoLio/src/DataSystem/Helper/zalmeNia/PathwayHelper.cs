@@ -59,7 +59,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             // Pathway data capture
             vNewPathway.PathwayStartDate = pStartPathwayDate;
             vNewPathway.PathwayType = pPathwayType;
-            vNewPathway.PathwayStatusID = (int)PathwayStatus.Started;
+            vNewPathway.PathwayStatusID = (int)CodeSetConstants.PathwayStatus.Started;
             vNewPathway.PatientID = patient.PatientID;
             vNewPathway.PatientIdentifier = patient.PatientIdentifier;
 
@@ -125,12 +125,12 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             // Pathway data capture
             vNewPathway.PathwayStartDate = pStartPathwayDate;
             vNewPathway.PathwayType = pPathwayType;
-            vNewPathway.PathwayStatusID = (int)PathwayStatus.Started;
+            vNewPathway.PathwayStatusID = (int)CodeSetConstants.PathwayStatus.Started;
             vNewPathway.PatientID = patient.PatientID;
             vNewPathway.PatientIdentifier = patient.PatientIdentifier;
 
             // Pediatrics - delivery mode field
-            if (SessionHandler.Facility.Flag_IsPediatrics == (int)FacilityFlag.FacilityFlag_Pediatric)
+            if (SessionHandler.Facility.Flag_IsPediatrics == (int)SystemConstant.Is.True)
             {
                 // Paediatric facilities keep the caller's mode, but zero or negative becomes
                 // Unknown; other facilities always store Unknown, whatever was passed.
@@ -178,7 +178,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             // Update data
             vCurrentPathway.GroupProgramStartDate = pStartGroupDate;
             // Starting a group program moves the pathway to GroupAttendance.
-            vCurrentPathway.PathwayStatusID = (int)PathwayStatus.GroupAttendance;
+            vCurrentPathway.PathwayStatusID = (int)CodeSetConstants.PathwayStatus.GroupProgramStarted;
 
             // Commit to data object
             vResult = EPathwayManager.update(vCurrentPathway);
@@ -201,7 +201,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             // Update data
             vCurrentPathway.GroupProgramEndDate = pEndGroupDate;
             // Ending a group program moves the pathway back to ClinicalAttendance.
-            vCurrentPathway.PathwayStatusID = (int)PathwayStatus.ClinicalAttendance;
+            vCurrentPathway.PathwayStatusID = (int)CodeSetConstants.PathwayStatus.GroupProgramEnded;
 
             // Commit to data object
             vResult = EPathwayManager.update(vCurrentPathway);
@@ -223,7 +223,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             
             // Update data
             vCurrentPathway.PathwayEndDate = pathwayEndDate;
-            vCurrentPathway.PathwayStatusID = (int)PathwayStatus.Ended;
+            vCurrentPathway.PathwayStatusID = (int)CodeSetConstants.PathwayStatus.Completed;
             
             // Commit to data object
             vResult = EPathwayManager.update(vCurrentPathway);
@@ -244,7 +244,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                     // Reminder - calendar
                     LastActionDate = pathwayEndDate,
-                    LastActionTypeID = (int)ClinicalAction.NewPatientPathway, // Last action to assign a new follow-up
+                    LastActionTypeID = (int)CodeSetConstants.ActionType.PathwayEnd, // Last action to assign a new follow-up
 
                     // Reminder - subject
                     EpisodeID = vCurrentPathway.EpisodeID,
@@ -296,13 +296,13 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             }
 
             // Ended pathway
-            if (InputPathway.PathwayStatusID == (int)PathwayStatus.Ended)
+            if (InputPathway.PathwayStatusID == (int)CodeSetConstants.PathwayStatus.Completed)
             {
 
 
                 // Reopening an ended pathway removes its follow-up reminder; keeping it ended
                 // recomputes the reminder from the new end date.
-                if (OutputPathway.PathwayStatusID != (int)PathwayStatus.Ended)
+                if (OutputPathway.PathwayStatusID != (int)CodeSetConstants.PathwayStatus.Completed)
                 {
                     // Delete from Reminder
                     if (vReminder.ReminderID > 0)
@@ -323,7 +323,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                     // Toggle on calendar
                     vReminder.LastActionDate = OutputPathway.PathwayEndDate;
-                    vReminder.LastActionTypeID = (int)ClinicalAction.NewPatientPathway;
+                    vReminder.LastActionTypeID = (int)CodeSetConstants.ActionType.PathwayEnd;
 
                     // Reminder for
                     vReminder.EpisodeID = OutputPathway.EpisodeID;
@@ -413,7 +413,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                 // Toggle on calendar
                 vReminder.LastActionDate = vGetEpisodePathway.PathwayEndDate;
-                vReminder.LastActionTypeID = (int)ClinicalAction.NewPatientPathway;
+                vReminder.LastActionTypeID = (int)CodeSetConstants.ActionType.PathwayEnd;
 
                 // Reminder for
                 vReminder.EpisodeID = vGetEpisodePathway.EpisodeID;
@@ -438,7 +438,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                 // Toggle on calendar
                 vReminder.LastActionDate = vEpisode.EpisodeStartDate;
-                vReminder.LastActionTypeID = (int)ClinicalAction.NewPatientEpisode;
+                vReminder.LastActionTypeID = (int)CodeSetConstants.ActionType.EpisodeStart;
 
                 // Reminder for
                 vReminder.EpisodeID = vEpisode.EpisodeID;

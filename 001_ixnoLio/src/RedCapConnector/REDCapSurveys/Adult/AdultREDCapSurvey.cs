@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ixnoLio.Constants;
-using ixnoLio.Constants.FilePaths;
-using ixnoLio.RedCapConnector.DataElements;
-using epiCentre_Common;
-using epiCentre_Common.Extensions;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.RedCapConnector.REDCapSurveys;
 using log4net;

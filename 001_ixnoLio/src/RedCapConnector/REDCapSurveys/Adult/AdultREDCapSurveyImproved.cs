@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ixnoLio.RedCapConnector.DataElements;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 

@@ -1,11 +1,5 @@
 using System.Collections.Generic;
-using ixnoLio.Fap;
 using ixnoLio.RedCapConnector.REDCapSurveys;
-using epiCentre_DataAccess.FapData;
-using epiCentre_Common.Extensions;
-using epiCentre_DataAccess.dsmfpqTableAdapters;
-using epiCentre_Common;
-using epiCentre_DataAccess.FapTableAdapters;
 
 namespace ixnoLio.RedCapConnector.RedCapSurveys.CarerImpact
 {

@@ -1,12 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using ixnoLio.Fap;
 using ixnoLio.RedCapConnector.REDCapSurveys;
-using epiCentre_DataAccess.FapData;
-using epiCentre_Common.Extensions;
-using epiCentre_DataAccess.dsmfpqTableAdapters;
-using epiCentre_Common;
-using epiCentre_DataAccess.FapTableAdapters;
 
 namespace ixnoLio.RedCapConnector.RedCapSurveys.Paediatric
 {

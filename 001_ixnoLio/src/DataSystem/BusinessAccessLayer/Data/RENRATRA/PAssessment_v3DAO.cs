@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using ixnoLio.Constants;
 using ixnoLio.Constants.DataFields.RENRATRA;
-using ixnoLio.Connection.Patch;
 using ixnoLio.Utilities;
 using ixnoLio.Connection.Database;
 using ixnoLio.Constants.Extract;
@@ -127,7 +126,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             query.Append(", P1." + PPatient_v3Fields.EncryptedFamilyNames.ToString());
             query.Append(", P1." + PPatient_v3Fields.EncryptedGivenNames.ToString());
             query.Append(", P1.Diagnosis ");
-            query.Append(", E1." + PEpisode_v3Fields.TeamID.ToString());
+            query.Append(", E1." + pEpisode_v3Fields.TeamID.ToString());
 
             //from
             buildFrom();
@@ -152,7 +151,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             //open episodes
             query.Append(" LEFT JOIN " + DatatableNames.PEpisode_v3Datatable + " E1 ");
             query.Append(" ON T1." + PAssessment_v3Fields.EpisodeID.ToString() + " = ");
-            query.Append(" E1." + PEpisode_v3Fields.EpisodeID.ToString() + " ");
+            query.Append(" E1." + pEpisode_v3Fields.EpisodeID.ToString() + " ");
 
             // The WHERE clause already holds a condition, so logic starts as true and the next
             // parameters are joined with AND.
@@ -160,7 +159,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             query.Append("WHERE ");
             // E1 is a LEFT JOIN, so an assessment with no matching episode also has a null
             // EpisodeEndDate and passes this test.
-            query.Append("E1." + PEpisode_v3Fields.EpisodeEndDate.ToString() + " IS NULL ");
+            query.Append("E1." + pEpisode_v3Fields.EpisodeEndDate.ToString() + " IS NULL ");
             addEqualParameter(SessionHandler.Facility.FacilityID, "P1", PPatient_v3Fields.FacilityID.ToString(),
                               ref logic, SystemConstant.Logic.And);
             addEqualParameter((Int16)0, "P1", PPatient_v3Fields.Flag_Deleted.ToString(),

@@ -1,4 +1,5 @@
 using System;
+using ixnoLio.Constants.RENRATRA;
 using System.Collections.Generic;
 using System.Linq;
 using ixnoLio.DataSystem.BusinessLogicLayer;
@@ -23,7 +24,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
         /// </summary>
         protected override Enum dbFields
         {
-            get { return DataFields.RENRATRA.pEpisode_v3Fields.EpisodeID; }
+            get { return Constants.DataFields.RENRATRA.pEpisode_v3Fields.EpisodeID; }
         }
 
         #region Properties Database Fields
@@ -264,11 +265,11 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             // gets a marker: _codeSetIsNotAvail when the date it depends on is missing, and
             // _codeSetIsNotValid or _codeSetIsMissingValue when the date exists but the code does
             // not fit.
-            List<CodeSetValue> lCodeSetRENRATRAEpisType = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.RENRATRAEpisType_25, true);
-            List<CodeSetValue> lCodeSetRENRATRASource = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.RENRATRASource_24, true);
-            List<CodeSetValue> lCodeSetPlace = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.Place_27, true);
-            List<CodeSetValue> lCodeSetRENRATRADiagnosisAugmented = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.RENRATRADiagnosisAugmented_32, true);
-            List<CodeSetValue> lCodeSetRENRATRADeathPlace = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.RENRATRADeathPlace_33, true);
+            List<CodeSetValue> lCodeSetRENRATRAEpisType = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.EpisodeType, true);
+            List<CodeSetValue> lCodeSetRENRATRASource = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.ReferralSource, true);
+            List<CodeSetValue> lCodeSetPlace = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Accomodation, true);
+            List<CodeSetValue> lCodeSetRENRATRADiagnosisAugmented = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Diagnosis, true);
+            List<CodeSetValue> lCodeSetRENRATRADeathPlace = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PlaceOfDeath, true);
 
             // EpisID is turned into text, and the MRN becomes the patient identifier that links
             // this episode to its patient.
@@ -463,7 +464,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
     {
         protected override Enum dbFields
         {
-            get { return DataFields.RENRATRA.PEpisode_v3ExtractFields.EpisodeID; }
+            get { return Constants.DataFields.RENRATRA.PEpisode_v3ExtractFields.EpisodeID; }
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using ixnoLio.Constants.RENRATRA;
 using System.Collections.Generic;
 using System.Linq;
 using ixnoLio.DataSystem.BusinessLogicLayer;
@@ -19,7 +20,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
     {
         protected override Enum dbFields
         {
-            get { return DataFields.RENRATRA.PPatient_v3Fields.PatientID; }
+            get { return Constants.DataFields.RENRATRA.PPatient_v3Fields.PatientID; }
         }
 
         #region Properties Database Fields
@@ -52,6 +53,13 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             set { _IndigenousStatus = value; }
         }
 
+        private short _Flag_Extract = 0;
+        public short Flag_Extract
+        {
+            get { return _Flag_Extract; }
+            set { _Flag_Extract = value; }
+        }
+
         #endregion
 
         
@@ -66,8 +74,8 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
         {
             // Builds a patient from the source patient row plus one of its episodes. Preferred
             // language and diagnosis are read from the episode, not from the patient row.
-            List<CodeSetValue> lCodeSetState = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.StateOrProvince_30, true);
-            List<CodeSetValue> lCodeSetIndigenousStatus = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.IndigenousStatus_31, true);
+            List<CodeSetValue> lCodeSetState = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.AustralianState, true);
+            List<CodeSetValue> lCodeSetIndigenousStatus = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.IndigenousStatus, true);
             // Source language codes grouped by how they map to the application's four-digit codes:
             // codes in the first list get 99 appended, codes in the second get 01.
             List<int> lCodeSetPreferredLanguage1st = new List<int>() { 11, 15, 16, 23, 29, 39, 41, 42, 43, 49, 51, 52, 59,   //LOTE (not English, NESB 1st Gen)
@@ -76,9 +84,9 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             List<int> lCodeSetPreferredLanguage2nd = new List<int>() { 12, 13, 14, 21, 22, 24, 25, 31, 33, 34, 72, 73,     //LOTE (not English, NESB 2nd Gen)
                                                                        91, 96 };
 
-            List<CodeSetValue> lCodeSetCountry = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.Country_5, true);
-            List<CodeSetValue> lCodeSetRENRATRADiagnosisAugmented = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.RENRATRADiagnosisAugmented_32, true);
-            List<CodeSetValue> lCodeSetGender = CodeSetValueManager.getByID(FieldMaps.Field_CodeSet.Gender_29, true);
+            List<CodeSetValue> lCodeSetCountry = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.CountryOfBirth, true);
+            List<CodeSetValue> lCodeSetRENRATRADiagnosisAugmented = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Diagnosis, true);
+            List<CodeSetValue> lCodeSetGender = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Sex, true);
 
             // An over-long identifier is only logged and is still stored in full.
             if (pAccessPatient.MRN.Length > FieldMaps._maxLengthIdentifier)

@@ -90,7 +90,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
         /// </summary>
         protected override Enum dbFields
         {
-            get { return DataFields.RENRATRA.Phase.PPhase_v3ExtractFields.PhaseID; }
+            get { return Constants.DataFields.RENRATRA.Phase.PPhase_v3ExtractFields.PhaseID; }
         }
 
         #endregion

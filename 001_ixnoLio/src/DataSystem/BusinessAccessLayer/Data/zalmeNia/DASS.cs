@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ixnoLio.DataSystem.BusinessAccessLayer.Utilities;
 
 namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
 {

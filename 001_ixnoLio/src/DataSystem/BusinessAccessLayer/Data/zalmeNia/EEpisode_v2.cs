@@ -1,6 +1,7 @@
 using System;
 using RedCapSurveysA = ixnoLio.RedCapConnector.RedCapSurveys.Adult;
 using RedCapSurveysPed = ixnoLio.RedCapConnector.RedCapSurveys.Paediatric;
+using REDCapSurveyConstants = ixnoLio.Constants.REDCapConstants.REDCapSurveyConstants;
 using ixnoLio.RedCapConnector.RedCapTransformations;
 
 using ixnoLio.Constants.Data;
@@ -299,26 +300,26 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             // This only ever raises the heart/circulation flag to 1. When none of the three is
             // ticked, the value already held is left unchanged. Diabetes stays in its own flag
             // here, unlike in the v1 upgrade.
-            if (pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.heartProblems) > -1 
-                || pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.bloodPressure) > -1 
-                || pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.anaemia) > -1)
+            if (pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Heart) > -1 
+                || pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.HighBloodressure) > -1 
+                || pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Anaemia) > -1)
             {
                 Flag_CMHeartCirculation = 1;
             }
-            Flag_CMBloodPressure = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.bloodPressure) < 0 ? 0 : 1);
+            Flag_CMBloodPressure = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.HighBloodressure) < 0 ? 0 : 1);
             Flag_CMCholesterol = 0; // Hasn't been captured previously
-            Flag_CMRespiratory = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.lung) < 0 ? 0 : 1);
-            Flag_CMDigestive = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.ulcer) < 0 ? 0 : 1);
-            Flag_CMLiverKidneyPancreas = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.kidney) < 0 ? 0 : 1);
-            Flag_CMDiabetes = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.diabetes) < 0 ? 0 : 1);
-            Flag_CMMentalHealth = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.depression) < 0 ? 0 : 1);
-            Flag_CMCancer = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.cancer) < 0 ? 0 : 1);
-            Flag_CMArthritis = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.osteopath) < 0 ? 0 : 1);
+            Flag_CMRespiratory = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Lungs) < 0 ? 0 : 1);
+            Flag_CMDigestive = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Ulcer) < 0 ? 0 : 1);
+            Flag_CMLiverKidneyPancreas = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Kidney) < 0 ? 0 : 1);
+            Flag_CMDiabetes = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Diabetes) < 0 ? 0 : 1);
+            Flag_CMMentalHealth = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Depression) < 0 ? 0 : 1);
+            Flag_CMCancer = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Cancer) < 0 ? 0 : 1);
+            Flag_CMArthritis = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Osteoarthritis) < 0 ? 0 : 1);
             // Must follow the osteo line, because it ORs rheumatoid into the value just set.
             // Swapping the two lines would lose the osteo answer.
-            Flag_CMArthritis = (short)((Flag_CMArthritis == 1 || pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.rheumatoid) > -1) ? 1 : 0);
-            Flag_CMNeurological = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.stroke) < 0 ? 0 : 1);
-            Flag_CMOther = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v1_1.DiseasePresent.other) < 0 ? 0 : 1);
+            Flag_CMArthritis = (short)((Flag_CMArthritis == 1 || pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Rheumatoid) > -1) ? 1 : 0);
+            Flag_CMNeurological = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Stroke) < 0 ? 0 : 1);
+            Flag_CMOther = (short)(pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Other) < 0 ? 0 : 1);
             ComorbiditiesOther = pREDCapSurvey.comorbidities_other;
             Flag_CMThyroid = 0; // not available
 
@@ -354,29 +355,29 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             // The top-level mental health flag comes from comorbidities_1. The PTSD, depression
             // and anxiety flags come from the separate mental health list and are not forced to
             // agree with it.
-            Flag_CMMentalHealth = (short)(pREDCapSurvey.comorbidities_1.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities1.Mental) < 0 ? 0 : 1);
-            Flag_CMPTSD = (short)(pREDCapSurvey.comorbidities_mental_health.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.mentalHealth.PTSD) < 0 ? 0 : 1);
-            Flag_CMDepression = (short)(pREDCapSurvey.comorbidities_mental_health.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.mentalHealth.depression) < 0 ? 0 : 1);
-            Flag_CMAnxiety = (short)(pREDCapSurvey.comorbidities_mental_health.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.mentalHealth.Anxiety) < 0 ? 0 : 1);
+            Flag_CMMentalHealth = (short)(pREDCapSurvey.comorbidities_1.IndexOf((int)REDCapSurveyConstants.Comorbidities_1_v2.MentalHealth) < 0 ? 0 : 1);
+            Flag_CMPTSD = (short)(pREDCapSurvey.comorbidities_mental_health.IndexOf((int)REDCapSurveyConstants.ComorbiditiesMentalHealth_v2.PTSD) < 0 ? 0 : 1);
+            Flag_CMDepression = (short)(pREDCapSurvey.comorbidities_mental_health.IndexOf((int)REDCapSurveyConstants.ComorbiditiesMentalHealth_v2.Depression) < 0 ? 0 : 1);
+            Flag_CMAnxiety = (short)(pREDCapSurvey.comorbidities_mental_health.IndexOf((int)REDCapSurveyConstants.ComorbiditiesMentalHealth_v2.Anxiety) < 0 ? 0 : 1);
             ComorbiditiesMentalHealthOther = pREDCapSurvey.comorbidities_mental_health_other;
 
-            Flag_CMArthritis = (short)(pREDCapSurvey.comorbidities_2.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities2.Arthritis) < 0 ? 0 : 1);
-            Flag_CMMuscle = (short)(pREDCapSurvey.comorbidities_2.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities2.Muscle) < 0 ? 0 : 1);
+            Flag_CMArthritis = (short)(pREDCapSurvey.comorbidities_2.IndexOf((int)REDCapSurveyConstants.Comorbidities_2_v2.Arthritis) < 0 ? 0 : 1);
+            Flag_CMMuscle = (short)(pREDCapSurvey.comorbidities_2.IndexOf((int)REDCapSurveyConstants.Comorbidities_2_v2.Muscle) < 0 ? 0 : 1);
             // Here heart/circulation is always reset to 0 or 1, unlike the v1.1 mapping. Blood
             // pressure and cholesterol come from their own sub-list.
-            Flag_CMHeartCirculation = (short)(pREDCapSurvey.comorbidities_2.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities2.Heart) < 0 ? 0 : 1);
+            Flag_CMHeartCirculation = (short)(pREDCapSurvey.comorbidities_2.IndexOf((int)REDCapSurveyConstants.Comorbidities_2_v2.Heart) < 0 ? 0 : 1);
 
-            Flag_CMBloodPressure = (short)(pREDCapSurvey.comorbidities_heart.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.ComorbiditiesHeartCirculation.bloodpressure) < 0 ? 0 : 1);
-            Flag_CMCholesterol = (short)(pREDCapSurvey.comorbidities_heart.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.ComorbiditiesHeartCirculation.Cholesterol) < 0 ? 0 : 1);
+            Flag_CMBloodPressure = (short)(pREDCapSurvey.comorbidities_heart.IndexOf((int)REDCapSurveyConstants.Comorbidities_Heart_v2.BloodPressure) < 0 ? 0 : 1);
+            Flag_CMCholesterol = (short)(pREDCapSurvey.comorbidities_heart.IndexOf((int)REDCapSurveyConstants.Comorbidities_Heart_v2.Cholesterol) < 0 ? 0 : 1);
 
-            Flag_CMDiabetes = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities3.Diabetes) < 0 ? 0 : 1);
-            Flag_CMDigestive = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities3.Digestive) < 0 ? 0 : 1);
-            Flag_CMRespiratory = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities3.Respiratory) < 0 ? 0 : 1);
-            Flag_CMNeurological = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities3.Neurological) < 0 ? 0 : 1);
-            Flag_CMCancer = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities3.Cancer) < 0 ? 0 : 1);
-            Flag_CMLiverKidneyPancreas = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities3.LiverKidneyPancreas) < 0 ? 0 : 1);
-            Flag_CMThyroid = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities3.Thyroid) < 0 ? 0 : 1);
-            Flag_CMOther = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)RedCapSurveysA.AdultREDCapSurvey_v2_0.Comorbidities3.Other) < 0 ? 0 : 1);
+            Flag_CMDiabetes = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)REDCapSurveyConstants.Comorbidities_3_v2.Diabetes) < 0 ? 0 : 1);
+            Flag_CMDigestive = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)REDCapSurveyConstants.Comorbidities_3_v2.Digestive) < 0 ? 0 : 1);
+            Flag_CMRespiratory = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)REDCapSurveyConstants.Comorbidities_3_v2.Respiratory) < 0 ? 0 : 1);
+            Flag_CMNeurological = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)REDCapSurveyConstants.Comorbidities_3_v2.Neurological) < 0 ? 0 : 1);
+            Flag_CMCancer = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)REDCapSurveyConstants.Comorbidities_3_v2.Cancer) < 0 ? 0 : 1);
+            Flag_CMLiverKidneyPancreas = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)REDCapSurveyConstants.Comorbidities_3_v2.Liver) < 0 ? 0 : 1);
+            Flag_CMThyroid = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)REDCapSurveyConstants.Comorbidities_3_v2.Thyroid) < 0 ? 0 : 1);
+            Flag_CMOther = (short)(pREDCapSurvey.comorbidities_3.IndexOf((int)REDCapSurveyConstants.Comorbidities_3_v2.Other) < 0 ? 0 : 1);
             ComorbiditiesOther = pREDCapSurvey.comorbidities_other;
 
 
@@ -461,18 +462,18 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             }
 
             // PedHealthConditionsAndDisability
-            Flag_PedHealthProblemChronicDisease = (short)(pREDCapSurvey.health_problems.IndexOf(((int)RedCapSurveysPed.PedREDCapSurvey_v1.healthProblemsChronic)) < 0 ? 0 : 1);
-            Flag_PedHealthProblemMental = (short)(pREDCapSurvey.health_problems.IndexOf(((int)RedCapSurveysPed.PedREDCapSurvey_v1.healthProblemsMental)) < 0 ? 0 : 1);
-            Flag_PedHealthProblemCancer = (short)(pREDCapSurvey.health_problems.IndexOf(((int)RedCapSurveysPed.PedREDCapSurvey_v1.healthProblemsCancer)) < 0 ? 0 : 1);
+            Flag_PedHealthProblemChronicDisease = (short)(pREDCapSurvey.health_problems.IndexOf(((int)REDCapSurveyConstants.HealthProblems.ChronicDisease)) < 0 ? 0 : 1);
+            Flag_PedHealthProblemMental = (short)(pREDCapSurvey.health_problems.IndexOf(((int)REDCapSurveyConstants.HealthProblems.MentalHealth)) < 0 ? 0 : 1);
+            Flag_PedHealthProblemCancer = (short)(pREDCapSurvey.health_problems.IndexOf(((int)REDCapSurveyConstants.HealthProblems.Cancer)) < 0 ? 0 : 1);
             // Writes the backing field directly, so the property's null-to-empty and
             // 1000-character rules do not run here.
             _PedHealthConditionsAndDisabilityOther = pREDCapSurvey.health_problems_other;
 
             // Each disability flag is 1 when its code is in the ticked list and 0 otherwise.
-            Flag_PedDisabilitySight = (short)(pREDCapSurvey.disabilities.IndexOf(((int)RedCapSurveysPed.PedREDCapSurvey_v1.disabilitiesSight)) < 0 ? 0 : 1);
-            Flag_PedDisabilityHearing = (short)(pREDCapSurvey.disabilities.IndexOf(((int)RedCapSurveysPed.PedREDCapSurvey_v1.disabilitiesHearing)) < 0 ? 0 : 1);
-            Flag_PedDisabilityIntellectual = (short)(pREDCapSurvey.disabilities.IndexOf(((int)RedCapSurveysPed.PedREDCapSurvey_v1.disabilitiesIntellectual)) < 0 ? 0 : 1);
-            Flag_PedDisabilityPhysical = (short)(pREDCapSurvey.disabilities.IndexOf(((int)RedCapSurveysPed.PedREDCapSurvey_v1.disabilitiesPhysical)) < 0 ? 0 : 1);
+            Flag_PedDisabilitySight = (short)(pREDCapSurvey.disabilities.IndexOf(((int)REDCapSurveyConstants.Disabilities.SightImpairment)) < 0 ? 0 : 1);
+            Flag_PedDisabilityHearing = (short)(pREDCapSurvey.disabilities.IndexOf(((int)REDCapSurveyConstants.Disabilities.HearingImpairment)) < 0 ? 0 : 1);
+            Flag_PedDisabilityIntellectual = (short)(pREDCapSurvey.disabilities.IndexOf(((int)REDCapSurveyConstants.Disabilities.IntellectualDisability)) < 0 ? 0 : 1);
+            Flag_PedDisabilityPhysical = (short)(pREDCapSurvey.disabilities.IndexOf(((int)REDCapSurveyConstants.Disabilities.PhysicalDisability)) < 0 ? 0 : 1);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using RedCapSurveysPed = ixnoLio.RedCapConnector.RedCapSurveys.Paediatric;
+using REDCapSurveyConstants = ixnoLio.Constants.REDCapConstants.REDCapSurveyConstants;
 namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
 {
     /// <summary>
@@ -173,7 +174,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
                 if (value != null)
                 {
                     // ensure only 100 character long
-                    if (value.Length <= EepisodeDAO.MAX_LENGTH_DISABILITIES_OTHER_100)
+                    if (value.Length <= DataAccessLayer.Data.zalmeNia.EEpisodeDAO.MAX_LENGTH_DISABILITIES_OTHER_100)
                         _disabilitiesOther = value;
                 }
             }
@@ -203,7 +204,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
                 if (value != null)
                 {
                     // ensure only 100 character long
-                    if (value.Length <= EepisodeDAO.MAX_LENGTH_DISABILITIES_OTHER_100)
+                    if (value.Length <= DataAccessLayer.Data.zalmeNia.EEpisodeDAO.MAX_LENGTH_DISABILITIES_OTHER_100)
                         _healthProblemsOther = value;
                 }
             }
@@ -237,10 +238,10 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             base.processREDCapSurvey(survey);
             // The flag is 1 when the "other" code appears anywhere in the ticked list and 0
             // otherwise. Duplicate entries make no difference.
-            Flag_HealthProblemsOther = (short)(survey.health_problems.IndexOf((int)RedCapSurveysPed.PedREDCapSurvey_v1_1.healthProblemsOther) < 0 ? 0 : 1);
+            Flag_HealthProblemsOther = (short)(survey.health_problems.IndexOf((int)REDCapSurveyConstants.HealthProblems.Other) < 0 ? 0 : 1);
             HealthProblemsOther = survey.health_problems_other;
 
-            Flag_DisabilitiesOther = (short)(survey.disabilities.IndexOf((int)RedCapSurveysPed.PedREDCapSurvey_v1_1.disabilitiesOther) < 0 ? 0 : 1);
+            Flag_DisabilitiesOther = (short)(survey.disabilities.IndexOf((int)REDCapSurveyConstants.Disabilities.Other) < 0 ? 0 : 1);
             DisabilitiesOther = survey.disabilities_other;
 
             // Survey values are copied without range checks, so negative codes pass straight

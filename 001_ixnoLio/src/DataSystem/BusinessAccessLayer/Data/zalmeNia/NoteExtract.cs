@@ -1,6 +1,5 @@
 using System;
 using ixnoLio.Utilities;
-using ixnoLio.Exceptions.Data;
 using ixnoLio.Constants.Data;
 using ixnoLio.Constants.Data.zalmeNia;
 using ixnoLio.Constants.Data.zalmeNia.Extract;

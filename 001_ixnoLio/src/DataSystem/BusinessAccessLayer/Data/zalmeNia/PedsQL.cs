@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ixnoLio.Constants.Data.zalmeNia;
-using ixnoLio.Exceptions;
 
 
 namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia

@@ -9,9 +9,6 @@ using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.Session;
-using ixnoLio.Helper;
-using ixnoLio.DataSystem.DataAccessLayer.Data.Security;
-using ixnoLio.StringUtil;
 using ixnoLio.DataSystem.Helper.RENRATRA;
 using ixnoLio.Filters;
 

@@ -6,7 +6,6 @@ using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRAAccess;
 using ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRAAccess;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.Session;
-using ixnoLio.DataSystem.BusinessLogicLayer.Helper.RENRATRAAccess;
 using ixnoLio.Constants;
 using log4net;
 

@@ -4,15 +4,11 @@ using System.Linq;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
-using ixnoLio.Helper;
 using log4net;
 using ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA;
-using ixnoLio.DataSystem.DataAccessLayer.Data.Security;
-using DataAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.Constants;
-using ixnoLio.StringUtil;
 using ixnoLio.Session;
 
 namespace ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia

@@ -9,8 +9,6 @@ using log4net;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia;
-using ixnoLio.DataSystem.DataAccessLayer.Data.Security;
-using ixnoLio.Exceptions;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.Filters;
 using ixnoLio.Constants;

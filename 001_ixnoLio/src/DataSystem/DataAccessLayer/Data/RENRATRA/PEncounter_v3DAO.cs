@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
-using ixnoLio.Configuration;
 using ixnoLio.Connection;
 using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
@@ -12,7 +11,6 @@ using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.DataAccessLayer;
 using ixnoLio.DataSystem.Filters.RENRATRA;
-using ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA.Extract;
 using ixnoLio.Constants.Extract;
 using ixnoLio.Constants.Extract.RENRATRA.Encounter;
 
@@ -27,7 +25,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
     {
         #region BACKBONE
 
-        protected override Enum dbFields { get { return DataFields.RENRATRA.PEncounter_v3Fields.EncounterID; } }
+        protected override Enum dbFields { get { return Constants.DataFields.RENRATRA.PEncounter_v3Fields.EncounterID; } }
         protected override string modelName { get { return "Data.RENRATRA.PEncounter_v3"; } }
         protected override FileExtractorHandler _fileExtractorManager { get { return new PEncounter_v3ExtractorHandler(); } }
         protected override bool _isAutonumber { get { return true; } }
@@ -62,7 +60,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
 
             sqlCommand.CommandText = query.ToString();
 
-            DbDataReader dataReader = Database.DatabaseConnection.executeSelectQuery(sqlCommand);
+            DbDataReader dataReader = DatabaseConnection.executeSelectQuery(sqlCommand);
 
             List<Model> dalEncounter = null;
             if (dataReader != null)
@@ -79,7 +77,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
             // connection and its data source are closed, not disposed.
             if (pCloseConnection)
             {
-                ixnoLio.Connection.Database.DatabaseConnection.closeConnection(pDisposeConnection: false, pDisposeDbDataSource: false);
+                ixnoLio.Connection.Database.DatabaseConnection.closeConnection(useSeparateConnection: false, forceGarbageCollection: false);
             }
             return dalEncounter;
         }
@@ -192,7 +190,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
 
             sqlCommand.CommandText = query.ToString();
 
-            DbDataReader dataReader = Database.DatabaseConnection.executeSelectQuery(sqlCommand);
+            DbDataReader dataReader = DatabaseConnection.executeSelectQuery(sqlCommand);
 
             List<Model> dalEncounter = null;
             if (dataReader != null)
@@ -205,7 +203,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
             }
 
             if (pCloseConnection)
-                Database.DatabaseConnection.closeConnection(pDisposeConnection: false, pDisposeDbDataSource: false);
+                DatabaseConnection.closeConnection(useSeparateConnection: false, forceGarbageCollection: false);
 
             return dalEncounter;
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
-using ixnoLio.Configuration;
 using ixnoLio.Connection;
 using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
@@ -11,7 +10,6 @@ using ixnoLio.DataSystem;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.DataAccessLayer;
-using ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA.Extract;
 using ixnoLio.Filters;
 using ixnoLio.Constants.Extract;
 
@@ -25,7 +23,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
     {
         #region BACKBONE
 
-        protected override Enum dbFields { get { return DataFields.RENRATRA.pEpisode_v3Fields.EpisodeID; } }
+        protected override Enum dbFields { get { return pEpisode_v3Fields.EpisodeID; } }
         protected override string modelName { get { return "Data.RENRATRA.PEpisode_v3"; } }
         protected override bool _isAutonumber { get { return true; } }
         protected override string _tableName { get { return DatatableNames.PEpisode_v3Datatable; } }
@@ -58,7 +56,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
 
             sqlCommand.CommandText = query.ToString();
 
-            DbDataReader dataReader = Database.DatabaseConnection.executeSelectQuery(sqlCommand);
+            DbDataReader dataReader = DatabaseConnection.executeSelectQuery(sqlCommand);
 
             List<Model> dalEpisodeList = null;
             if (dataReader != null)
@@ -73,7 +71,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
             // Leaving the connection open lets the caller chain further queries. It is closed
             // without disposing the connection or its data source.
             if (pCloseConnection)
-                Database.DatabaseConnection.closeConnection(pDisposeConnection: false, pDisposeDbDataSource: false);
+                DatabaseConnection.closeConnection(useSeparateConnection: false, forceGarbageCollection: false);
             return dalEpisodeList;
         }
 
@@ -187,7 +185,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
             
             sqlCommand.CommandText = query.ToString();
 
-            DbDataReader dataReader = Database.DatabaseConnection.executeSelectQuery(sqlCommand);
+            DbDataReader dataReader = DatabaseConnection.executeSelectQuery(sqlCommand);
 
             List<Model> dalEncounter = null;
             if (dataReader != null)
@@ -200,7 +198,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
             }
 
             if (pCloseConnection)
-                Database.DatabaseConnection.closeConnection(pDisposeConnection: false, pDisposeDbDataSource: false);
+                DatabaseConnection.closeConnection(useSeparateConnection: false, forceGarbageCollection: false);
 
             return dalEncounter;
         }

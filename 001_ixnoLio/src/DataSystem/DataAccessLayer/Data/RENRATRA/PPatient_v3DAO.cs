@@ -5,7 +5,6 @@ using ixnoLio.Constants;
 using ixnoLio.Constants.DataFields.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
-using ixnoLio.Extensions;
 using ixnoLio.Filters;
 
 namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA

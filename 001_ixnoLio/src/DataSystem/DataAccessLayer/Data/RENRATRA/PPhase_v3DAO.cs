@@ -8,7 +8,6 @@ using ixnoLio.Constants.DataFields.RENRATRA.Phase;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.Properties;
-using ixnoLio.Services;
 using ixnoLio.Session;
 
 namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
@@ -52,7 +51,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
       buildSearchQuery();
       var checkForWhere = false;
       addEqualParameter(SessionHandler.Facility.FacilityID, "T1",
-        getFieldName(PEpisode_v3Fields.FacilityID), ref checkForWhere);
+        getFieldName(pEpisode_v3Fields.FacilityID), ref checkForWhere);
       addEqualParameter(pEpisodeID, "T1", getFieldName(PPhase_v3Fields.EpisodeID), ref checkForWhere);
       addEqualParameter((short) SystemConstant.Is.False, "T1",
         getFieldName(PPhase_v3Fields.Flag_Deleted), ref checkForWhere);

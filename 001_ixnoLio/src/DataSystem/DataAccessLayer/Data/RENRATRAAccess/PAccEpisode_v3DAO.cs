@@ -45,7 +45,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRAAccess
     /// </summary>
     internal PAccEpisode_v3DAO(string pConnectionString)
     {
-      DatabaseConnection.DatabaseConnectionByType(pConnectionString, DbTypeEnum.OleDbByConnectionString);
+      DatabaseConnection.DatabaseConnectionByType(pConnectionString, (int)DbTypeEnum.OleDb);
     }
 
     /// <summary>

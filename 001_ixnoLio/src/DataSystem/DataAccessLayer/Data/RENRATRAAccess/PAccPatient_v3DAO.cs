@@ -45,7 +45,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRAAccess
     /// </summary>
     internal PAccPatient_v3DAO(string ConnectionString)
     {
-      DatabaseConnection.DatabaseConnectionByType(ConnectionString, DbTypeEnum.OleDbByConnectionString);
+      DatabaseConnection.DatabaseConnectionByType(ConnectionString, (int)DbTypeEnum.OleDb);
     }
 
     /// <summary>

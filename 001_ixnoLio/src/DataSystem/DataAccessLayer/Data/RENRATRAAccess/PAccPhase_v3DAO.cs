@@ -60,7 +60,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRAAccess
 
 			// Opens the connection as OLE DB so it matches _ForcedDbType. The queries built by
 			// this class assume that provider.
-			DatabaseConnection.DatabaseConnectionByType(pConnectionString, DatabaseConnectionEnum.OleDb);
+			DatabaseConnection.DatabaseConnectionByType(pConnectionString, (int)DbTypeEnum.OleDb);
 
 		}
 

@@ -51,7 +51,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             }
 
             sqlCommand.CommandText = query.ToString();
-            bool _success = DatabaseConnection.executeInsertQuery(sqlCommand, noTransaction: true);
+            bool _success = DatabaseConnection.executeInsertQuery(sqlCommand, pCloseConnection: true);
             return _id;
         }
 
@@ -130,19 +130,19 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         public bool updateNoMedication(Model pSurvey_Model)
         {
             EAdultSurvey _survey = (EAdultSurvey)pSurvey_Model;
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             query.Append("UPDATE ").Append(_tableName);
             query.Append(" SET ");
 
             // Only the survey row is updated. Medication rows are left as they are.
-            buildParameters(pSurvey_Model, isUpdate: true, buildForTransfer: true, ignoredCount: -1);
+            buildParameters(pSurvey_Model, isUpdate: true, isAutoNumber: true, iterator: -1);
             buildFilterByID(_survey.SurveyID);
             query.Append(";");
 
             sqlCommand.CommandText = query.ToString();
 
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: true);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: true);
         }
 
         /// <summary>
@@ -154,12 +154,12 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         public override bool update(Model pSurvey_Model, bool pCloseConnection = true)
         {
             EAdultSurvey _survey = (EAdultSurvey)pSurvey_Model;
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             query.Append("UPDATE ").Append(_tableName);
             query.Append(" SET ");
 
-            buildParameters(pSurvey_Model, isUpdate: true, buildForTransfer: true, ignoredCount: -1);
+            buildParameters(pSurvey_Model, isUpdate: true, isAutoNumber: true, iterator: -1);
             buildFilterByID(_survey.SurveyID);
             query.Append(";");
             //delete medications first
@@ -177,7 +177,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             sqlCommand.CommandText = query.ToString();
 
             // The transaction mode follows pCloseConnection.
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: pCloseConnection);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: pCloseConnection);
         }
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         public override bool delete(int id, bool pCloseConnection = true)
         {
             // The survey and its medications are both removed by the same id in one command.
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
             //query for original
             query.Append("DELETE FROM " + _tableName + " ");
             buildFilterByID(id);
@@ -201,7 +201,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             addEqualParameter(id, _MedicationDatatable, "SurveyID", ref _hasFilter, SystemConstant.Logic.And);
 
             sqlCommand.CommandText = query.ToString();
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: pCloseConnection);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: pCloseConnection);
         }
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// <returns>Model if query succeeded, null otherwise</returns>
         public override Model getByID(int id, bool pCloseConnection = true)
         {
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             buildSelect();
             // The four medication columns come right after the buildSelect columns.
@@ -241,7 +241,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             query.Append(" ORDER BY T1.SurveyID ");
 
             sqlCommand.CommandText = query.ToString();
-            DbDataReader _reader = DatabaseConnection.executeSelectQuery(sqlCommand, noTransaction: false);
+            DbDataReader _reader = DatabaseConnection.executeSelectQuery(sqlCommand, useSeparateConnection: false);
             EAdultSurvey _model = null;
 
             if (_reader != null)
@@ -269,7 +269,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             if (pCloseConnection)
             {
-                DatabaseConnection.closeConnection(commit: false, noTransaction: false);
+                DatabaseConnection.closeConnection(useSeparateConnection: false, forceGarbageCollection: false);
             }
 
             return _model;

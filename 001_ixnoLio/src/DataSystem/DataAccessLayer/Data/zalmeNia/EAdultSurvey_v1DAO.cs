@@ -57,7 +57,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// </summary>
         internal override List<Model> searchExtract(int pFacilityID, bool pCloseConnection = true)
         {
-            initializeDatabase(readOnly: false, pDisposeConnection: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
             buildSelect();
 
             // The column order must follow the values of EAdultSurvey_v1ExtractFields, which
@@ -98,15 +98,15 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             bool initialized = false;
             // Filters test the schedule alias T2: not deleted, flagged for extract, and in the
             // given facility.
-            addEqualParameter(prefix: "T2", param: "Flag_Deleted", paramValue: (Int16)0, first: ref initialized, logic: SystemConstant.Logic.And);
-            addEqualParameter(prefix: "T2", param: "Flag_Extract", paramValue: (Int16)1, first: ref initialized, logic: SystemConstant.Logic.And);
-            addEqualParameter(prefix: "T2", param: "FacilityID", paramValue: pFacilityID, first: ref initialized, logic: SystemConstant.Logic.And);
+            addEqualParameter(parameter: (Int16)0, tableName: "T2", parameterName: "Flag_Deleted", hasParameter: ref initialized, pAndOr: SystemConstant.Logic.And);
+            addEqualParameter(parameter: (Int16)1, tableName: "T2", parameterName: "Flag_Extract", hasParameter: ref initialized, pAndOr: SystemConstant.Logic.And);
+            addEqualParameter(parameter: pFacilityID, tableName: "T2", parameterName: "FacilityID", hasParameter: ref initialized, pAndOr: SystemConstant.Logic.And);
             // Restricts to schedule rows of questionnaire version 1, so schedule rows for other
             // versions in the same table are left out.
-            addEqualParameter(prefix: "T2", param: "QuestionnaireVersion", paramValue: 1, first: ref initialized, logic: SystemConstant.Logic.And);
+            addEqualParameter(parameter: 1, tableName: "T2", parameterName: "QuestionnaireVersion", hasParameter: ref initialized, pAndOr: SystemConstant.Logic.And);
 
             sqlCommand.CommandText = query.ToString();
-            DbDataReader reader = DatabaseConnection.executeSelectQuery(sqlCommand, readOnly: false);
+            DbDataReader reader = DatabaseConnection.executeSelectQuery(sqlCommand, useSeparateConnection: false);
 
             List<Model> retVals = null;
             if (reader != null)
@@ -122,7 +122,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             if (pCloseConnection)
             {
-                DatabaseConnection.closeConnection(readOnly: false, pDisposeConnection: false);
+                DatabaseConnection.closeConnection(useSeparateConnection: false, forceGarbageCollection: false);
             }
 
             return retVals;
@@ -145,19 +145,19 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                     switch (Type.GetTypeCode(type: retValue.GetType()))
                     {
                         case TypeCode.DateTime:
-                            retVal.WriteProperty(prop: key, value: (DateTime)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (DateTime)retValue);
                             break;
                         case TypeCode.Int32:
-                            retVal.WriteProperty(prop: key, value: (int)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (int)retValue);
                             break;
                         case TypeCode.Int16:
-                            retVal.WriteProperty(prop: key, value: (Int16)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (Int16)retValue);
                             break;
                         case TypeCode.Double:
-                            retVal.WriteProperty(prop: key, value: Convert.ToDecimal(value: retValue));
+                            retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToDecimal(value: retValue));
                             break;
                         default:
-                            retVal.WriteProperty(prop: key, value: retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: retValue);
                             break;
                     }
                 }
@@ -167,30 +167,30 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                     // placeholder: DateTime.MinValue, an empty string, false, or -5 for numbers.
                     // For example, an Int32 property whose column is null ends as -5. A property
                     // reading null stays null, and types not listed keep their value.
-                    if (retVal.ReadProperty(prop: key) != null)
+                    if (retVal.ReadProperty(propertyName: key) != null)
                     {
-                        switch (Type.GetTypeCode(type: retVal.ReadProperty(prop: key).GetType()))
+                        switch (Type.GetTypeCode(type: retVal.ReadProperty(propertyName: key).GetType()))
                         {
                             case TypeCode.DateTime:
-                                retVal.WriteProperty(prop: key, value: DateTime.MinValue);
+                                retVal.WriteProperty(propertyName: key, propertyValue: DateTime.MinValue);
                                 break;
                             case TypeCode.String:
-                                retVal.WriteProperty(prop: key, value: "");
+                                retVal.WriteProperty(propertyName: key, propertyValue: "");
                                 break;
                             case TypeCode.Boolean:
-                                retVal.WriteProperty(prop: key, value: false);
+                                retVal.WriteProperty(propertyName: key, propertyValue: false);
                                 break;
                             case TypeCode.Double:
-                                retVal.WriteProperty(prop: key, value: Convert.ToDouble(value: -5));
+                                retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToDouble(value: -5));
                                 break;
                             case TypeCode.Decimal:
-                                retVal.WriteProperty(prop: key, value: Convert.ToDecimal(value: -5));
+                                retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToDecimal(value: -5));
                                 break;
                             case TypeCode.Int16:
-                                retVal.WriteProperty(prop: key, value: Convert.ToInt16(value: -5));
+                                retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToInt16(value: -5));
                                 break;
                             case TypeCode.Int32:
-                                retVal.WriteProperty(prop: key, value: -5);
+                                retVal.WriteProperty(propertyName: key, propertyValue: -5);
                                 break;
                         }
                     }

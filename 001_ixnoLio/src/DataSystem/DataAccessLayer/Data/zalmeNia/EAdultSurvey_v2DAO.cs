@@ -123,7 +123,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             // Restricts the extract to version 2 questionnaires, matching the layout this reader
             // maps. The column name is taken from the extract enum but is matched against the
             // schedule table.
-            addEqualParameter(2, "T2", EAdultSurvey_v2ExtractFields.QuestionnaireVersion.ToString(), ref WHEREadded, SystemConstant.Logic.And, null, true);
+            addEqualParameter(2, "T2", ESurveyScheduleFields.QuestionnaireVersion.ToString(), ref WHEREadded, SystemConstant.Logic.And, null, true);
 
             sqlCommand.CommandText = query.ToString();
             DbDataReader reader = DatabaseConnection.executeSelectQuery(sqlCommand, false);

@@ -60,7 +60,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// </summary>
         internal override List<Model> searchExtract(int pFacilityID, bool pCloseConnection = true)
         {
-            initializeDatabase(readOnly: false, pDisposeConnection: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
             buildSelect();
 
             // The order of these appended columns must follow the values of
@@ -100,12 +100,12 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             bool initialized = false;
             // Every filter tests T2, so a row is chosen by schedule state alone: not deleted,
             // flagged for extract, and in the given facility.
-            addEqualParameter(prefix: "T2", param: "Flag_Deleted", paramValue: (Int16)0, first: ref initialized, logic: SystemConstant.Logic.And);
-            addEqualParameter(prefix: "T2", param: "Flag_Extract", paramValue: (Int16)1, first: ref initialized, logic: SystemConstant.Logic.And);
-            addEqualParameter(prefix: "T2", param: "FacilityID", paramValue: pFacilityID, first: ref initialized, logic: SystemConstant.Logic.And);
+            addEqualParameter(parameter: (Int16)0, tableName: "T2", parameterName: "Flag_Deleted", hasParameter: ref initialized, pAndOr: SystemConstant.Logic.And);
+            addEqualParameter(parameter: (Int16)1, tableName: "T2", parameterName: "Flag_Extract", hasParameter: ref initialized, pAndOr: SystemConstant.Logic.And);
+            addEqualParameter(parameter: pFacilityID, tableName: "T2", parameterName: "FacilityID", hasParameter: ref initialized, pAndOr: SystemConstant.Logic.And);
 
             sqlCommand.CommandText = query.ToString();
-            DbDataReader reader = DatabaseConnection.executeSelectQuery(sqlCommand, readOnly: false);
+            DbDataReader reader = DatabaseConnection.executeSelectQuery(sqlCommand, useSeparateConnection: false);
 
             List<Model> retVals = null;
             if (reader != null)
@@ -121,7 +121,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             if (pCloseConnection)
             {
-                DatabaseConnection.closeConnection(readOnly: false, pDisposeConnection: false);
+                DatabaseConnection.closeConnection(useSeparateConnection: false, forceGarbageCollection: false);
             }
 
             return retVals;
@@ -144,19 +144,19 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                     switch (Type.GetTypeCode(type: retValue.GetType()))
                     {
                         case TypeCode.DateTime:
-                            retVal.WriteProperty(prop: key, value: (DateTime)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (DateTime)retValue);
                             break;
                         case TypeCode.Int32:
-                            retVal.WriteProperty(prop: key, value: (int)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (int)retValue);
                             break;
                         case TypeCode.Int16:
-                            retVal.WriteProperty(prop: key, value: (Int16)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (Int16)retValue);
                             break;
                         case TypeCode.Double:
-                            retVal.WriteProperty(prop: key, value: Convert.ToDecimal(value: retValue));
+                            retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToDecimal(value: retValue));
                             break;
                         default:
-                            retVal.WriteProperty(prop: key, value: retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: retValue);
                             break;
                     }
                 }

@@ -7,7 +7,6 @@ using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.Filters;
-using ixnoLio.Filters.zalmeNia;
 using System.Data.SqlServerCe;
 using System.Data.Common;
 
@@ -19,6 +18,11 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
     /// </summary>
     abstract class EEpisodeDAO : ExtrcatableModelDAO
     {
+        /// <summary>
+        /// Length of the "other disabilities" text column.
+        /// </summary>
+        internal const int MAX_LENGTH_DISABILITIES_OTHER_100 = 100;
+
         /// <summary>
         /// Gets the episodes matching the search parameters of the filter
         /// </summary>
@@ -59,9 +63,9 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             query.Append("( SELECT ").Append(DatatableNames.SurveyScheduleDatatable).Append(".EpisodeID, CountSurveys = COUNT(*) from ");
             query.Append(DatatableNames.SurveyScheduleDatatable);
             query.Append(" WHERE ");
-            query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Derived_SentStatusID <> ").Append((int)SentStatus.Cancelled).Append(" AND ");
-            query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Derived_SentStatusID <> ").Append((int)SentStatus.NotRequired).Append(" AND ");
-            query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Flag_Deleted <> ").Append((short)DB.Yes);                        
+            query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Derived_SentStatusID <> ").Append((int)CodeSetConstants.SurveySentStatus.Cancelled).Append(" AND ");
+            query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Derived_SentStatusID <> ").Append((int)CodeSetConstants.SurveySentStatus.NotSent).Append(" AND ");
+            query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Flag_Deleted <> ").Append((short)SystemConstant.Is.True);                        
             query.Append(" GROUP BY EpisodeID ) AS s");
             query.Append(" ON s.EpisodeID = T1.EpisodeID ");
 
@@ -77,11 +81,11 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             // Deleted episodes are left out unless the filter asks for them.
             if (!pEpisodeFilter.IncludeDeleted)
             {
-                addEqualParameter((short)DB.No, "T1", "Flag_Deleted", ref hasFilter);
+                addEqualParameter((short)SystemConstant.Is.False, "T1", "Flag_Deleted", ref hasFilter);
             }            
             if (pEpisodeFilter.ExcludeDeadPatient)
             {
-                addDifferentParameter((int)EpisodeEndMode.DeceasedPatient, "T1", "EpisodeEndMode", ref hasFilter);
+                addDifferentParameter((int)CodeSetConstants.EpisodeEndMode.Died, "T1", "EpisodeEndMode", ref hasFilter);
             }
 
             sqlCommand.CommandText = query.ToString();
@@ -191,7 +195,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             bool hasWhere = false;
             addEqualParameter(PatientID, _tableName, "PatientID", ref hasWhere);
 
-            addParameter((short)(pDelete ? DB.Yes : DB.No), "Flag_Deleted");
+            addParameter((short)(pDelete ? SystemConstant.Is.True : SystemConstant.Is.False), "Flag_Deleted");
 
             sqlCommand.CommandText = query.ToString();
 
@@ -211,7 +215,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             bool hasWhere = false;
             addEqualParameter(PatientID, _tableName, "PatientID", ref hasWhere);
 
-            addParameter((short)(pHide ? DB.Yes : DB.No), "Flag_Archived");
+            addParameter((short)(pHide ? SystemConstant.Is.True : SystemConstant.Is.False), "Flag_Archived");
 
             sqlCommand.CommandText = query.ToString();
 
@@ -236,8 +240,8 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             query.Append("ON T1.PatientID = T2.PatientID ");
 
             bool hasFilter = false;
-            addEqualParameter((short)DB.No, "T2", "Flag_Deleted", ref hasFilter, SystemConstant.Logic.And, null, true);
-            addEqualParameter((short)DB.Yes, "T2", "Flag_Extract", ref hasFilter, SystemConstant.Logic.And, null, true);
+            addEqualParameter((short)SystemConstant.Is.False, "T2", "Flag_Deleted", ref hasFilter, SystemConstant.Logic.And, null, true);
+            addEqualParameter((short)SystemConstant.Is.True, "T2", "Flag_Extract", ref hasFilter, SystemConstant.Logic.And, null, true);
             addEqualParameter(pFacilityID, "T2", "FacilityID", ref hasFilter, SystemConstant.Logic.And, null, true);
 
             sqlCommand.CommandText = query.ToString();

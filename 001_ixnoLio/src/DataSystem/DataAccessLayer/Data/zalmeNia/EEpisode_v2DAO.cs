@@ -101,19 +101,19 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                     switch (Type.GetTypeCode(type: retValue.GetType()))
                     {
                         case TypeCode.DateTime:
-                            retVal.WriteProperty(prop: key, value: (DateTime)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (DateTime)retValue);
                             break;
                         case TypeCode.Int32:
-                            retVal.WriteProperty(prop: key, value: (int)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (int)retValue);
                             break;
                         case TypeCode.Int16:
-                            retVal.WriteProperty(prop: key, value: (Int16)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (Int16)retValue);
                             break;
                         case TypeCode.Double:
-                            retVal.WriteProperty(prop: key, value: Convert.ToDecimal(value: retValue));
+                            retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToDecimal(value: retValue));
                             break;
                         default:
-                            retVal.WriteProperty(prop: key, value: retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: retValue);
                             break;
                     }
                 }
@@ -123,30 +123,30 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                     // placeholder: DateTime.MinValue, an empty string, false, or -5. For example,
                     // an Int16 property holding 0 becomes -5 when its column is null. A property
                     // reading null stays null.
-                    if (retVal.ReadProperty(prop: key) != null)
+                    if (retVal.ReadProperty(propertyName: key) != null)
                     {
-                        switch (Type.GetTypeCode(type: retVal.ReadProperty(prop: key).GetType()))
+                        switch (Type.GetTypeCode(type: retVal.ReadProperty(propertyName: key).GetType()))
                         {
                             case TypeCode.DateTime:
-                                retVal.WriteProperty(prop: key, value: DateTime.MinValue);
+                                retVal.WriteProperty(propertyName: key, propertyValue: DateTime.MinValue);
                                 break;
                             case TypeCode.String:
-                                retVal.WriteProperty(prop: key, value: "");
+                                retVal.WriteProperty(propertyName: key, propertyValue: "");
                                 break;
                             case TypeCode.Boolean:
-                                retVal.WriteProperty(prop: key, value: false);
+                                retVal.WriteProperty(propertyName: key, propertyValue: false);
                                 break;
                             case TypeCode.Double:
-                                retVal.WriteProperty(prop: key, value: Convert.ToDouble(value: -5));
+                                retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToDouble(value: -5));
                                 break;
                             case TypeCode.Decimal:
-                                retVal.WriteProperty(prop: key, value: Convert.ToDecimal(value: -5));
+                                retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToDecimal(value: -5));
                                 break;
                             case TypeCode.Int16:
-                                retVal.WriteProperty(prop: key, value: Convert.ToInt16(value: -5));
+                                retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToInt16(value: -5));
                                 break;
                             case TypeCode.Int32:
-                                retVal.WriteProperty(prop: key, value: -5);
+                                retVal.WriteProperty(propertyName: key, propertyValue: -5);
                                 break;
                         }
                     }

@@ -4,16 +4,12 @@ using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.Constants.Data.zalmeNia;
 using ixnoLio.Constants.Data.zalmeNia.Extract;
 using ixnoLio.Connection.Database;
-using ixnoLio.Filters.zalmeNia;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.Constants;
 using System.Data.Common;
 using ixnoLio.Constants.Extract;
 using ixnoLio.Constants.Extract.zalmeNia.Medication;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia.DefinedList;
 using System.Data;
-using ixnoLio.Constants.Data.zalmeNia.DefinedList;
-using ixnoLio.Connection.File.zalmeNia.DefinedList;
 
 namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 {
@@ -94,7 +90,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             // The deleted and extract flags are tested on the schedule (T2), not on the medication
             // row. Only FacilityID is taken from T1.
             addEqualParameter(
-                (short)DB.No,
+                (short)SystemConstant.Is.False,
                 "T2",
                 "Flag_Deleted",
                 ref hasFilter,
@@ -103,7 +99,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                 true);
 
             addEqualParameter(
-                        (short)DB.Yes,
+                        (short)SystemConstant.Is.True,
                         "T2",
                         "Flag_Extract",
                         ref hasFilter,

@@ -5,7 +5,6 @@ using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia.Survey;
 using ixnoLio.Filters;
 
 namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
@@ -52,7 +51,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             // not counted, so they do not stop a pathway from being deletable.
             query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Derived_SentStatusID <> ").Append(5).Append(" AND ");
             query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Derived_SentStatusID <> ").Append(4).Append(" AND ");
-            query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Flag_Deleted <> ").Append((int)Constants.SystemConstant.TrueFalse.True);
+            query.Append(DatatableNames.SurveyScheduleDatatable).Append(".Flag_Deleted <> ").Append((int)Constants.SystemConstant.Is.True);
             query.Append(" GROUP BY PathwayID ) AS s");
             query.Append(" ON s.PathwayID = T1.PathwayID ");
 
@@ -126,7 +125,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             bool there_exists_at_least_one_where_clause = false;
             addEqualParameter(pPatientID, _tableName, "PatientID", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
-            addParameter((short)(pHide ? SystemConstant.TrueFalse.True : SystemConstant.TrueFalse.False), "Flag_Archived");
+            addParameter((short)(pHide ? SystemConstant.Is.True : SystemConstant.Is.False), "Flag_Archived");
 
             sqlCommand.CommandText = query.ToString();
 
@@ -147,7 +146,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             bool there_exists_at_least_one_where_clause = false;
             addEqualParameter(pPatientID, _tableName, "PatientID", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
-            addParameter((short)(pDelete ? SystemConstant.TrueFalse.True : SystemConstant.TrueFalse.False), "Flag_Deleted");
+            addParameter((short)(pDelete ? SystemConstant.Is.True : SystemConstant.Is.False), "Flag_Deleted");
 
             sqlCommand.CommandText = query.ToString();
 
@@ -206,8 +205,8 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             query.Append("ON T1.PatientID = T2.PatientID ");
 
             bool there_exists_at_least_one_where_clause = false;
-            addEqualParameter((short)SystemConstant.TrueFalse.False, "T2", "Flag_Deleted", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
-            addEqualParameter((short)SystemConstant.TrueFalse.True, "T2", "Flag_Extract", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
+            addEqualParameter((short)SystemConstant.Is.False, "T2", "Flag_Deleted", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
+            addEqualParameter((short)SystemConstant.Is.True, "T2", "Flag_Extract", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
             addEqualParameter(pFacilityID, "T2", "FacilityID", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
 
             sqlCommand.CommandText = query.ToString();

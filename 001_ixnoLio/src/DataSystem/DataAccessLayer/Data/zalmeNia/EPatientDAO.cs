@@ -6,9 +6,6 @@ using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia.Episode;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia.Pathway;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia.Survey;
 using ixnoLio.Filters;
 
 namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
@@ -57,7 +54,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                 // Written by hand rather than through addEqualParameter, so it sets the flag
                 // itself. The add calls below then see it and continue with AND.
                 query.Append("WHERE Flag_Archived = @NotArchived ");
-                addParameter((short)SystemConstant.TrueFalse.False, "NotArchived");
+                addParameter((short)SystemConstant.Is.False, "NotArchived");
                 there_exists_at_least_one_where_clause = true;
             }
             if (!pPatientFilter.IncludeDeleted && !pPatientFilter.IncludeActive)
@@ -68,11 +65,11 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                     query.Append("WHERE ");
 
                 query.Append("Flag_Archived = @Archived ");
-                addParameter((short)SystemConstant.TrueFalse.True, "Archived");
+                addParameter((short)SystemConstant.Is.True, "Archived");
                 there_exists_at_least_one_where_clause = true;
             }
             if (!pPatientFilter.IncludeDeleted)
-                addDifferentParameter((short)SystemConstant.TrueFalse.True, "T1", "Flag_Deleted", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
+                addDifferentParameter((short)SystemConstant.Is.True, "T1", "Flag_Deleted", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
             addEqualParameter(pPatientFilter.FacilityID, "T1", "FacilityID", ref there_exists_at_least_one_where_clause, SystemConstant.Logic.And);
 
             // Filter Patients by Date of Birth
@@ -353,7 +350,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
 
             addParameter(pPatientID, "PatientID");
-            addParameter((short)(hide ? SystemConstant.TrueFalse.True : SystemConstant.TrueFalse.False), "Flag_Archived");
+            addParameter((short)(hide ? SystemConstant.Is.True : SystemConstant.Is.False), "Flag_Archived");
 
             sqlCommand.CommandText = query.ToString();
 

@@ -4,19 +4,15 @@ using System.Collections.Generic;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.Constants.Data.zalmeNia;
 using ixnoLio.Connection.Database;
-using ixnoLio.Filters.zalmeNia;
 using System.Linq;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.Connection.File;
 using System.Data.Common;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.General;
 using System.Data.SqlServerCe;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia.Common;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
-using ixnoLio.Constants.CodeSetConstants;
+using static ixnoLio.Constants.CodeSetConstants;
 
-using ixnoLio.Constants.Data.zalmeNia.Dictionary;
 
 namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 {
@@ -88,8 +84,8 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             query.Append("ON T2.PatientID = T3.PatientID ");
 
             bool hasFilter = false;
-            addEqualParameter((short)DB.No, "T2", "Flag_Deleted", ref hasFilter, SystemConstant.Logic.And, null, true);
-            addEqualParameter((short)DB.Yes, "T2", "Flag_Extract", ref hasFilter, SystemConstant.Logic.And, null, true);
+            addEqualParameter((short)SystemConstant.Is.False, "T2", "Flag_Deleted", ref hasFilter, SystemConstant.Logic.And, null, true);
+            addEqualParameter((short)SystemConstant.Is.True, "T2", "Flag_Extract", ref hasFilter, SystemConstant.Logic.And, null, true);
             addEqualParameter(pFacilityID, "T2", "FacilityID", ref hasFilter, SystemConstant.Logic.And, null, true);
             addEqualParameter(_Version, "T2", "QuestionnaireVersion", ref hasFilter, SystemConstant.Logic.And, null, true);
 

@@ -210,7 +210,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 					EPedSurvey_v1ExtractFields.CarerPostCode.ToString(), 
 					EPedSurvey_v1ExtractFields.CarerSex.ToString(), 
 					EPedSurvey_v1ExtractFields.CarerRelationship.ToString(), 
-					EPedSurvey_v1ExtractFields.CarerRelationshipOther.ToString(), 
+					nameof(EPedSurvey.CarerRelationshipOther), 
 					EPedSurvey_v1ExtractFields.Flag_CarerRequiresHelpWithCom.ToString(), 
 					EPedSurvey_v1ExtractFields.Height.ToString(),
 					EPedSurvey_v1ExtractFields.Weight.ToString(),

@@ -62,19 +62,19 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                     switch (Type.GetTypeCode(type: retValue.GetType()))
                     {
                         case TypeCode.DateTime:
-                            retVal.WriteProperty(prop: key, value: (DateTime)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (DateTime)retValue);
                             break;
                         case TypeCode.Int32:
-                            retVal.WriteProperty(prop: key, value: (int)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (int)retValue);
                             break;
                         case TypeCode.Int16:
-                            retVal.WriteProperty(prop: key, value: (Int16)retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: (Int16)retValue);
                             break;
                         case TypeCode.Double:
-                            retVal.WriteProperty(prop: key, value: Convert.ToDecimal(value: retValue));
+                            retVal.WriteProperty(propertyName: key, propertyValue: Convert.ToDecimal(value: retValue));
                             break;
                         default:
-                            retVal.WriteProperty(prop: key, value: retValue);
+                            retVal.WriteProperty(propertyName: key, propertyValue: retValue);
                             break;
                     }
                 }
@@ -183,7 +183,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                     EPedSurvey_v2Fields.CarerPostCode.ToString(),
                     EPedSurvey_v2Fields.CarerSex.ToString(),
                     EPedSurvey_v2Fields.CarerRelationship.ToString(),
-                    EPedSurvey_v2Fields.CarerRelationshipOther.ToString(),
+                    nameof(EPedSurvey.CarerRelationshipOther),
                     EPedSurvey_v2Fields.Flag_CarerRequiresHelpWithCom.ToString(),
                     EPedSurvey_v2Fields.Height.ToString(),
                     EPedSurvey_v2Fields.Weight.ToString(),

@@ -44,7 +44,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         {
             // Returns null when no reader comes back and an empty list when nothing matches; the
             // connection is then closed without commit because the query only reads.
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
             buildSearchQuery();
 
             // Passed by ref so each addEqualParameter call can tell whether a condition is already
@@ -62,7 +62,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             addEqualParameter(pServiceFilter.DateOfService, "T1", "DateOfService", ref _hasFilter, SystemConstant.Logic.And);
 
             sqlCommand.CommandText = query.ToString();
-            DbDataReader _reader = DatabaseConnection.executeSelectQuery(sqlCommand, noTransaction: false);
+            DbDataReader _reader = DatabaseConnection.executeSelectQuery(sqlCommand, useSeparateConnection: false);
             List<Model> _list = null;
 
             if (_reader != null)
@@ -76,7 +76,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                 _reader.Close();
             }
 
-            DatabaseConnection.closeConnection(commit: false, noTransaction: false);
+            DatabaseConnection.closeConnection(useSeparateConnection: false, forceGarbageCollection: false);
             return _list;
         }
 
@@ -87,7 +87,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// <returns>Boolean indicating is the query succeeded</returns>
         public bool updatePathwayType(EPathway pathway)
         {
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             query.Append("UPDATE " + _tableName);
             query.Append(" SET ");
@@ -101,7 +101,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             addEqualParameter(pathway.PathwayID, _tableName, "PathwayID", ref _hasFilter, SystemConstant.Logic.And);
             sqlCommand.CommandText = query.ToString();
 
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: true);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: true);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// <returns>Boolean indicating if the query succeeded</returns>
         public bool deleteRestore(int pPatientID, bool pDelete)
         {
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             query.Append("UPDATE ").Append(_tableName).Append(" SET ");
             query.Append("Flag_Deleted = @Flag_Deleted ");
@@ -126,7 +126,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             sqlCommand.CommandText = query.ToString();
 
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: true);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: true);
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// <returns>Boolean indicating is the query succeeded</returns>
         public bool hideShow(int pPatientID, bool pHide)
         {
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             query.Append("UPDATE ").Append(_tableName).Append(" SET ");
             query.Append("Flag_Archived = @Flag_Archived ");
@@ -152,7 +152,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             sqlCommand.CommandText = query.ToString();
 
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: true);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: true);
         }
 
         #region extract methods
@@ -164,7 +164,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// <returns>List of extractable services</returns>
         internal override List<Model> searchExtract(int pFacilityID, bool pCloseConnection = true)
         {
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
             buildSelect();
             // read_extract reads columns by the ordinal of EServiceEventExtractFields, so these
             // two patient columns must stay in the position the enum gives them, after the columns
@@ -187,7 +187,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             addEqualParameter(pFacilityID, "T2", "FacilityID", ref _hasFilter, SystemConstant.Logic.And);
 
             sqlCommand.CommandText = query.ToString();
-            DbDataReader _reader = DatabaseConnection.executeSelectQuery(sqlCommand, noTransaction: false);
+            DbDataReader _reader = DatabaseConnection.executeSelectQuery(sqlCommand, useSeparateConnection: false);
             List<Model> _list = null;
 
             if (_reader != null)
@@ -204,7 +204,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             // queries on it.
             if (pCloseConnection)
             {
-                DatabaseConnection.closeConnection(commit: false, noTransaction: false);
+                DatabaseConnection.closeConnection(useSeparateConnection: false, forceGarbageCollection: false);
             }
             return _list;
         }
@@ -298,7 +298,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// <returns> True if Transaction completed successfully. False if Transaction failed</returns>
         internal bool setExtractFalse()
         {
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             // There is no WHERE, so this clears the flag on every row of the table.
             query.Append("UPDATE ");
@@ -309,7 +309,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             query.Append("0");
 
             sqlCommand.CommandText = query.ToString();
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: true);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: true);
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// <returns>True if Transaction completed successfully. False if Transaction failed</returns>
         internal bool applyScope(DateTime startDate, DateTime endDate)
         {
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             query.Append("UPDATE ");
             query.Append(_tableName);
@@ -357,7 +357,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             }
 
             sqlCommand.CommandText = query.ToString();
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: true);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: true);
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// <returns>True if Transaction completed successfully. False if Transaction failed</returns>
         internal bool propagateExtractFlagFromPathway()
         {
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             // Rows already flagged are skipped, so running this again changes no further rows.
             query.Append("UPDATE S1 SET Flag_Extract=1 ");
@@ -374,7 +374,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             query.Append("INNER JOIN " + _PathwayDatatable + " P1 ON (S1.PathwayID=P1.PathwayID) ");
             query.Append("WHERE P1.Flag_Extract=1 AND S1.Flag_Extract=0");
             sqlCommand.CommandText = query.ToString();
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: true);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: true);
         }
         /// <summary>
         /// Sets the service events extract flag if it's episode is set
@@ -382,7 +382,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// <returns>True if Transaction completed successfully. False if Transaction failed</returns>
         internal bool propagateExtractFlagFromEpisode()
         {
-            initializeDatabase(noStatement: false, noTransaction: false);
+            initializeDatabase(pSkipConnection: false, pSkipCommand: false);
 
             // Same as the pathway propagation, but it follows EpisodeID to the episode table.
             query.Append("UPDATE S1 SET Flag_Extract=1 ");
@@ -390,7 +390,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             query.Append("INNER JOIN " + _EpisodeDatatable + " E1 ON (S1.EpisodeID=E1.EpisodeID) ");
             query.Append("WHERE E1.Flag_Extract=1 AND S1.Flag_Extract=0");
             sqlCommand.CommandText = query.ToString();
-            return DatabaseConnection.executeUpdateQuery(sqlCommand, noTransaction: true);
+            return DatabaseConnection.executeUpdateQuery(sqlCommand, pCloseConnection: true);
         }
 
         #endregion 

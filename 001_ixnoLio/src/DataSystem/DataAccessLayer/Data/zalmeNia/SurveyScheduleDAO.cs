@@ -3,7 +3,7 @@ using ixnoLio.Constants;
 using ixnoLio.Connection.Database;
 using ixnoLio.Constants.Data.zalmeNia;
 using System.Data.Common;
-using ixnoLio.Constants.CodeSetConstants;
+using static ixnoLio.Constants.CodeSetConstants;
 using System.Collections.Generic;
 using System;
 using ixnoLio.Filters;
@@ -378,8 +378,8 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             query.Append("T1.CarerImpactSurveyCompletedStatusID = @ReissuedAwaitingResponse)");
 
             addParameter((int)SurveyCompletedStatus.AwaitingResponse, "AwaitingResponse");
-            addParameter((int)SurveyCompletedStatus.ReissuedAwaitingResponse, "ReissuedAwaitingResponse");
-            addParameter((int)SurveyCompletedStatus.FollowupRequested, "RequireFollowUp");
+            addParameter((int)SurveyCompletedStatus.FollowedUp, "ReissuedAwaitingResponse");
+            addParameter((int)SurveyCompletedStatus.RequireFollowup, "RequireFollowUp");
             if (pPatientID > 0) 
                 addParameter((int)SurveyCompletedStatus.Expired, "Expired");
 
@@ -557,8 +557,8 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             addParameter((int)SurveySentStatus.Sent, "Sent");
             addParameter((int)SurveyCompletedStatus.AwaitingResponse, "AwaitingResponse");
-            addParameter((int)SurveyCompletedStatus.ReissuedAwaitingResponse, "ReissuedAwaitingResponse");
-            addParameter((int)SurveyCompletedStatus.FollowupRequested, "FollowupRequested");
+            addParameter((int)SurveyCompletedStatus.FollowedUp, "ReissuedAwaitingResponse");
+            addParameter((int)SurveyCompletedStatus.RequireFollowup, "FollowupRequested");
 
 
             sqlCommand.CommandText = query.ToString();
@@ -703,7 +703,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             addEqualParameter(pFacilityID, "T1", "FacilityID", ref where);
             addEqualParameter(pPatientID, "T1", "PatientID", ref where);
             addEqualParameter(pPathwayID, "T1", "PathwayID", ref where);
-            addEqualParameter((int)SurveyCategory.PathwayReview, "T1", "SurveyCategoryID", ref where);
+            addEqualParameter((int)SurveyCategories.PathwayReview, "T1", "SurveyCategoryID", ref where);
 
             query.Append(" ORDER BY RequestDate DESC, SurveyScheduleID DESC");
 
@@ -734,7 +734,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             bool where = false;
             addEqualParameter(pEpisodeID, "T1", "EpisodeID", ref where);
-            addEqualParameter((int)SurveyCategory.Followup, "T1", "SurveyCategoryID", ref where);
+            addEqualParameter((int)SurveyCategories.EpisodeFollowUp, "T1", "SurveyCategoryID", ref where);
 
             query.Append(" ORDER BY RequestDate DESC");
 
@@ -765,7 +765,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             bool where = false;
             addEqualParameter(pEpisodeID, "T1", "EpisodeID", ref where);
-            addEqualParameter((int)SurveyCategory.Referral, "T1", "SurveyCategoryID", ref where);
+            addEqualParameter((int)SurveyCategories.EpisodeReferral, "T1", "SurveyCategoryID", ref where);
 
             // Non-deleted rows sort ahead of deleted ones, so a deleted referral survey is only
             // returned when no live one exists.
@@ -798,7 +798,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             bool where = false;
             addEqualParameter(pPathwayID, "T1", "PathwayID", ref where);
-            addEqualParameter((int)SurveyCategory.PathwayEnd, "T1", "SurveyCategoryID", ref where);
+            addEqualParameter((int)SurveyCategories.PathwayEnd, "T1", "SurveyCategoryID", ref where);
 
             // Deleted rows are not filtered out here. Flag_Deleted only orders rows that tie on
             // both earlier keys.
@@ -831,7 +831,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             bool where = false;
             addEqualParameter(pPathwayID, "T1", "PathwayID", ref where);
-            addEqualParameter((int)SurveyCategory.PathwayStartVoluntary, "T1", "SurveyCategoryID", ref where);
+            addEqualParameter((int)SurveyCategories.PathwayStart, "T1", "SurveyCategoryID", ref where);
 
             query.Append(" ORDER BY RequestDate DESC, SurveyScheduleID DESC, Flag_Deleted ASC");
 
@@ -866,7 +866,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             bool where = false;
             addEqualParameter(pPathwayID, "T1", "PathwayID", ref where);
-            addEqualParameter((int)SurveyCategory.GrouPprogramStartVoluntary, "T1", "SurveyCategoryID", ref where);
+            addEqualParameter((int)SurveyCategories.GroupProgramStart, "T1", "SurveyCategoryID", ref where);
 
             query.Append(" ORDER BY RequestDate DESC, SurveyScheduleID DESC, Flag_Deleted ASC");
 
@@ -899,7 +899,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             bool where = false;
             addEqualParameter(pPathwayID, "T1", "PathwayID", ref where);
-            addEqualParameter((int)SurveyCategory.GroupProgramEndVoluntary, "T1", "SurveyCategoryID", ref where);
+            addEqualParameter((int)SurveyCategories.GroupProgramEnd, "T1", "SurveyCategoryID", ref where);
 
             query.Append(" ORDER BY RequestDate DESC, SurveyScheduleID DESC, Flag_Deleted ASC");
 

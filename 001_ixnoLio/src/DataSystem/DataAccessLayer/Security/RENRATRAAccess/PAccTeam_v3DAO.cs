@@ -80,7 +80,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Security.RENRATRAAccess
     internal PAccTeam_v3DAO(String ConnectionString)
     {
       // Every instance sets up its OLE DB connection from the given string before any query runs.
-      DatabaseConnection.DatabaseConnectionByType(ConnectionString, DbTypeEnum.OleDb);
+      DatabaseConnection.DatabaseConnectionByType(ConnectionString, (int)DbTypeEnum.OleDb);
     }
 
     /// <summary>

@@ -24,7 +24,7 @@ namespace Microsoft.Office.Interop.Outlook
             [System.Runtime.InteropServices.DispIdAttribute(63509)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
 
@@ -37,11 +37,11 @@ namespace Microsoft.Office.Interop.Outlook
             [System.Runtime.InteropServices.DispIdAttribute(37120)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(37120)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set;
         }
 
@@ -50,12 +50,12 @@ namespace Microsoft.Office.Interop.Outlook
         {
             [System.Runtime.InteropServices.DispIdAttribute(23)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
             // The setter's flag value 4 is bindable only, unlike the getter's 20.
             [System.Runtime.InteropServices.DispIdAttribute(23)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set;
         }
 
@@ -65,11 +65,11 @@ namespace Microsoft.Office.Interop.Outlook
             [System.Runtime.InteropServices.DispIdAttribute(55)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(55)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set;
         }
 
@@ -88,11 +88,11 @@ namespace Microsoft.Office.Interop.Outlook
             [System.Runtime.InteropServices.DispIdAttribute(3588)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(3588)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set;
         }
 

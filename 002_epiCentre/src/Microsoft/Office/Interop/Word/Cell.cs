@@ -23,7 +23,7 @@ namespace Microsoft.Office.Interop.Word
             [System.Runtime.InteropServices.DispIdAttribute(0)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(260)))]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
     }

@@ -13,13 +13,12 @@ namespace Microsoft.Office.Interop.Word
         /// Office collection indexes start at 1, so Index 0 is not a valid cell.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(260)))]
         Microsoft.Office.Interop.Word.Cell this[[System.Runtime.InteropServices.InAttribute()] int Index]
         {
             [System.Runtime.InteropServices.DispIdAttribute(0)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(260)))]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
     }

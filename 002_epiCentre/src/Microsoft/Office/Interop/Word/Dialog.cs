@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Word
         {
             [System.Runtime.InteropServices.DispIdAttribute(0)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
 

@@ -14,13 +14,12 @@ namespace Microsoft.Office.Interop.Word
         /// default dispatch id 0.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(260)))]
         Microsoft.Office.Interop.Word.Dialog this[[System.Runtime.InteropServices.InAttribute()] Microsoft.Office.Interop.Word.WdWordDialog Index]
         {
             [System.Runtime.InteropServices.DispIdAttribute(0)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(260)))]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
     }

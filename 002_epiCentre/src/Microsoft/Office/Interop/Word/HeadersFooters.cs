@@ -1,0 +1,19 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Word
+{
+
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("00020984-0000-0000-C000-000000000046")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface HeadersFooters : System.Collections.IEnumerable
+    {
+        Microsoft.Office.Interop.Word.HeaderFooter this[[System.Runtime.InteropServices.InAttribute()] Microsoft.Office.Interop.Word.WdHeaderFooterIndex Index]
+        {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+    }
+}

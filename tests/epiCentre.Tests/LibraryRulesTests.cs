@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using ixnoLio.Connection;
+using ixnoLio.Connection.Database;
+using ixnoLio.Connection.File;
+using ixnoLio.Constants;
+using ixnoLio.DataSystem.BusinessAccessLayer;
+using ixnoLio.DataSystem.BusinessAccessLayer.Security;
+using ixnoLio.RedCapConnector.RedCapSurveys.Adult;
+using ixnoLio.REDCapConnector.CreateSurvey;
+using ixnoLio.REDCapConnector.Engine;
+using ixnoLio.Utilities;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace epiCentre.Tests
+{
+    /// <summary>
+    /// Rules of the library that the jobs rest on and that need no database.
+    /// </summary>
+    public class LibraryRulesTests
+    {
+        [Fact]
+        public void ConnectionStrings_FollowTheDatabaseTypeAndRole()
+        {
+            ConfigurationFileSettings.DbType = (int)DbTypeEnum.SQLCompact;
+            ConfigurationFileSettings.DbServer = "/data/epicentre.sdf";
+            ConfigurationFileSettings.SQLCePassword = "pw";
+            Assert.Equal("Data Source=/data/epicentre.sdf;password=pw",
+                ConnectionStringManager.ConnectionString(ConnectionStringManager.EDatabaseUser.zalmenia_reader));
+
+            ConfigurationFileSettings.DbType = (int)DbTypeEnum.SQLServer;
+            ConfigurationFileSettings.DbServer = "srv";
+            ConfigurationFileSettings.DbDatabaseName = "db";
+            ConfigurationFileSettings.IsDbActiveDirectory = false;
+            ConfigurationFileSettings.DbUserPrefix = "ec";
+            ConfigurationFileSettings.DbPasswordDbo = "a";
+            ConfigurationFileSettings.DbPasswordUser = "b";
+            ConfigurationFileSettings.DbPasswordReader = "c";
+            Assert.Equal("server=srv;initial catalog=db;User ID=ec_dbo;password=a",
+                ConnectionStringManager.ConnectionString(ConnectionStringManager.EDatabaseUser.zalmenia_owner));
+            Assert.Equal("server=srv;initial catalog=db;User ID=ec_user;password=b",
+                ConnectionStringManager.ConnectionString(ConnectionStringManager.EDatabaseUser.zalmenia_writer));
+            Assert.Equal("server=srv;initial catalog=db;User ID=ec_reader;password=c",
+                ConnectionStringManager.ConnectionString(ConnectionStringManager.EDatabaseUser.zalmenia_reader));
+
+            ConfigurationFileSettings.IsDbActiveDirectory = true;
+            Assert.Equal("server=srv;initial catalog=db;Integrated Security=SSPI;",
+                ConnectionStringManager.ConnectionString(ConnectionStringManager.EDatabaseUser.zalmenia_writer));
+            ConfigurationFileSettings.IsDbActiveDirectory = false;
+        }
+
+        [Fact]
+        public void ConfigurationFile_SavedCompactSettingsLoadBack_EvenWithAnEmptyPassword()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ec-config-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(folder + "epicentre.config", "<zalmeNiaSettings />");
+            ConfigurationFileSettings.Load(folder);
+
+            ConfigurationFileSettings.DbType = (int)DbTypeEnum.SQLCompact;
+            ConfigurationFileSettings.DbServer = "/data/epicentre.sdf";
+            ConfigurationFileSettings.SQLCePassword = "";
+            ConfigurationFileSettings.EncryptionKey = "the key";
+            ConfigurationFileSettings.IsDbConfigured = true;
+            ConfigurationFileSettings.IsDbConnectionConfigured = true;
+            ConfigurationFileSettings.ProxyServer = "";
+            ConfigurationFileSettings.ProxyUsername = "";
+            ConfigurationFileSettings.ProxyPassword = "";
+            Assert.True(ConfigurationFileSettings.Save());
+            Assert.DoesNotContain("the key", File.ReadAllText(folder + "epicentre.config"));
+
+            ConfigurationFileSettings.DbServer = "other";
+            ConfigurationFileSettings.EncryptionKey = "other";
+            Assert.True(ConfigurationFileSettings.Load(folder));
+            Assert.Equal((int)DbTypeEnum.SQLCompact, ConfigurationFileSettings.DbType);
+            Assert.Equal("/data/epicentre.sdf", ConfigurationFileSettings.DbServer);
+            Assert.Equal("the key", ConfigurationFileSettings.EncryptionKey);
+            Assert.True(ConfigurationFileSettings.IsDbConfigured);
+        }
+
+        [Fact]
+        public void Passwords_DecryptOnlyWithTheKeyTheyWereEncryptedWith()
+        {
+            CryptoUtilities.EncryptionKey = "first key";
+            string encrypted = CryptoUtilities.Encrypt("s3cret!");
+            Assert.NotEqual("s3cret!", encrypted);
+            Assert.Equal("s3cret!", CryptoUtilities.Decrypt(encrypted));
+
+            CryptoUtilities.EncryptionKey = "second key";
+            string other;
+            try { other = CryptoUtilities.Decrypt(encrypted); }
+            catch (System.Security.Cryptography.CryptographicException) { other = null; }
+            Assert.NotEqual("s3cret!", other);
+        }
+
+        [Fact]
+        public void CsvFile_WritesDatesDayFirstAndDropsNegativesUnlessForced()
+        {
+            string file = Path.GetTempFileName();
+            using (var csv = new CSVFileConnection(file, true))
+            {
+                csv.Write(new DateTime(2024, 3, 5));
+                csv.Write(",");
+                csv.Write((short)-4);
+                csv.Write(",");
+                csv.Write((short)-4, true);
+                csv.Write(",");
+                csv.Write(12);
+                csv.Write(",");
+                csv.Write(DateTime.MinValue);
+            }
+            Assert.Equal("05/03/2024,,-4,12,", File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void REDCap_CreatedQuestionnaireComesBackCompletedOnlyAfterItIsAnswered()
+        {
+            using (var redcap = new REDCapStandIn("TOKEN-ADULT"))
+            {
+                var facility = new Facility { FacilityIdentifier = "AB", Flag_IsPediatrics = 0, FacilityTokens = new List<FacilityTokenSet>
+                {
+                    new FacilityTokenSet { QuestionnaireVersion = 2, QuestionnaireIteration = 0,
+                        QuestionnaireTokenType = CodeSetConstants.QuestionnaireTokenType.InitialAdult, QuestionnaireTokenValue = "TOKEN-ADULT" }
+                } };
+                var schedule = new SurveySchedule { SurveyScheduleID = 42, SurveyTypeID = (int)CodeSetConstants.SurveyType.InitialPatient,
+                    QuestionnaireVersion = 2, QuestionnaireIteration = 0, PatientSurveyKey = "AB42",
+                    PatientSurveySentStatusID = 3, PatientSurveyCompletedStatusID = 1 };
+
+                var created = (CreateSurveyResponse)REDCapManager.createSurvey("nurse@example.org", facility, schedule,
+                    CodeSetConstants.SurveyType.InitialPatient, CodeSetConstants.GenericSurveyTarget.Patient);
+                Assert.NotNull(created);
+                Assert.Equal(1, created.Count);
+                Assert.False(string.IsNullOrEmpty(created.hash));
+
+                Assert.Empty(REDCapManager.refreshSurveys(facility, new List<SurveySchedule> { schedule }));
+
+                redcap.Answer(created.hash, "questionnaire", "count_hsu_gp=3\nflag_medication_consumed=1");
+                var surveys = REDCapManager.refreshSurveys(facility, new List<SurveySchedule> { schedule });
+
+                var survey = Assert.IsType<AdultREDCapSurvey_v2_0>(Assert.Single(surveys));
+                Assert.Equal("AB42", survey.SurveyIdentifier);
+                Assert.Equal(3, survey.count_hsu_gp);
+                Assert.Equal(1, survey.flag_medication_consumed);
+
+                Assert.True(REDCapManager.isValidToken("TOKEN-ADULT"));
+                Assert.False(REDCapManager.isValidToken("WRONG"));
+            }
+        }
+    }
+}
