@@ -283,13 +283,13 @@ INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription)
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (89, 1, N'Workers compensation', N'Workers comp');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (89, 2, N'Motor vehicle accident', N'Motor vehicle');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (89, 3, N'Public liability', N'Public liability');
-INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (89, 5, N'TAC or WorkSafe', N'TAC');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (89, 9, N'Other', N'Other');
 
 /* 90 - Delivery mode (CodeSetValue.ECodeSetIDs.Delivery_Mode) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (90, 1, N'Face to face', N'Face to face');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (90, 2, N'Telehealth', N'Telehealth');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (90, 3, N'Face to face and telehealth', N'Mixed');
+INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (90, 9, N'Unknown', N'Unknown');
 
 /* 200 - Yes / No, paediatric questionnaires (SCD.YesNo) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (200, 0, N'No', N'No');

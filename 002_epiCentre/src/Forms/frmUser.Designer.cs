@@ -159,7 +159,6 @@ namespace epiCentre.Forms
             // 
             // pnlDetails
             // 
-            this.pnlDetails.AutoScroll = true;
             this.pnlDetails.Controls.Add(this.lblError);
             this.pnlDetails.Controls.Add(this.pnlRoleEdit);
             this.pnlDetails.Controls.Add(this.grdRoles);

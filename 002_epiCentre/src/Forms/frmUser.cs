@@ -55,7 +55,7 @@ namespace epiCentre.Forms
             int index = _users.FindIndex(u => u.UserID == pUserID);
             if (index < 0 && _users.Count > 0) index = 0;
 
-            if (index >= 0)
+            if (index >= 0 && index < grdUsers.Rows.Count)
             {
                 grdUsers.CurrentCell = grdUsers.Rows[index].Cells[0];
                 showUser(_users[index]);

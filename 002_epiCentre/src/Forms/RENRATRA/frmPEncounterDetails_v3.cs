@@ -18,7 +18,6 @@ using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.Errors;
 using ixnoLio.DataSystem.Helper.RENRATRA;
-using ixnoLio.Resources;
 using ixnoLio.Session;
 using PatientBase = ixnoLio.DataSystem.BusinessAccessLayer.Data.Patient;
 
@@ -285,7 +284,7 @@ namespace epiCentre.Forms.RENRATRA
             };
 
             cmbPreferredLanguage.DataSource = PreferredLanguage;
-            cmbCountryOfBirth.SelectedValue = -5;
+            cmbPreferredLanguage.SelectedValue = -5;
 
             var txtPreferredLanguageOtherSource = CodeSetValueManager.getByID(1000, true);
             // The English code is removed for the same reason as the country list above.
@@ -785,7 +784,7 @@ namespace epiCentre.Forms.RENRATRA
                 {
                     switch (error.ID)
                     {
-                        case (int)EncounterErrorCodes.Concurrent_Episode:
+                        case ixnoLio.Constants.PErrors.CONCURRENT_EPISODE:
                             txtEncounterDate.BackColor = InterfaceUtilities.color_error_background;
                             sb.AppendLine("• This encounter is concurrent with an episode.");
                             break;

@@ -13,8 +13,6 @@ using ixnoLio.DataSystem.BusinessAccessLayer.Data;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.Management;
-using ixnoLio.DataSystem.BusinessLogicLayer.Data.Management;
 
 
 namespace epiCentre.Forms.RENRATRA
@@ -678,7 +676,7 @@ namespace epiCentre.Forms.RENRATRA
         private Boolean createPatient()
         {
             // Read-only users are stopped here, before the details dialog opens.
-            if (SessionHandler.UserRole.RoleID == (int)EnumUserRoles.ReadOnlyUser)
+            if (SessionHandler.UserRole.RoleID == (int)ixnoLio.Constants.CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to create a new Patient.", "Create Patient");
                 return false;
@@ -691,7 +689,7 @@ namespace epiCentre.Forms.RENRATRA
 
         private Boolean updatePatient(int pPatientID)
         {
-            if (SessionHandler.UserRole.RoleID == (int)EnumUserRoles.ReadOnlyUser)
+            if (SessionHandler.UserRole.RoleID == (int)ixnoLio.Constants.CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to update a Patient.", "Update Patient");
                 return false;
@@ -730,7 +728,7 @@ namespace epiCentre.Forms.RENRATRA
 
         private Boolean deletePatient(PPatient_v3 pPatient)
         {
-            if (SessionHandler.UserRole.RoleID == (int)EnumUserRoles.ReadOnlyUser)
+            if (SessionHandler.UserRole.RoleID == (int)ixnoLio.Constants.CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to delete a Patient.", "Delete Patient");
                 return false;
@@ -792,7 +790,7 @@ namespace epiCentre.Forms.RENRATRA
 
 
             // Read-only users are stopped before any prompt or database call.
-            if (SessionHandler.UserRole.RoleID == (int)EnumUserRoles.ReadOnlyUser)
+            if (SessionHandler.UserRole.RoleID == (int)ixnoLio.Constants.CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must have edition rights to change a Patient's archive status.", "Archive /  Restore patient");
                 return false;
@@ -851,7 +849,7 @@ namespace epiCentre.Forms.RENRATRA
 
         private Boolean changePatientUrgency(PPatient_v3 pPatient)
         {
-            if (SessionHandler.UserRole.RoleID == (int)EnumUserRoles.ReadOnlyUser)
+            if (SessionHandler.UserRole.RoleID == (int)ixnoLio.Constants.CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must have edition rights to change a Patient's urgency status.", "Patient's urgency");
                 return false;

@@ -6,8 +6,6 @@ using System.Text;
 using System.Data;
 using System.Drawing;
 using Microsoft.Win32;
-using Daan.PrettyCode;
-using epiCentre.BLL;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
@@ -17,7 +15,6 @@ using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.Filters;
 using epiCentre.Constants;
 using System.ComponentModel;
-using ixnoLio.DataSystem.BusinessLogicLayer.ObjectExtensions;
 
 
 namespace epiCentre.Forms.zalmeNia

@@ -2,13 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using ixnoLio.DataSystem.BusinessLogicLayer.Lookup;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.DataSystem.BusinessLogicLayer.Security;
-using ixnoLio.DataSystem.DataHub;
 using ixnoLio.Session;
 using epiCentre.Constants;
 using ixnoLio.DataSystem.BusinessLogicLayer;

@@ -4,13 +4,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using ePPConsole_Library.Common;
 
 using epiCentre.Constants;
-using epiCentre.Classes;
 using ixnoLio.DataSystem;
 using ixnoLio.Constants;
-using ePPConsole.Common.TimeString;
 using ixnoLio.Session;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.Helper.zalmeNia;

@@ -5,8 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using epiCentre.Constants;
-using epiCentre.Forms.Common.Interfaces;
-using epiCentre.Utilities;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;

@@ -5642,6 +5642,8 @@ namespace epiCentre.Forms.zalmeNia
             this.cmbCommunicationHelp.DisplayMember = "Description";
             // the rest of the properties, the form itself and ResumeLayout
             this.InitializeComponentPart7();
+            // Part7 adds cmbCountryOfBirth and label54 both at (0, 0); the combo goes in the answer column
+            this.tblCountryOfBirth.SetCellPosition(this.cmbCountryOfBirth, new System.Windows.Forms.TableLayoutPanelCellPosition(1, 0));
         }
 
         #endregion

@@ -6,17 +6,13 @@ using System.Linq;
 
 using System.Windows.Forms;
 
-using epiCentre.Reference;
 
 using epiCentre;
-using epiCentre.BusinessRules.Data;
 
-using epiCentre.BusinessRules;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer;
-using epiCentre_Base;
 
 namespace epiCentre.Forms.RENRATRA.UserControls
 {
@@ -94,7 +90,7 @@ namespace epiCentre.Forms.RENRATRA.UserControls
             List<CodeSetValue> pssProxyScores = new List<CodeSetValue>(organisationList);
             pssProxyScores.Insert(0, new CodeSetValue(-5, "Select"));
             List<CodeSetValue> nonscoreBlanks = new List<CodeSetValue>(nonscoreList);
-            nonscoreList.Insert(0, new CodeSetValue(-5, "Select"));               
+            nonscoreBlanks.Insert(0, new CodeSetValue(-5, "Select"));               
 
             // Layout is suspended while the children are added. ResumeLayout(true) then raises
             // Layout, which applies the same docking rule again.
