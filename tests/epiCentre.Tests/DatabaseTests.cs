@@ -2,10 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using ixnoLio.Constants;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
+using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
+using ixnoLio.DataSystem.BusinessAccessLayer.Security;
+using ixnoLio.DataSystem.BusinessLogicLayer;
+using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
+using ixnoLio.DataSystem.Helper;
+using ixnoLio.DataSystem.Helper.RENRATRA;
 using ixnoLio.DataSystem.Helper.zalmeNia;
 using ixnoLio.Filters;
 using Xunit;
@@ -86,6 +94,198 @@ namespace epiCentre.Tests
                 Assert.True(EPatientManager.getByID(db.Facility.FacilityID, patient.PatientID).IsDeletable);
                 Assert.True(EPatientManager.delete(patient.PatientID));
                 Assert.Null(EPatientManager.getByID(db.Facility.FacilityID, patient.PatientID));
+            }
+        }
+
+        /// <summary>A questionnaire scheduled for the patient's open episode, as SurveyHelper makes one.</summary>
+        private static SurveySchedule NewSchedule(EPatient patient, DateTime requested, CodeSetConstants.SurveyCategories category,
+            CodeSetConstants.SurveySentStatus sent, CodeSetConstants.SurveyCompletedStatus completed, DateTime completedOn)
+        {
+            Assert.True(EEpisodeHelper_v2.AddEpisode(requested.AddDays(-1), 1, "", false, patient));
+            EEpisode episode = EEpisodeManager.getActiveEpisode(patient.PatientID);
+            var schedule = new SurveySchedule
+            {
+                DataSystemID = 3,
+                FacilityID = patient.FacilityID,
+                FacilityIdentifier = patient.FacilityIdentifier,
+                PatientID = patient.PatientID,
+                PatientIdentifier = patient.PatientIdentifier,
+                EpisodeID = episode.EpisodeID,
+                EpisodeIdentifier = episode.EpisodeIdentifier,
+                RequestDate = requested,
+                RefreshDate = requested,
+                SurveyCategoryID = (int)category,
+                SurveyTypeID = 2,
+                Derived_SentStatusID = (int)sent,
+                PatientSurveySentStatusID = (int)sent,
+                Derived_CompletedStatusID = (int)completed,
+                Derived_CompletionDate = completedOn,
+            };
+            Assert.True(ESurveyScheduleManager.insert(ref schedule));
+            return schedule;
+        }
+
+        [Fact]
+        public void SurveySchedules_ListedByTheirFilters_AndTheExtractTakesThoseInItsDateScope()
+        {
+            using (var db = new TestDatabase())
+            {
+                EPatient_v2 ann = NewPatient(db, "MRN-IN", "ann", "lee");
+                EPatient_v2 bob = NewPatient(db, "MRN-OUT", "bob", "king");
+                SurveySchedule referral = NewSchedule(ann, new DateTime(2024, 3, 5), CodeSetConstants.SurveyCategories.EpisodeReferral,
+                    CodeSetConstants.SurveySentStatus.DoItLater, CodeSetConstants.SurveyCompletedStatus.None, DateTime.MinValue);
+                SurveySchedule followUp = NewSchedule(bob, new DateTime(2023, 1, 5), CodeSetConstants.SurveyCategories.EpisodeFollowUp,
+                    CodeSetConstants.SurveySentStatus.Sent, CodeSetConstants.SurveyCompletedStatus.Completed, new DateTime(2023, 1, 20));
+
+                Func<SurveyScheduleFilter, int[]> found = f => ESurveyScheduleManager.search(f).Select(s => s.SurveyScheduleID).OrderBy(i => i).ToArray();
+                Assert.Equal(new[] { referral.SurveyScheduleID, followUp.SurveyScheduleID }, found(new SurveyScheduleFilter()));
+                Assert.Equal(new[] { referral.SurveyScheduleID }, found(new SurveyScheduleFilter { PatientID = ann.PatientID }));
+                Assert.Equal(new[] { referral.SurveyScheduleID }, found(new SurveyScheduleFilter { SentStatus = CodeSetConstants.SurveySentStatus.DoItLater }));
+                Assert.Equal(new[] { followUp.SurveyScheduleID }, found(new SurveyScheduleFilter { Category = CodeSetConstants.SurveyCategories.EpisodeFollowUp }));
+                Assert.Equal(new[] { followUp.SurveyScheduleID }, found(new SurveyScheduleFilter { CompletedStatus = new List<CodeSetConstants.SurveyCompletedStatus> { CodeSetConstants.SurveyCompletedStatus.Completed, CodeSetConstants.SurveyCompletedStatus.Received } }));
+                Assert.Equal(new[] { followUp.SurveyScheduleID }, found(new SurveyScheduleFilter { QuickSearch = true, PatientStringFuzzy = "KIN" }));
+                Assert.Equal(2, ESurveyScheduleManager.count(new SurveyScheduleFilter()));
+
+                SurveySchedule listed = ESurveyScheduleManager.search(new SurveyScheduleFilter { PatientID = ann.PatientID }).Single();
+                Assert.Equal(new[] { "Ann", "Lee", "1" }, new[] { listed.Patient.GivenNames, listed.Patient.FamilyNames, listed.EpisodeIdentifier });
+                Assert.Equal(new DateTime(2024, 3, 4), listed.Patient.ReferralDate);
+
+                // The extract of March 2024 flags the schedules of that month, then their episodes,
+                // patients and the patients' notes, and writes those.
+                foreach (EPatient patient in new EPatient[] { ann, bob })
+                {
+                    var note = new Note { PatientID = patient.PatientID, PatientIdentifier = patient.PatientIdentifier, FacilityID = db.Facility.FacilityID,
+                        FacilityIdentifier = db.Facility.FacilityIdentifier, UserID = db.User.UserID, CreationDate = DateTime.Now, Description = "note on " + patient.PatientIdentifier };
+                    Assert.True(NoteManager.insert(ref note));
+                }
+                string folder = Path.Combine(Path.GetTempPath(), "ec-extract-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(folder);
+                var items = new ExtractHelper.CustomDataItems();
+                items.CustomPatientDataItems.Add("PatientIdentifier");
+                items.Flag_ExtractNotes = true;
+                Assert.True(ExtractHelper.performExtract(folder, "T",
+                    new ExtractHelper.DateScope(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31)),
+                    items, SystemConstant.DataSetVersion.zalmeNia_v2));
+                string patients = File.ReadAllText(Path.Combine(folder, "T_Patient.csv"));
+                Assert.Contains("MRN-IN", patients);
+                Assert.DoesNotContain("MRN-OUT", patients);
+                Assert.Single(File.ReadAllLines(Path.Combine(folder, "T_Episode.csv")).Skip(1));
+                Assert.Equal(new[] { "note on MRN-IN" }, File.ReadAllLines(Path.Combine(folder, "T_Notes.csv")).Skip(1).Select(l => l.Split('"')[1]));
+                Directory.Delete(folder, true);
+            }
+        }
+
+        private static PAssessment_v3 NewAssessment(PEpisode_v3 episode, DateTime date, PhaseTypeEnum phase)
+        {
+            var assessment = new PAssessment_v3(episode) { AssessmentDate = date, PhaseType = (short)phase, RUGMobility = 2, RUGToileting = 3, RUGTransfer = 1, RUGEating = 1 };
+            Assert.True(PPhaseHelper.insertNewAssessment(ref assessment));
+            return assessment;
+        }
+
+        [Fact]
+        public void RenratraEpisode_PhasesAreRebuiltFromItsAssessments()
+        {
+            using (var db = new TestDatabase(1))
+            {
+                var patient = new PPatient_v3
+                {
+                    PatientIdentifier = "P-100",
+                    FacilityID = db.Facility.FacilityID,
+                    FacilityIdentifier = db.Facility.FacilityIdentifier,
+                    GivenNames = "tom",
+                    FamilyNames = "baker",
+                    DateOfBirth = new DateTime(1940, 1, 2),
+                    Sex = 1,
+                };
+                Assert.True(PPatientManager.insert(ref patient));
+                Assert.Equal("Baker", PPatientManager.getByID(patient.PatientID).FamilyNames);
+                Assert.Single(PPatientManager.search(new PatientFilter { SearchString = "p-1" }));
+
+                var episode = new PEpisode_v3(patient) { EpisodeStartDate = new DateTime(2024, 1, 10) };
+                episode.EpisodeIdentifier = PEpisodeManager.generateEpisodeIdentifier(episode);
+                Assert.True(PEpisodeManager.insert(ref episode));
+                Assert.Equal("1", PEpisodeManager.getByID(episode.EpisodeID).EpisodeIdentifier);
+
+                PAssessment_v3 first = NewAssessment(episode, new DateTime(2024, 1, 10, 9, 30, 0), PhaseTypeEnum.Stable);
+                PAssessment_v3 second = NewAssessment(episode, new DateTime(2024, 1, 15, 14, 0, 0), PhaseTypeEnum.Unstable);
+                Assert.Equal(new DateTime(2024, 1, 15, 14, 0, 0), PAssessmentManager.getByID(second.AssessmentID).AssessmentDate);
+                Assert.False(PEpisodeManager.getByID(episode.EpisodeID).IsDeletable);
+
+                // The stable phase ends at the unstable assessment, which starts the next phase.
+                List<PPhase_v3> phases = PPhaseManager.search(episode.EpisodeID).OrderBy(p => p.PhaseStartDate).ToList();
+                Assert.Equal(new[] { "1A", "1B" }, phases.Select(p => p.PhaseIdentifier));
+                Assert.Equal(new[] { first.AssessmentID, second.AssessmentID }, phases.Select(p => p.AssessmentStartID));
+                Assert.Equal(new short[] { 1, 2 }, phases.Select(p => p.PhaseType));
+                Assert.Equal(second.AssessmentID, phases[0].AssessmentEndID);
+                Assert.Equal(second.AssessmentDate, phases[0].PhaseEndDate);
+                Assert.Equal(20, phases[0].PhaseEndReason);
+                Assert.Equal(DateTime.MinValue, phases[1].PhaseEndDate);
+
+                // Without the second assessment the first phase stays open.
+                Assert.True(PPhaseHelper.deleteAssessment(second));
+                PPhase_v3 only = PPhaseManager.search(episode.EpisodeID).Single();
+                Assert.Equal(first.AssessmentID, only.AssessmentStartID);
+                Assert.Equal(DateTime.MinValue, only.PhaseEndDate);
+                Assert.Single(PAssessmentManager.search(episode.EpisodeID));
+            }
+        }
+
+        [Fact]
+        public void Login_FindsTheUserByName_ThePasswordAndTheRoleAtTheFacility()
+        {
+            using (var db = new TestDatabase())
+            {
+                // Usernames compare without case, as on SQL Server.
+                User user = UserManager.searchSimple("JSmith");
+                Assert.Equal(db.User.UserID, user.UserID);
+                Assert.Equal(TestDatabase.Password, user.Password);
+                Assert.True(UserManager.searchSimple("nobody").UserID <= 0);
+
+                UserRole role = UserRoleManager.search(db.Facility.FacilityID, user.UserID, -1, -1).Single();
+                Assert.Equal(new object[] { 3, "User", "Test Facility" }, new object[] { role.RoleID, role.RoleName, role.FacilityName });
+                Assert.Empty(UserRoleManager.search(db.Facility.FacilityID + 1, user.UserID, -1, -1));
+            }
+        }
+
+        /// <summary>The settings are read once per run; a new run reads them from the database again.</summary>
+        private static void ForgetReadSettings()
+        {
+            foreach (FieldInfo field in typeof(SettingsManager).GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
+                field.SetValue(null, field.FieldType == typeof(string) ? null : Convert.ChangeType(-5, field.FieldType));
+        }
+
+        [Fact]
+        public void Settings_SavedAsTheSettingsScreenSavesThem_ReadBackInTheNextRun()
+        {
+            using (var db = new TestDatabase())
+            {
+                ForgetReadSettings();
+                Version library = typeof(SettingsManager).Assembly.GetName().Version;
+                Assert.Equal(library.Major + "." + library.Minor, SettingsManager.DatabaseVersion);
+
+                // frmSettings' save, in its order.
+                SettingsManager.PathwayReviewInterval = 21;
+                SettingsManager.FollowupInterval = 14;
+                SettingsManager.PaedsFollowupInterval = 10;
+                SettingsManager.PaedsPathwayReviewInterval = 28;
+                SettingsManager.ShowOtherFeatures = true;
+
+                ForgetReadSettings();
+                Assert.Equal(new[] { 21, 14, 10, 28 }, new[] { SettingsManager.PathwayReviewInterval, SettingsManager.FollowupInterval,
+                    SettingsManager.PaedsFollowupInterval, SettingsManager.PaedsPathwayReviewInterval });
+                Assert.True(SettingsManager.ShowOtherFeatures);
+            }
+        }
+
+        [Fact]
+        public void CodeSets_LoadWithTheValuesTheScreensCompareAgainst()
+        {
+            using (var db = new TestDatabase())
+            {
+                List<CodeSetValue> countries = CodeSetValueManager.getByID(5);
+                Assert.Equal("Australia", countries.Single(c => c.Code == CodeSetConstants.CountryCode.Australia).Description);
+                Assert.Equal("New Zealand", countries.Single(c => c.Code == 1201).Description);
+                Assert.Contains(CodeSetValueManager.GetSurveyCategories(), c => c.Code == (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp);
             }
         }
     }

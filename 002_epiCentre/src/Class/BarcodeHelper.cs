@@ -155,7 +155,7 @@ namespace epiCentre.Class
         private void addRow(SurveySchedule lSurveySchedule)
         {
             // One patient lookup per schedule row.
-            EPatient lPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, lSurveySchedule.PatientID, SystemConstant.EePPOCVersion.V2_1);
+            EPatient lPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, lSurveySchedule.PatientID, SystemConstant.EePPOCVersion.Version2);
             TextInfo textInfo = CultureInfo.CurrentCulture.TextInfo;
 
             // Example: "mary ann" and "smith" give "Mary Ann SMITH". ToTitleCase leaves a word

@@ -39,7 +39,7 @@ namespace epiCentre.Class {
         /// </summary>
         internal EmailHelper(SurveySchedule pSurveySchedule) {
             this.SurveySchedule = pSurveySchedule;
-            this.Patient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, SurveySchedule.PatientID, SystemConstant.EePPOCVersion.Defective);
+            this.Patient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, SurveySchedule.PatientID, SystemConstant.EePPOCVersion.NotDefined);
         }
 
         /// <summary>
@@ -107,27 +107,27 @@ namespace epiCentre.Class {
                 case 1: {
                     sbEmailSubject = new StringBuilder(SessionHandler.Facility.InitialEmailSubject);
                     sbEmailContent = new StringBuilder(SessionHandler.Facility.InitialEmail);
-                    this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.InitialAttachment, true);
+                    this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.InitialEmail, true);
                     break;
                 }
                 case 2:
                     {
-                        if (SurveySchedule.SurveyCategoryID == (int)SurveyCategories.Final) {
+                        if (SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp) {
 
                             sbEmailSubject = new StringBuilder(SessionHandler.Facility.LastEmailSubject);
                             sbEmailContent = new StringBuilder(SessionHandler.Facility.LastEmail);
-                            this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.LastAttachment, true);
+                            this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.LastEmail, true);
 
-                            } else if (SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1) {
+                            } else if (SurveySchedule.SurveyCategoryID == (int)SurveyCategories.PathwayEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1) {
 
                             sbEmailSubject = new StringBuilder(SessionHandler.Facility.EpisodeEndEmailSubject);
                             sbEmailContent = new StringBuilder(SessionHandler.Facility.EpisodeEndEmail);
-                            this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.EpisodeEndAttachment, true);
+                            this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.EpisodeEndEmail, true);
 
                             }else {
                             sbEmailSubject = new StringBuilder(SessionHandler.Facility.FollowupEmailSubject);
                             sbEmailContent = new StringBuilder(SessionHandler.Facility.FollowupEmail);
-                            this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.FollowupAttachment, true);
+                            this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.FollowupEmail, true);
                         }
                         break;
                     }
@@ -190,20 +190,20 @@ namespace epiCentre.Class {
                 SurveySchedule.SurveyTypeID == 3) {
                 sbEmailSubjectBuilder.Append(SessionHandler.Facility.InitialEmailSubject);
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialIntroEmail);
-                this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.InitialAttachment, true);
+                this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.InitialEmail, true);
             } else  {
-                   if (SurveySchedule.SurveyCategoryID == (int)SurveyCategories.Final) {
+                   if (SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp) {
                 sbEmailSubjectBuilder.Append(SessionHandler.Facility.LastEmailSubject);
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedLastIntroEmail);
-                this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.LastAttachment, true);
-                   } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeEnd &&  SurveySchedule.Flag_EpisodeEndQuestionnaire == 1){
+                this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.LastEmail, true);
+                   } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.PathwayEnd &&  SurveySchedule.Flag_EpisodeEndQuestionnaire == 1){
                    sbEmailSubjectBuilder.Append(SessionHandler.Facility.EpisodeEndEmailSubject);
                    sbEmailContentBuilder.Append(SessionHandler.Facility.PedEpisodeEndIntroEmail);
-                   this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.EpisodeEndAttachment, true);
+                   this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.EpisodeEndEmail, true);
                    } else {
                   sbEmailSubjectBuilder.Append(SessionHandler.Facility.FollowupEmailSubject);
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedFollowupIntroEmail);
-                this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.FollowupAttachment, true);
+                this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.FollowupEmail, true);
                 }
             }
 
@@ -217,9 +217,9 @@ namespace epiCentre.Class {
             if (SurveySchedule.PatientSurveySentStatusID == 3 &&
                 SurveySchedule.SurveyTypeID != 3 && SurveySchedule.SurveyTypeID != 4) {
                 if (SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) {
-                    sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialPatientEmail);}else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.Final) {
+                    sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialPatientEmail);}else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp) {
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedLastPatientEmail);
-                } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)     {
+                } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.PathwayEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)     {
                                    sbEmailContentBuilder.Append(SessionHandler.Facility.PedEpisodeEndPatientEmail);
                 }else  {
 
@@ -232,9 +232,9 @@ namespace epiCentre.Class {
                 if ((SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) || SurveySchedule.SurveyTypeID == 3) {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialCarerEmail);
                 }
-                else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.Final){
+                else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp){
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedLastCarerEmail);
-                    } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)     {
+                    } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.PathwayEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)     {
                                    sbEmailContentBuilder.Append(SessionHandler.Facility.PedEpisodeEndCarerEmail);
                     } else {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedFollowupCarerEmail);
@@ -249,9 +249,9 @@ namespace epiCentre.Class {
                 if ((SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) || SurveySchedule.SurveyTypeID == 3) {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialCarerImpactEmail);
                 }
-                else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.Final){
+                else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp){
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedLastCarerImpactEmail);
-                } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)     {
+                } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.PathwayEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)     {
                                    sbEmailContentBuilder.Append(SessionHandler.Facility.PedEpisodeEndCarerImpactEmail);
                 } else {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedFollowupCarerImpactEmail);
@@ -265,9 +265,9 @@ namespace epiCentre.Class {
             if ((SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) || SurveySchedule.SurveyTypeID == 3) {
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialConclusionEmail);
             }
-           else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.Final){
+           else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp){
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedLastConclusionEmail);
-            } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)     {
+            } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.PathwayEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)     {
                                    sbEmailContentBuilder.Append(SessionHandler.Facility.PedEpisodeEndConclusionEmail);
             }
             else {
@@ -283,6 +283,7 @@ namespace epiCentre.Class {
             sbEmailContentBuilder.Replace("{PatientQuestionnaireLink}", PatientQuestionnaireLink);
             sbEmailContentBuilder.Replace("{CarerQuestionnaireLink}", CarerQuestionnaireLink);
             sbEmailContentBuilder.Replace("{CarerImpactQuestionnaireLink}", CarerImpactQuestionnaireLink);
+            sbEmailContentBuilder.Replace("{CarerImapctQuestionnaireLink}", CarerImpactQuestionnaireLink); // the spelling the facility form inserts
             sbEmailContentBuilder.Replace("{ExpirationDate}", ExpirationDate);
 
             sbEmailSubjectBuilder.Replace("{PatientIdentifier}", PatientIdentifier);
@@ -312,21 +313,21 @@ namespace epiCentre.Class {
             var Attachments = new List<Document>();
 
             switch (SurveyCategory) {
-                case SurveyCategories.Initial:
-                    Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.InitialAttachment, true);
+                case SurveyCategories.EpisodeReferral:
+                    Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.InitialEmail, true);
                     break;
-                case SurveyCategories.Final:
-                    Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.LastAttachment, true);
+                case SurveyCategories.EpisodeFollowUp:
+                    Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.LastEmail, true);
                     break;
-            case SurveyCategories.EpisodeEnd:
+            case SurveyCategories.PathwayEnd:
                     if (SurveySchedule.Flag_EpisodeEndQuestionnaire == 1) {
-                        Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.EpisodeEndAttachment, true);
+                        Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.EpisodeEndEmail, true);
                     } else {
-                        Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.FollowupAttachment, true);
+                        Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.FollowupEmail, true);
                     }
                     break;
                 default:
-                    Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.FollowupAttachment, true);
+                    Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.FollowupEmail, true);
                     break;
             }
 

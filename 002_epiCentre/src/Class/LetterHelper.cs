@@ -163,22 +163,22 @@ namespace epiCentre.Class
                             // UnescapeDataString turns %XX escapes such as %20 back into
                             // characters. The shell then opens the file with its associated
                             // program.
-                            System.Diagnostics.Process.Start(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathIntialQuestionnaireNZ_v1));
+                            openQuestionnaire(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathIntialQuestionnaireNZ_v1));
                         }
                         else
                         {
-                            System.Diagnostics.Process.Start(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathIntialQuestionnaireNZ_v2));
+                            openQuestionnaire(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathIntialQuestionnaireNZ_v2));
                         }
                     }
                     else
                     { 
                     if (SurveySchedule.QuestionnaireVersion == 1)
                     {
-                        System.Diagnostics.Process.Start(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathIntialQuestionnaire_v1));
+                        openQuestionnaire(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathIntialQuestionnaire_v1));
                     }
                     else
                     {
-                        System.Diagnostics.Process.Start(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathIntialQuestionnaire_v2));
+                        openQuestionnaire(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathIntialQuestionnaire_v2));
                     }
                     }
                     // Each read of a template getter starts a new Word instance, so it is read
@@ -188,11 +188,11 @@ namespace epiCentre.Class
                 case 2:         // followup letter 
                     if (SurveySchedule.QuestionnaireVersion == 1)
                     {
-                        System.Diagnostics.Process.Start(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathFollowUpQuestionnaire_v1));
+                        openQuestionnaire(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathFollowUpQuestionnaire_v1));
                     }
                     else
                     {
-                        System.Diagnostics.Process.Start(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathFollowUpQuestionnaire_v2));
+                        openQuestionnaire(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathFollowUpQuestionnaire_v2));
                     }
                     // Category 7, and category 6 with the episode-end flag set, each choose their
                     // own template. Everything else gets the standard follow-up letter.
@@ -208,11 +208,11 @@ namespace epiCentre.Class
                     {
                         if (SurveySchedule.QuestionnaireVersion == 1)
                         {
-                            System.Diagnostics.Process.Start(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathFollowUpQuestionnaire_v1));
+                            openQuestionnaire(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathFollowUpQuestionnaire_v1));
                         }
                         else
                         {
-                            System.Diagnostics.Process.Start(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathFollowUpQuestionnaire_v2));
+                            openQuestionnaire(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathFollowUpQuestionnaire_v2));
                         }
                         wordApp = FollowupQuestionnaireTemplateApplication;
                     }
@@ -390,6 +390,22 @@ namespace epiCentre.Class
                 }
             }
         }
+
+        /// <summary>
+        /// Opens the printable questionnaire that goes with the letter. Where the file, or a
+        /// program to open it, is missing, the error is logged and the letter is still made.
+        /// </summary>
+        private static void openQuestionnaire(string pPath)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(pPath);
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                log.Error("Impossible to open the questionnaire " + pPath, ex);
+            }
+        }
         #endregion
 
         #region getters
@@ -472,7 +488,7 @@ namespace epiCentre.Class
         /// <summary>
         /// Word app for the template 
         /// </summary>
-        private Word.Application LastQuestionnaireTemplateApplication
+        private Word.Application EpisodeEndQuestionnaireTemplateApplication
         {
             // Uses the same shared-then-local order. Returns null when neither file exists.
             get
@@ -507,7 +523,7 @@ namespace epiCentre.Class
         /// <summary>
         /// Word app for the template 
         /// </summary>
-        private Word.Application EpisodeEndQuestionnaireTemplateApplication
+        private Word.Application LastQuestionnaireTemplateApplication
         {
             // Uses the same shared-then-local order. Returns null when neither file exists.
             get

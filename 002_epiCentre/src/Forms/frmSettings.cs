@@ -32,11 +32,9 @@ namespace epiCentre.Forms
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // The pathway review setter writes the follow-up row as well, so it goes before the
-            // follow-up interval, which then writes its own value last.
-            SettingsManager.PathwayReviewInterval = (int)numPathwayReviewInterval.Value;
             SettingsManager.FollowupInterval = (int)numFollowupInterval.Value;
             SettingsManager.PaedsFollowupInterval = (int)numPaedsFollowupInterval.Value;
+            SettingsManager.PathwayReviewInterval = (int)numPathwayReviewInterval.Value;
             SettingsManager.PaedsPathwayReviewInterval = (int)numPaedsPathwayReviewInterval.Value;
             SettingsManager.ShowOtherFeatures = chkShowOtherFeatures.Checked;
 

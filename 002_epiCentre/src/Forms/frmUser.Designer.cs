@@ -300,7 +300,7 @@ namespace epiCentre.Forms
             this.lblTimeout.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblTimeout.AutoSize = true;
             this.lblTimeout.Name = "lblTimeout";
-            this.lblTimeout.Text = "Lock after (minutes, 0 = never)";
+            this.lblTimeout.Text = "Auto-lock (minutes)";
             // 
             // numTimeout
             // 

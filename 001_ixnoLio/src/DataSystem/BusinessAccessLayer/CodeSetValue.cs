@@ -109,6 +109,21 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer
             Description = pDescription;
         }
 
+        /// <summary>
+        /// Code set ids (CodeSetID of tbl_cs_CodeSetValue) for CodeSetValueManager.getByID.
+        /// </summary>
+        public static class ECodeSetIDs
+        {
+            public const int NZ_Resident = 56;
+            public const int Pathway_Type = 67;
+            public const int Eligibility_Criteria = 68;
+            public const int Episode_Start_Mode = 79;
+            public const int Episode_End_Mode = 80;
+            public const int Service_Type = 81;
+            public const int Referral_Source = 82;
+            public const int Delivery_Mode = 90;
+        }
+
     }
 
 

@@ -189,9 +189,9 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer
             set
             {
                 SettingsDAO _dao = new SettingsDAO();
-                if (_dao.setFollowupInterval(value))
+                if (_dao.setPathwayReviewIntervalVersion(value))
                 {
-                    _followUpInterval = value;
+                    _PathwayReviewInterval = value;
                 }
             }
         }

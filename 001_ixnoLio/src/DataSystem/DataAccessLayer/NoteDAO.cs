@@ -235,7 +235,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer
             initializeDatabase(false, false);
             // Sets Flag_Extract on every note whose patient has Flag_Extract 1. It never clears a
             // flag, so notes of unflagged patients keep their current value.
-            query.Append("UPDATE N1 SET Flag_Extract=1 FROM " + _tableName + " N1 INNER JOIN " + DatatableNames.EPatient_v1Datatable + " P1 ON (P1.PatientID=N1.PatientID) WHERE P1.Flag_Extract=1");
+            query.Append("UPDATE N1 SET Flag_Extract=1 FROM " + _tableName + " N1 INNER JOIN " + _EPatientDatatable + " P1 ON (P1.PatientID=N1.PatientID) WHERE P1.Flag_Extract=1");
             sqlCommand.CommandText = query.ToString();
             return DatabaseConnection.executeUpdateQuery(sqlCommand, true);
         }

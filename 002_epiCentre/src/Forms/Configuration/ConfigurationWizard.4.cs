@@ -225,7 +225,8 @@ namespace epiCentre.Forms.Configuration
             SessionHandler.LogHandler.BeginLog();
             SessionHandler.LogHandler.LogAction("ConfigurationWizard::createDatabase", "Creating the database '" + dbname + "'");
 
-            UpgradeManager upgradeManager = new UpgradeManager(dbuserprefix, dbpassword_dbo, dbpassword_user, dbpassword_reader, dbdatabasepath, dbname);
+            // The create script adds the separator before the file names itself.
+            UpgradeManager upgradeManager = new UpgradeManager(dbuserprefix, dbpassword_dbo, dbpassword_user, dbpassword_reader, dbdatabasepath.TrimEnd('\\', '/'), dbname);
 
             // The database and logins are created from the server; tables and records inside the
             // new database.

@@ -185,7 +185,7 @@ namespace epiCentre.Forms.zalmeNia
 
         private void btnSurveyOnlinePatient_Click(object sender, EventArgs e)
         {
-             if (string.IsNullOrEmpty(SurveySchedule.PatientSurveyKey)|| SurveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED && SurveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_BUT_REASONED)
+             if (string.IsNullOrEmpty(SurveySchedule.PatientSurveyKey)|| SurveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed && SurveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
             {
                 
             }
@@ -209,13 +209,13 @@ namespace epiCentre.Forms.zalmeNia
                 case 1:
             frmESurveyDetails_v1 details_v1 = new frmESurveyDetails_v1();
             details_v1.SurveySchedule = SurveySchedule;
-            details_v1.SurveyTarget = CodeSetConstants.GenericSurveyTarget.PATIENT;
+            details_v1.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient;
             details_v1.ShowDialog();
                     break;
                 case 2:
                     frmEPedSurveyDetails_v2 details_v2 = new frmEPedSurveyDetails_v2();
                     details_v2.SurveySchedule = SurveySchedule;
-                    details_v2.SurveyTarget = CodeSetConstants.GenericSurveyTarget.PATIENT;
+                    details_v2.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient;
                     details_v2.ShowDialog();
                     break;
             }
@@ -232,7 +232,7 @@ namespace epiCentre.Forms.zalmeNia
 
             frmEReportViewer FormReportViewer = new frmEReportViewer();
             FormReportViewer.SetSurveyID(surveyScheduleID);
-            FormReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.PATIENT);
+            FormReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.Patient);
 
             // SurveyTypeID is cast straight to the enum with no range check.
             FormReportViewer.SetSurveyType((CodeSetConstants.SurveyType)SurveySchedule.SurveyTypeID);
@@ -250,10 +250,10 @@ namespace epiCentre.Forms.zalmeNia
         private void lnkReissuePatient_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             //reset survey schedule 
-            SurveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.ISSUED;
-            SurveySchedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.ISSUED;
-            SurveySchedule.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.ISSUED;
-            SurveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.ISSUED;
+            SurveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
+            SurveySchedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
+            SurveySchedule.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
+            SurveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
 
             // The update result is not checked. The table is repainted from the in-memory schedule
             // either way.
@@ -264,8 +264,8 @@ namespace epiCentre.Forms.zalmeNia
 
         private void btnOnlineQuestionnaireCarer_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(SurveySchedule.CarerSurveyKey) || SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED 
-                && SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_BUT_REASONED)
+            if (string.IsNullOrEmpty(SurveySchedule.CarerSurveyKey) || SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed 
+                && SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
             {
 
             }
@@ -282,13 +282,13 @@ namespace epiCentre.Forms.zalmeNia
                 case 1:
                     frmESurveyDetails_v1 details_v1 = new frmESurveyDetails_v1();
                     details_v1.SurveySchedule = SurveySchedule;
-                    details_v1.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER;
+                    details_v1.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Carer;
                     details_v1.ShowDialog();
                     break;
                 case 2:
                     frmEPedSurveyDetails_v2 details_v2 = new frmEPedSurveyDetails_v2();
                     details_v2.SurveySchedule = SurveySchedule;
-                    details_v2.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER;
+                    details_v2.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Carer;
                     details_v2.ShowDialog();
                     break;
             }
@@ -301,7 +301,7 @@ namespace epiCentre.Forms.zalmeNia
 
             frmEReportViewer FormReportViewer = new frmEReportViewer();
             FormReportViewer.SetSurveyID(surveyScheduleID);
-            FormReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.CARER);
+            FormReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.Carer);
             FormReportViewer.SetSurveyType((CodeSetConstants.SurveyType)SurveySchedule.SurveyTypeID);
 
             FormReportViewer.Show();
@@ -316,7 +316,7 @@ namespace epiCentre.Forms.zalmeNia
         private void lnkReissueCarer_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             //reset survey schedule
-            SurveySchedule.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.ISSUED;
+            SurveySchedule.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
             BusinessLogicLayer.Data.zalmeNia.ESurveyScheduleManager.update(SurveySchedule);
 
             PaintQuestionnaireTable();
@@ -324,8 +324,8 @@ namespace epiCentre.Forms.zalmeNia
 
         private void btnOnlineQuestionnaireCarerImpact_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(SurveySchedule.CarerImpactSurveyKey) || SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED 
-                && SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_BUT_REASONED)
+            if (string.IsNullOrEmpty(SurveySchedule.CarerImpactSurveyKey) || SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed 
+                && SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
             {
 
             }
@@ -342,13 +342,13 @@ namespace epiCentre.Forms.zalmeNia
                 case 1:
                     frmESurveyDetails_v1 details_v1 = new frmESurveyDetails_v1();
                     details_v1.SurveySchedule = SurveySchedule;
-                    details_v1.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER_IMPACT;
+                    details_v1.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CarerImpact;
                     details_v1.ShowDialog();
                     break;
                 case 2:
                     frmEPedSurveyDetails_v2 details_v2 = new frmEPedSurveyDetails_v2();
                     details_v2.SurveySchedule = SurveySchedule;
-                    details_v2.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER_IMPACT;
+                    details_v2.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CarerImpact;
                     details_v2.ShowDialog();
                     break;
 
@@ -362,7 +362,7 @@ namespace epiCentre.Forms.zalmeNia
 
             frmEReportViewer FormReportViewer = new frmEReportViewer();
             FormReportViewer.SetSurveyID(surveyScheduleID);
-            FormReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.CARER_IMPACT);
+            FormReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.CarerImpact);
             FormReportViewer.SetSurveyType((CodeSetConstants.SurveyType)SurveySchedule.SurveyTypeID);
 
             FormReportViewer.Show();
@@ -377,7 +377,7 @@ namespace epiCentre.Forms.zalmeNia
         private void lnkReissueCarerImpact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             //reset survey schedule
-            SurveySchedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.ISSUED;
+            SurveySchedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
             BusinessLogicLayer.Data.zalmeNia.ESurveyScheduleManager.update(SurveySchedule);
 
             PaintQuestionnaireTable();
@@ -470,7 +470,7 @@ namespace epiCentre.Forms.zalmeNia
 
             // The patient is read within the session's facility. Later fill methods and the
             // category panel depend on this being set.
-            CurrentPatient = BusinessLogicLayer.Data.zalmeNia.EPatientManager.getByID(SessionHandler.Facility.FacilityID,SurveySchedule.PatientID, SystemConstant.EePPOCVersion.Disabled);
+            CurrentPatient = BusinessLogicLayer.Data.zalmeNia.EPatientManager.getByID(SessionHandler.Facility.FacilityID,SurveySchedule.PatientID, SystemConstant.EePPOCVersion.NotDefined);
 
             lblPatientMRN.Text = CurrentPatient.PatientIdentifier;
             lblPatientName.Text = myTI.ToTitleCase(CurrentPatient.GivenNames) + " " + myTI.ToUpper(CurrentPatient.FamilyNames);
@@ -558,15 +558,15 @@ namespace epiCentre.Forms.zalmeNia
         {
 
             pnlQuestionnaireStatusPatient.SurveySchedule = SurveySchedule;
-            pnlQuestionnaireStatusPatient.SurveyTarget = CodeSetConstants.GenericSurveyTarget.PATIENT;
+            pnlQuestionnaireStatusPatient.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient;
             pnlQuestionnaireStatusPatient.Reload();
 
             pnlQuestionnaireStatusCarer.SurveySchedule = SurveySchedule;
-            pnlQuestionnaireStatusCarer.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER;
+            pnlQuestionnaireStatusCarer.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Carer;
             pnlQuestionnaireStatusCarer.Reload();
 
             pnlQuestionnaireStatusCarerImpact.SurveySchedule = SurveySchedule;
-            pnlQuestionnaireStatusCarerImpact.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER_IMPACT;
+            pnlQuestionnaireStatusCarerImpact.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CarerImpact;
             pnlQuestionnaireStatusCarerImpact.Reload();
 
             List<CodeSetValue> surveyCompletedStatuses = CodeSetValueManager.GetSurveyCompletedStatuses();
@@ -584,7 +584,7 @@ namespace epiCentre.Forms.zalmeNia
             {
                 CodeSetValue cs_status = surveyCompletedStatuses.FirstOrDefault(x => x.Code == SurveySchedule.PatientSurveyCompletedStatusID);
 
-                if (SurveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_BUT_REASONED || SurveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED)
+                if (SurveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received || SurveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
                 {
                     btnReportPatient.Enabled = true;
                     btnOnlineQuestionnairePatient.Enabled = false;
@@ -601,11 +601,11 @@ namespace epiCentre.Forms.zalmeNia
                 // link or QR, whatever their status.
                 switch (SurveySchedule.SurveyTypeID )
                 {
-                    case (int)CodeSetConstants.SurveyType.TICSHEET:
+                    case (int)CodeSetConstants.SurveyType.InitialYoungChild:
                         btnOnlineQuestionnairePatient.Enabled = false;
                         pctQRCodePatient.Hide();
                         break;
-                    case (int)CodeSetConstants.SurveyType.EXIT:
+                    case (int)CodeSetConstants.SurveyType.FollowupYoungChild:
                         btnOnlineQuestionnairePatient.Enabled = false;
                         pctQRCodePatient.Hide();
                     break;
@@ -626,7 +626,7 @@ namespace epiCentre.Forms.zalmeNia
             {
                 CodeSetValue cs_status = surveyCompletedStatuses.FirstOrDefault(x => x.Code == SurveySchedule.CarerSurveyCompletedStatusID);
 
-                if (SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_BUT_REASONED || SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED)
+                if (SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received || SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
                 {
                     btnReportCarer.Enabled = true;
                     btnOnlineQuestionnaireCarer.Enabled = false;
@@ -654,7 +654,7 @@ namespace epiCentre.Forms.zalmeNia
             {
                 CodeSetValue cs_status = surveyCompletedStatuses.FirstOrDefault(x => x.Code == SurveySchedule.CarerImpactSurveyCompletedStatusID);
 
-                if (SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_BUT_REASONED || SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED)
+                if (SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received || SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
                 {
                     btnReportCarerImpact.Enabled = true;
                     btnOnlineQuestionnaireCarerImpact.Enabled = false;
@@ -718,9 +718,9 @@ namespace epiCentre.Forms.zalmeNia
             int surveyCategoryID = (int)cmbSurveyCategory.SelectedValue;
             switch(surveyCategoryID)
             {
-                case (int)CodeSetConstants.SurveyCategory.INPATIENT:
-                case (int)CodeSetConstants.SurveyCategory.EPIC_OUTPATIENT:       
-                case (int)CodeSetConstants.SurveyCategory.CLINIC:
+                case (int)CodeSetConstants.SurveyCategories.EpisodeReferral:
+                case (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp:       
+                case (int)CodeSetConstants.SurveyCategories.AdHoc:
                     cmbPathwayID.Enabled = false;
                     break;
                 default:
@@ -779,7 +779,7 @@ namespace epiCentre.Forms.zalmeNia
             int episodeID =    (int)cmbEpisodeID.SelectedValue;
             // The episode is fetched so its identifier can be stored on the schedule alongside the
             // ID.
-            BusinessAccessLayer.Data.zalmeNia.EEpisode episode = BusinessLogicLayer.Data.zalmeNia.EEpisodeManager.getByID(episodeID, SystemConstant.EePPOCVersion.Disabled);
+            BusinessAccessLayer.Data.zalmeNia.EEpisode episode = BusinessLogicLayer.Data.zalmeNia.EEpisodeManager.getByID(episodeID, SystemConstant.EePPOCVersion.NotDefined);
 
             SurveySchedule.SurveyCategoryID = surveyCategoryID;
             SurveySchedule.EpisodeID = episodeID;
@@ -787,9 +787,9 @@ namespace epiCentre.Forms.zalmeNia
 
             switch (surveyCategoryID)
             {
-                case (int)CodeSetConstants.SurveyCategory.INPATIENT:
-                case (int)CodeSetConstants.SurveyCategory.EPIC_OUTPATIENT:
-                case (int)CodeSetConstants.SurveyCategory.CLINIC:
+                case (int)CodeSetConstants.SurveyCategories.EpisodeReferral:
+                case (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp:
+                case (int)CodeSetConstants.SurveyCategories.AdHoc:
                     break;
                 default:
                     // SelectedValue is null when the pathway combo was never populated. In that

@@ -33,7 +33,7 @@ namespace epiCentre.Forms.zalmeNia
 
         private CodeSetConstants.SurveyType _surveyType;
         private CodeSetConstants.SurveyCategories _surveyCategory;
-        private CodeSetConstants.SurveyCategoryOther _surveyCategoryOther = CodeSetConstants.SurveyCategoryOther.NULL;
+        private CodeSetConstants.SurveyCategoryOther _surveyCategoryOther = CodeSetConstants.SurveyCategoryOther.None;
         private EPatient Patient;
         private short _Flag_EpisodeEndQuestionnaire = -5;
         private SurveySchedule _surveySchedule;
@@ -55,7 +55,7 @@ namespace epiCentre.Forms.zalmeNia
             {
                 // The patient is looked up within the session facility. If none is found, Patient
                 // is null and the getter returns -1.
-                Patient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, value, SystemConstant.EePPOCVersion.zalmenia_1);
+                Patient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, value, SystemConstant.EePPOCVersion.NotDefined);
             }
         }
         public CodeSetConstants.SurveyType SurveyType
@@ -127,7 +127,7 @@ namespace epiCentre.Forms.zalmeNia
                 // not be null. It also overwrites SurveyType, SurveyCategory and
                 // Flag_EpisodeEndQuestionnaire, so set those properties after this one to override
                 // them.
-                ActiveEpisode = EEpisodeManager.getByID(_surveySchedule.EpisodeID, SystemConstant.EePPOCVersion.zalmenia_1);
+                ActiveEpisode = EEpisodeManager.getByID(_surveySchedule.EpisodeID, SystemConstant.EePPOCVersion.NotDefined);
                 // ActivePathway is only assigned for a positive PathwayID. Otherwise it keeps
                 // whatever value it already had.
                 if (_surveySchedule.PathwayID > 0) { ActivePathway = EPathwayManager.getByID(_surveySchedule.PathwayID); }
@@ -200,28 +200,28 @@ namespace epiCentre.Forms.zalmeNia
             // Display the type of questionnaire we are about to create
             switch (SurveyCategory)
             {
-                case CodeSetConstants.SurveyCategories.OTHER:
+                case CodeSetConstants.SurveyCategories.AdHoc:
                     lblCreateQuestionnaire.Text = "CREATE AN AD-HOC QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.EPISODE_FOLLOW_UP:
+                case CodeSetConstants.SurveyCategories.EpisodeFollowUp:
                     lblCreateQuestionnaire.Text = "CREATE AN EPISODE FOLLOW-UP QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.EPISODE_REFERRAL:
+                case CodeSetConstants.SurveyCategories.EpisodeReferral:
                     lblCreateQuestionnaire.Text = "CREATE AN EPISODE REFERRAL QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.GROUP_PROGRAM_END:
+                case CodeSetConstants.SurveyCategories.GroupProgramEnd:
                     lblCreateQuestionnaire.Text = "CREATE A GROUP PROGRAM END QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.GROUP_PROGRAM_START:
+                case CodeSetConstants.SurveyCategories.GroupProgramStart:
                     lblCreateQuestionnaire.Text = "CREATE A GROUP PROGRAM START QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.PATHWAY_END:
+                case CodeSetConstants.SurveyCategories.PathwayEnd:
                     lblCreateQuestionnaire.Text = "CREATE A PATHWAY END QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.PATHWAY_REVIEW:
+                case CodeSetConstants.SurveyCategories.PathwayReview:
                     lblCreateQuestionnaire.Text = "CREATE A PATHWAY REVIEW QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.PATHWAY_START:
+                case CodeSetConstants.SurveyCategories.PathwayStart:
                     lblCreateQuestionnaire.Text = "CREATE A PATHWAY START QUESTIONNAIRE";
                     break;
                 default:
@@ -281,19 +281,19 @@ namespace epiCentre.Forms.zalmeNia
                     switch (supersedingSurvey.Derived_SentStatusID)
                     {
                         // superseding questionnaire was scheduled but not sent yet, thus will be deleted first
-                        case (int)CodeSetConstants.SurveySentStatus.SCHEDULED:
+                        case (int)CodeSetConstants.SurveySentStatus.DoItLater:
                             lblInfo.Text = "A questionnaire has been scheduled but not created yet. Proceeding will delete that questionnaire.";
                             break;
                         // superseding questionnaire was sent. If not answered then proceeding will delete that one.
-                        case (int)CodeSetConstants.SurveySentStatus.SENT:
+                        case (int)CodeSetConstants.SurveySentStatus.Sent:
                             // there is a "superseding" questionnaire, which is not completed yet 
                             switch (supersedingSurvey.Derived_CompletedStatusID)
                             {
                                 // Only these three completed statuses keep the deletion warning
                                 // visible. Every other completed status hides the panel.
-                                case (int)CodeSetConstants.SurveyCompletedStatus.RESPONSE_PATIENT:
-                                case (int)CodeSetConstants.SurveyCompletedStatus.RESPONSE_REGISTRY:
-                                case (int)CodeSetConstants.SurveyCompletedStatus.PARTIAL:
+                                case (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse:
+                                case (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup:
+                                case (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp:
                                     lblInfo.Text = "We are stil waiting on an answer from this patient to a previous questionnaire. Proceeding will delete that questionnaire.";
                                     break;
                                 // superseding questionnaire was sent and there is an answer already or it's been abandoned, hide that window
@@ -342,7 +342,7 @@ namespace epiCentre.Forms.zalmeNia
             chkPedCarerSurvey.Checked = true;
             // Only the TRUE intellectual disability flag unticks the patient questionnaire. Any
             // other flag value leaves it ticked.
-            chkPedPatientSurvey.Checked = (Patient.Flag_PedIntellectualDisability == (int)CodeSetConstants.Flag_PedIntellectualDisability.TRUE) ? false : true;
+            chkPedPatientSurvey.Checked = (Patient.Flag_PedIntellectualDisability == (int)SystemConstant.Is.True) ? false : true;
 
 
             SurveySchedule lastSurvey = ESurveyScheduleManager.getLatestAnsweredCarerImpactSurvey(SessionHandler.Facility.FacilityID, Patient.PatientID);
@@ -350,7 +350,7 @@ namespace epiCentre.Forms.zalmeNia
             // one was completed on or before this day one year ago. For example, a completion 366
             // days ago ticks it. A completion 200 days ago ticks it only if the schedule being
             // edited already has carer impact SENT or SCHEDULED.
-            chkPedCarerImpactSurvey.Checked = (lastSurvey == null || lastSurvey.CarerImpactSurveyCompletionDate <= DateTime.Today.AddYears(-1)) ? true : (_surveySchedule != null && (_surveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.SENT || _surveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.SCHEDULED));
+            chkPedCarerImpactSurvey.Checked = (lastSurvey == null || lastSurvey.CarerImpactSurveyCompletionDate <= DateTime.Today.AddYears(-1)) ? true : (_surveySchedule != null && (_surveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent || _surveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.DoItLater));
         }
 
         /// <summary>
@@ -382,7 +382,7 @@ namespace epiCentre.Forms.zalmeNia
             // A pathway is required for every category except EPISODE_REFERRAL, OTHER and
             // EPISODE_FOLLOW_UP. The earlier check does not return, so both messages can appear
             // for one click.
-            if (ActivePathway == null && SurveyCategory != CodeSetConstants.SurveyCategories.EPISODE_REFERRAL && SurveyCategory != CodeSetConstants.SurveyCategories.OTHER && SurveyCategory != CodeSetConstants.SurveyCategories.EPISODE_FOLLOW_UP)
+            if (ActivePathway == null && SurveyCategory != CodeSetConstants.SurveyCategories.EpisodeReferral && SurveyCategory != CodeSetConstants.SurveyCategories.AdHoc && SurveyCategory != CodeSetConstants.SurveyCategories.EpisodeFollowUp)
             {
                 MessageBox.Show("You are not allowed to add a Follow Up Questionnaire when there is no Pathway for this patient.", "Impossible to send a questionnaire", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 log.Error("Attempt to create a Follow up Questionnaire with no pathway");
@@ -398,9 +398,9 @@ namespace epiCentre.Forms.zalmeNia
         {
             // An ad-hoc OTHER questionnaire with no existing record is closed without saving.
             // Every other case stores DO_NOT_ADD, creating a new record if none exists.
-            if ((SurveyCategory != CodeSetConstants.SurveyCategories.OTHER) || (this._surveySchedule != null))
+            if ((SurveyCategory != CodeSetConstants.SurveyCategories.AdHoc) || (this._surveySchedule != null))
             {
-                createSurvey(CodeSetConstants.SurveySentStatus.DO_NOT_ADD);
+                createSurvey(CodeSetConstants.SurveySentStatus.NotSent);
             }
 
             Close();
@@ -417,7 +417,7 @@ namespace epiCentre.Forms.zalmeNia
             {
                 // Only a successful save moves to the Send tab. A failed save keeps the form on
                 // the Create tab.
-                if (!createSurvey(CodeSetConstants.SurveySentStatus.SENT))
+                if (!createSurvey(CodeSetConstants.SurveySentStatus.Sent))
                 {
                     MessageBox.Show("The questionnaire creation failed please contact your administrator.", "Unable to send a questionnaire", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     logError("Unable to create a questionnaire");
@@ -434,7 +434,7 @@ namespace epiCentre.Forms.zalmeNia
             if (validate())
             {
                 // The form closes after a scheduled save, whether it succeeded or not.
-                if (!createSurvey(CodeSetConstants.SurveySentStatus.SCHEDULED))
+                if (!createSurvey(CodeSetConstants.SurveySentStatus.DoItLater))
                 {
 
                     MessageBox.Show("The questionnaire creation failed please contact your administrator.", "Unable to send a questionnaire", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -464,7 +464,7 @@ namespace epiCentre.Forms.zalmeNia
                 this._surveySchedule.RequesterID = SessionHandler.User.UserID;
                 this._surveySchedule.FacilityIdentifier = SessionHandler.Facility.FacilityIdentifier;
                 this._surveySchedule.FacilityID = SessionHandler.Facility.FacilityID;
-                this._surveySchedule.DataSystemID = (int)CodeSetConstants.DataSystem.zalmeNia;
+                this._surveySchedule.DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia;
                 this._surveySchedule.PatientID = Patient.PatientID;
                 this._surveySchedule.PatientIdentifier = Patient.PatientIdentifier;
                 // ActiveEpisode must be set, through SurveySchedule or the public field, before a
@@ -481,13 +481,13 @@ namespace epiCentre.Forms.zalmeNia
                 }
                 this._surveySchedule.SurveyCategoryID = (int)SurveyCategory;
                 // Description only for OTHER surveys
-                if (SurveyCategory == CodeSetConstants.SurveyCategories.OTHER)
+                if (SurveyCategory == CodeSetConstants.SurveyCategories.AdHoc)
                 {
                     this._surveySchedule.SurveyDescription = this.SurveyDescription;
                     this._surveySchedule.SurveyCategoryOtherID = (int)SurveyCategoryOther;
                 }
                 // Flag Episode End only for PATHWAY_END
-                else if (SurveyCategory == CodeSetConstants.SurveyCategories.PATHWAY_END)
+                else if (SurveyCategory == CodeSetConstants.SurveyCategories.PathwayEnd)
                 {
                     this._surveySchedule.Flag_EpisodeEndQuestionnaire = Flag_EpisodeEndQuestionnaire;
                 }
@@ -565,8 +565,8 @@ namespace epiCentre.Forms.zalmeNia
                 {
                     // Answers entered offline, partially or fully, close the online route and open
                     // the report.
-                    if ((SurveySchedule.PatientSurveyCompletedStatusID==(int)CodeSetConstants.SurveyCompletedStatus.PARTIAL_OFFLINE) 
-                        || (SurveySchedule.PatientSurveyCompletedStatusID==(int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_OFFLINE))
+                    if ((SurveySchedule.PatientSurveyCompletedStatusID==(int)CodeSetConstants.SurveyCompletedStatus.Received) 
+                        || (SurveySchedule.PatientSurveyCompletedStatusID==(int)CodeSetConstants.SurveyCompletedStatus.Completed))
                     {
                     btnReportPatient.Enabled = true;
                     btnOnlineQuestionnairePatient.Enabled = false;
@@ -581,8 +581,8 @@ namespace epiCentre.Forms.zalmeNia
 
                 // The evaluation survey types are never offered online to the patient, even when a
                 // key exists.
-                if ((SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.COMMUNITY_EVALUATION_REPORT) 
-                        || (SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.ClinicalEvaluationQuestionnaire))
+                if ((SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild) 
+                        || (SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupYoungChild))
                 {
                     btnOnlineQuestionnairePatient.Enabled = false;
                     pctQRCodePatient.Hide();
@@ -598,8 +598,8 @@ namespace epiCentre.Forms.zalmeNia
                 }
                 else
                 {
-                    if ((SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.PARTIAL_OFFLINE)
-                        || (SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_OFFLINE))
+                    if ((SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
+                        || (SurveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed))
                     {
                         btnReportCarer.Enabled = true;
                         btnOnlineQuestionnaireCarer.Enabled = false;
@@ -622,8 +622,8 @@ namespace epiCentre.Forms.zalmeNia
                 }
                 else
                 {
-                    if ((SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.PARTIAL_OFFLINE)
-                        || (SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_OFFLINE))
+                    if ((SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
+                        || (SurveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed))
                     {
                         btnReportCarerImpact.Enabled = true;
                         btnOnlineQuestionnaireCarerImpact.Enabled = false;
@@ -641,13 +641,13 @@ namespace epiCentre.Forms.zalmeNia
         private void Init_QuestionnaireStatus()
         {
             pnlQuestionnaireStatusPatient.SurveySchedule = SurveySchedule;
-            pnlQuestionnaireStatusPatient.SurveyTarget = CodeSetConstants.GenericSurveyTarget.PATIENT;
+            pnlQuestionnaireStatusPatient.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient;
             pnlQuestionnaireStatusPatient.Reload();
             pnlQuestionnaireStatusCarer.SurveySchedule = SurveySchedule;
-            pnlQuestionnaireStatusCarer.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER;
+            pnlQuestionnaireStatusCarer.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Carer;
             pnlQuestionnaireStatusCarer.Reload();
             pnlQuestionnaireStatusCarerImpact.SurveySchedule = SurveySchedule;
-            pnlQuestionnaireStatusCarerImpact.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER_IMPACT;
+            pnlQuestionnaireStatusCarerImpact.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CarerImpact;
             pnlQuestionnaireStatusCarerImpact.Reload();
         }
 
@@ -656,7 +656,7 @@ namespace epiCentre.Forms.zalmeNia
             #region QuestionnairePatient            
             private void btnOnlineQuestionnairePatient_Click(object sender, EventArgs e)
             {
-            if (!string.IsNullOrEmpty(SurveySchedule.PatientSurveyKey) && (SurveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_OFFLINE) && (SurveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.PARTIAL_OFFLINE))
+            if (!string.IsNullOrEmpty(SurveySchedule.PatientSurveyKey) && (SurveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Completed) && (SurveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Received))
             {
                 Process.Start(Constant.redcap_survey_url + SurveySchedule.PatientSurveyHash);
             }
@@ -670,14 +670,14 @@ namespace epiCentre.Forms.zalmeNia
                 case 1:
                     frmESurveyDetails_v1 frmsurveyClassic = new frmESurveyDetails_v1();
                     frmsurveyClassic.SurveySchedule = SurveySchedule;
-                    frmsurveyClassic.SurveyTarget = CodeSetConstants.GenericSurveyTarget.PATIENT;
+                    frmsurveyClassic.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient;
                     frmsurveyClassic.ShowDialog();
                     break;
 
                 case 2:
                     frmEPedSurveyDetails_v2 frmsurvey = new frmEPedSurveyDetails_v2();
                     frmsurvey.SurveySchedule = SurveySchedule;
-                    frmsurvey.SurveyTarget = CodeSetConstants.GenericSurveyTarget.PATIENT;
+                    frmsurvey.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient;
                     frmsurvey.ShowDialog();
                     break;
             }
@@ -694,7 +694,7 @@ namespace epiCentre.Forms.zalmeNia
             frmEReportViewer frmEReportViewer = new frmEReportViewer();
             frmEReportViewer.SetSurveyID(surveyID);
             frmEReportViewer.SetSurveyType((CodeSetConstants.SurveyType)SurveySchedule.SurveyTypeID);
-            frmEReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.PATIENT);
+            frmEReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.Patient);
             frmEReportViewer.Show();
             frmEReportViewer.PreviewReport();
             }
@@ -705,7 +705,7 @@ namespace epiCentre.Forms.zalmeNia
             {
             // The link is only opened while the carer questionnaire has a key and has no offline
             // answers, the same rule the button state follows.
-            if (!string.IsNullOrEmpty(SurveySchedule.CarerSurveyKey) && (SurveySchedule.CarerSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_OFFLINE) && (SurveySchedule.CarerSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.PARTIAL_OFFLINE))
+            if (!string.IsNullOrEmpty(SurveySchedule.CarerSurveyKey) && (SurveySchedule.CarerSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Completed) && (SurveySchedule.CarerSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Received))
             {
                 Process.Start(Constant.redcap_survey_url + SurveySchedule.CarerSurveyHash);
             }
@@ -717,14 +717,14 @@ namespace epiCentre.Forms.zalmeNia
                 case 1:
                     frmESurveyDetails_v1 frmsurveyClassic = new frmESurveyDetails_v1();
                     frmsurveyClassic.SurveySchedule = SurveySchedule;
-                    frmsurveyClassic.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER;
+                    frmsurveyClassic.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Carer;
                     frmsurveyClassic.ShowDialog();
                     break;
 
                 case 2:
                     frmEPedSurveyDetails_v2 frmsurvey = new frmEPedSurveyDetails_v2();
                     frmsurvey.SurveySchedule = SurveySchedule;
-                    frmsurvey.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER;
+                    frmsurvey.SurveyTarget = CodeSetConstants.GenericSurveyTarget.Carer;
                     frmsurvey.ShowDialog();
                     break;
             }
@@ -736,7 +736,7 @@ namespace epiCentre.Forms.zalmeNia
             int surveyID = SurveySchedule.SurveyScheduleID;
             frmEReportViewer frmEReportViewer = new frmEReportViewer();
             frmEReportViewer.SetSurveyID(surveyID);
-            frmEReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.CARER);
+            frmEReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.Carer);
             frmEReportViewer.SetSurveyType((CodeSetConstants.SurveyType)SurveySchedule.SurveyTypeID);
             frmEReportViewer.Show();
             frmEReportViewer.PreviewReport();
@@ -746,7 +746,7 @@ namespace epiCentre.Forms.zalmeNia
             #region QuestionnaireCarerImpact
             private void btnOnlineQuestionnaireCarerImpact_Click(object sender, EventArgs e)
             {
-            if (!string.IsNullOrEmpty(SurveySchedule.CarerImpactSurveyKey) && (SurveySchedule.CarerImpactSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.COMPLETED_OFFLINE && SurveySchedule.CarerImpactSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.PARTIAL_OFFLINE))
+            if (!string.IsNullOrEmpty(SurveySchedule.CarerImpactSurveyKey) && (SurveySchedule.CarerImpactSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Completed && SurveySchedule.CarerImpactSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Received))
             {
                 Process.Start(Constant.redcap_survey_url + SurveySchedule.CarerImpactSurveyHash);
             }
@@ -757,7 +757,7 @@ namespace epiCentre.Forms.zalmeNia
             // holds.
             frmESurveyDetails_v1 frmsurvey = new frmESurveyDetails_v1();
             frmsurvey.SurveySchedule = SurveySchedule;
-            frmsurvey.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CARER_IMPACT;
+            frmsurvey.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CarerImpact;
             frmsurvey.ShowDialog();
             Init_QuestionnaireButtons();
             pnlQuestionnaireStatusCarerImpact.Reload();
@@ -767,7 +767,7 @@ namespace epiCentre.Forms.zalmeNia
             int surveyID = SurveySchedule.SurveyScheduleID;
             frmEReportViewer frmEReportViewer = new frmEReportViewer();
             frmEReportViewer.SetSurveyID(surveyID);
-            frmEReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.CARER_IMPACT);
+            frmEReportViewer.SetSurveyTarget(CodeSetConstants.GenericSurveyTarget.CarerImpact);
             frmEReportViewer.SetSurveyType((CodeSetConstants.SurveyType)SurveySchedule.SurveyTypeID);
             frmEReportViewer.Show();
             frmEReportViewer.PreviewReport();

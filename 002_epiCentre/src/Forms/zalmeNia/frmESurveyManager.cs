@@ -80,7 +80,7 @@ namespace epiCentre.Forms.zalmeNia
             // Successful_Draft. In every other case the click does nothing.
             if (String.IsNullOrEmpty(SurveySchedule.PatientSurveyKey) == false)
             {
-                if (!((SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveySchedule_CaseStatus.Successful) || (SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveySchedule_CaseStatus.Successful_Draft)))
+                if (!((SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed) || (SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)))
                 {
                     // This is the same URL that GenerateQRCode encodes, so the link and the
                     // printed code point to one survey.
@@ -220,7 +220,7 @@ namespace epiCentre.Forms.zalmeNia
            
             System.Globalization.TextInfo myTI = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
             // Every later step that reads CurrentPatient depends on this lookup having run first.
-            CurrentPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, this.SurveySchedule.PatientID, SystemConstant.EePPOCVersion.v2);
+            CurrentPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, this.SurveySchedule.PatientID, SystemConstant.EePPOCVersion.Version2);
             this.lblPatientMRN.Text = CurrentPatient.PatientIdentifier;
             // Given names are title-cased and family names upper-cased with the current culture,
             // e.g. "mary anne" and "smith" give "Mary Anne SMITH".
@@ -297,8 +297,8 @@ namespace epiCentre.Forms.zalmeNia
         {
             // Successful and Successful_Draft both count as completed. The report is then
             // available, and the online link and QR code are withdrawn.
-            if ((SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveySchedule_CaseStatus.Successful)
-                || (SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveySchedule_CaseStatus.Successful_Draft))
+            if ((SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
+                || (SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received))
             {
                 btnReport.Enabled = true;
                 this.btnOnlineQuestionnaire.Enabled = false;
@@ -337,16 +337,16 @@ namespace epiCentre.Forms.zalmeNia
             int newCategory = (int)cmbEpisodeID.SelectedValue;
                      
             // The episode is fetched so its identifier can be stored next to its ID.
-            EEpisode episode = EEpisodeManager.getByID(Convert.ToInt32(newCategory), SystemConstant.EePPOCVersion.v2);
+            EEpisode episode = EEpisodeManager.getByID(Convert.ToInt32(newCategory), SystemConstant.EePPOCVersion.Version2);
 
             SurveySchedule.SurveyCategoryID = oldCategory;
             SurveySchedule.EpisodeID = newCategory;
-            SurveySchedule.EpisodeIdentifier = (int)episode.EpisodeIdentifier;
+            SurveySchedule.EpisodeIdentifier = episode.EpisodeIdentifier;
 
             // For the three enhanced categories the pathway is left as it was. This matches the
             // pathway box being disabled for them.
-            if (!(oldCategory == (int)CodeSetConstants.GenericCustomCaseType.zalmeNia_Enhanced_Screening || oldCategory == (int)CodeSetConstants.GenericCustomCaseType.zalmeNia_Enhanced_Treatment ||
-                oldCategory == (int)CodeSetConstants.GenericCustomCaseType.zalmeNia_Enhanced_Treatment_Newly_Diagnosed))
+            if (!(oldCategory == (int)CodeSetConstants.SurveyCategories.EpisodeReferral || oldCategory == (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp ||
+                oldCategory == (int)CodeSetConstants.SurveyCategories.AdHoc))
             {
                 // With no pathway selected, the current PathwayID and PathwayIdentifier are kept.
                 if (cmbPathwayID.SelectedValue != null)
@@ -354,7 +354,7 @@ namespace epiCentre.Forms.zalmeNia
                     int newPathwayID = (int) cmbPathwayID.SelectedValue;
                     EPathway pathway = EPathwayManager.getByID(newPathwayID);
                     SurveySchedule.PathwayID = newPathwayID;
-                    SurveySchedule.PathwayIdentifier = (int)pathway.PathwayIdentifier;
+                    SurveySchedule.PathwayIdentifier = pathway.PathwayIdentifier;
                 }
              
             }
@@ -418,9 +418,9 @@ namespace epiCentre.Forms.zalmeNia
         private void cmbSurveyCategory_SelectedIndexChanged(object sender, EventArgs e)
         {
             // These three enhanced categories take no pathway, so the box is disabled for them.
-            if (((int)cmbSurveyCategory.SelectedValue == (int)CodeSetConstants.GenericCustomCaseType.zalmeNia_Enhanced_Screening)
-                || ((int)cmbSurveyCategory.SelectedValue == (int)CodeSetConstants.GenericCustomCaseType.zalmeNia_Enhanced_Treatment) ||
-                ((int)cmbSurveyCategory.SelectedValue == (int) CodeSetConstants.GenericCustomCaseType.zalmeNia_Enhanced_Treatment_Newly_Diagnosed))
+            if (((int)cmbSurveyCategory.SelectedValue == (int)CodeSetConstants.SurveyCategories.EpisodeReferral)
+                || ((int)cmbSurveyCategory.SelectedValue == (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp) ||
+                ((int)cmbSurveyCategory.SelectedValue == (int) CodeSetConstants.SurveyCategories.AdHoc))
             {
                 cmbPathwayID.Enabled = false;
                 return;

@@ -43,7 +43,7 @@ namespace epiCentre.Forms.zalmeNia
         //Changeable Parameters
         private CodeSetConstants.SurveyType _surveyType;
         private CodeSetConstants.SurveyCategoryOther _surveyCategoryOther = 
-            CodeSetConstants.SurveyCategoryOther.Undefined;
+            CodeSetConstants.SurveyCategoryOther.None;
         private CodeSetConstants.SurveyCategories _surveyCategory;
         private string _surveyDescription = "";
 
@@ -57,7 +57,7 @@ namespace epiCentre.Forms.zalmeNia
         /// Undefined unless set by the caller or copied from an assigned schedule. It is only
         /// stored for episode-end questionnaires.
         /// </summary>
-        private short _Flag_EpisodeEndQuestionnaire = (short)CodeSetConstants.EpisodeQ.Undefined;
+        private short _Flag_EpisodeEndQuestionnaire = ixnoLio.RedCapConnector.RedCapTransformations.transforms.BinaryConstants.NOT_APPLICABLE;
 
         #endregion members
 
@@ -103,7 +103,7 @@ namespace epiCentre.Forms.zalmeNia
             set
             {
                 Patient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, value,
-                    SystemConstant.EePPOCVersion.Version1);
+                    SystemConstant.EePPOCVersion.NotDefined);
             }
         }
 
@@ -117,7 +117,7 @@ namespace epiCentre.Forms.zalmeNia
                 // reloaded, but the pathway only when PathwayID is positive; otherwise
                 // ActivePathway keeps whatever it held before.
                 ActiveEpisode = EEpisodeManager.getByID(_surveySchedule.EpisodeID,
-                    SystemConstant.EePPOCVersion.Version1);
+                    SystemConstant.EePPOCVersion.NotDefined);
                 if (_surveySchedule.PathwayID > 0)
                 {
                     ActivePathway = 
@@ -194,16 +194,16 @@ namespace epiCentre.Forms.zalmeNia
                 case CodeSetConstants.SurveyCategories.AdHoc:
                     lblCreateQuestionnaire.Text = "CREATE AN AD-HOC QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.EpisodeEnd:
+                case CodeSetConstants.SurveyCategories.EpisodeFollowUp:
                     lblCreateQuestionnaire.Text = "CREATE AN EPISODE FOLLOW-UP QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.EpisodeStart:
+                case CodeSetConstants.SurveyCategories.EpisodeReferral:
                     lblCreateQuestionnaire.Text = "CREATE AN EPISODE REFERRAL QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.GroupEnd:
+                case CodeSetConstants.SurveyCategories.GroupProgramEnd:
                     lblCreateQuestionnaire.Text = "CREATE A GROUP PROGRAM END QUESTIONNAIRE";
                     break;
-                case CodeSetConstants.SurveyCategories.GroupStart:
+                case CodeSetConstants.SurveyCategories.GroupProgramStart:
                     lblCreateQuestionnaire.Text = "CREATE A GROUP PROGRAM START QUESTIONNAIRE";
                     break;
                 case CodeSetConstants.SurveyCategories.PathwayEnd:
@@ -275,16 +275,16 @@ namespace epiCentre.Forms.zalmeNia
                 switch (lastestRequiredSurvey.Derived_SentStatusID)
                 {
                         //Info Test for Created Status (ID = 2)
-                    case (int)CodeSetConstants.SurveySentStatus.QuestionnaireCreated:
+                    case (int)CodeSetConstants.SurveySentStatus.DoItLater:
                         lblInfo.Text = "A questionnaire has been scheduled but not created yet. Proceeding will delete that questionnaire.";
                         break;
                         //Info Test for Sent Status (ID = 3)
-                    case (int)CodeSetConstants.SurveySentStatus.QuestionnaireSent:
+                    case (int)CodeSetConstants.SurveySentStatus.Sent:
                         switch (lastestRequiredSurvey.Derived_CompletedStatusID)
                         {
                             //Info Test on Completed Status for Sent (Test if Started, not started or awaiting)
-                            case (int)CodeSetConstants.SurveyCompletedStatus.PatientStarted:
-                            case (int)CodeSetConstants.SurveyCompletedStatus.NotStarted:
+                            case (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup:
+                            case (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp:
                             case (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse:
                                 lblInfo.Text = 
                                     "We are stil waiting on an answer from this patient to "
@@ -347,7 +347,7 @@ namespace epiCentre.Forms.zalmeNia
             if(SurveyCategory != CodeSetConstants.SurveyCategories.AdHoc 
                 || _surveySchedule != null)
             {
-                createSurvey(CodeSetConstants.SurveySentStatus.NeverCreateQuestionnaire);
+                createSurvey(CodeSetConstants.SurveySentStatus.NotSent);
             }
 
             Close();
@@ -363,7 +363,7 @@ namespace epiCentre.Forms.zalmeNia
             }
             else if (validate())
             {
-                if (!createSurvey(CodeSetConstants.SurveySentStatus.QuestionnaireSent))
+                if (!createSurvey(CodeSetConstants.SurveySentStatus.Sent))
                 {
                     MessageBox.Show("The questionnaire creation failed please contact your administrator.",
                     "Unable to send a questionnaire", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -381,7 +381,7 @@ namespace epiCentre.Forms.zalmeNia
         {
             if (validate())
             {
-                if (!createSurvey(CodeSetConstants.SurveySentStatus.QuestionnaireCreated))
+                if (!createSurvey(CodeSetConstants.SurveySentStatus.DoItLater))
                 {
                     MessageBox.Show("The questionnaire creation failed please contact your administrator.",
                     "Unable to send a questionnaire", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -405,7 +405,7 @@ namespace epiCentre.Forms.zalmeNia
             // nor no longer required. Process.Start with a URL opens the default browser.
             if (!String.IsNullOrEmpty(SurveySchedule.PatientSurveyKey)
 				&& (SurveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Completed
-						&& SurveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.NoLongerRequired ))
+						&& SurveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Received ))
 			{
 				Process.Start(epiCentre.Constants.Constant.redcap_survey_url + SurveySchedule.PatientSurveyHash);
 			}
@@ -466,7 +466,7 @@ namespace epiCentre.Forms.zalmeNia
         private void RefreshButtons()
         {
             if (SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed
-				|| SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.NoLongerRequired)
+				|| SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
             {
                 btnReport.Enabled = true;
                 btnOnlineQuestionnaire.Enabled = false;
@@ -530,9 +530,9 @@ namespace epiCentre.Forms.zalmeNia
             // An episode is required for every category. A pathway is also required except for
             // episode start, episode end and ad-hoc questionnaires.
             if(ActivePathway == null 
-                && (SurveyCategory != CodeSetConstants.SurveyCategories.EpisodeStart
+                && (SurveyCategory != CodeSetConstants.SurveyCategories.EpisodeReferral
                 && SurveyCategory != CodeSetConstants.SurveyCategories.AdHoc
-                && SurveyCategory != CodeSetConstants.SurveyCategories.EpisodeEnd
+                && SurveyCategory != CodeSetConstants.SurveyCategories.EpisodeFollowUp
                 ))
             {
                 MessageBox.Show("You are not allowed to add a Follow Up Questionnaire when there is no Pathway for this patient.",
@@ -570,7 +570,7 @@ namespace epiCentre.Forms.zalmeNia
                 _surveySchedule.RequesterID = SessionHandler.User.UserID;
                 _surveySchedule.FacilityIdentifier = SessionHandler.Facility.FacilityIdentifier;
                 _surveySchedule.FacilityID = SessionHandler.Facility.FacilityID;
-                _surveySchedule.DataSystemID = (int)CodeSetConstants.DataSystemID.zalmeNia;
+                _surveySchedule.DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia;
                 _surveySchedule.PatientID = ((Patient)Patient).PatientID;
                 _surveySchedule.PatientIdentifier = ((Patient)Patient).PatientIdentifier;
                 _surveySchedule.EpisodeID = ActiveEpisode.EpisodeID;
@@ -592,14 +592,14 @@ namespace epiCentre.Forms.zalmeNia
                     _surveySchedule.SurveyDescription = SurveyDescription;
                     _surveySchedule.SurveyCategoryOtherID = (int)SurveyCategoryOther;
                 }
-                else if (SurveyCategory == CodeSetConstants.SurveyCategories.EpisodeEnd)
+                else if (SurveyCategory == CodeSetConstants.SurveyCategories.PathwayEnd)
                 {
                     _surveySchedule.Flag_EpisodeEndQuestionnaire = Flag_EpisodeEndQuestionnaire;
                 }
                 else
                 {
                     _surveySchedule.Flag_EpisodeEndQuestionnaire =
-                        (short)CodeSetConstants.EpisodeQ.Undefined;
+                        ixnoLio.RedCapConnector.RedCapTransformations.transforms.BinaryConstants.NOT_APPLICABLE;
                 }
 
                 _surveySchedule.SurveyTypeID = (int)SurveyType;

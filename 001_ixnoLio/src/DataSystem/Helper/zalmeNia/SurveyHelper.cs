@@ -81,6 +81,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
             foreach (REDCapSurvey redCapSurvey in redCapSurveyList)
             {
+                updateSurveySchedule = null; // a survey matching no key must not update the previous one again
                 string surveyKey = redCapSurvey.SurveyIdentifier;
 
                 // The key shows which part was answered. Patient keys are checked first, then
@@ -1173,7 +1174,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                                 {
                                     SurveySchedule validIndividualPathwayEndSurvey = new SurveySchedule();
 
-                                    validIndividualPathwayEndSurvey.SurveyCategoryID = 3;
+                                    validIndividualPathwayEndSurvey.SurveyCategoryID = 5;
 
                                     // repopulated pathway start status
                                     validIndividualPathwayEndSurvey.EpisodeID = episode.EpisodeID;

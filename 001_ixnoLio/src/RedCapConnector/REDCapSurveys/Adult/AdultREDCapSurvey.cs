@@ -23,8 +23,8 @@ namespace ixnoLio.RedCapConnector.RedCapSurveys.Adult
         }
         public DateTime followup_patient_questionnaire_timestamp
         {
-            get { return _initial_patient_questionnaire; }
-            set { _initial_patient_questionnaire = value; }
+            get { return _followup_patient_questionnaire; }
+            set { _followup_patient_questionnaire = value; }
         }
 
         public Int32 country_of_birth { get; set; }

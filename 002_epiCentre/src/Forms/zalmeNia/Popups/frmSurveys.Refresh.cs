@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ixnoLio.BUE;
 using ixnoLio.Session;
 
 namespace epiCentre.Forms.zalmeNia.Popups

@@ -6,10 +6,7 @@ using System.Data.SqlClient;
 using log4net;
 using epiCentre.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
-using ixnoLio.CommonUtilities;
 using ixnoLio.Constants;
-using epiCentre.Globals;
-using epiCentre.CommandSystem.DataCommands;
 
 namespace epiCentre.Forms.zalmeNia.UserControls {
     public partial class PanelQuestionnaireStatus : UserControl {
@@ -71,7 +68,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls {
 
                     btnFollowUp.Hide();
                     break;
-                case CodeSetConstants.SurveyCompletedStatus.RequiresFollowup:
+                case CodeSetConstants.SurveyCompletedStatus.RequireFollowup:
                     BackColor = epiCentre.Constants.InterfaceUtilities.color_require_followup;
                     lblDescriptionTitle.Text = "Requires Follow-up";
                     lblDescription.Text = "Follow your patient up by sending an email or a call.";
