@@ -58,10 +58,15 @@ namespace ixnoLio.Constants
             {
                 return Convert.ToBoolean(ConfigurationManager.AppSettings["configWizardComplete"]);
             }
-            // value.ToString() gives "True" or "False", the forms the getter parses back.
+            // value.ToString() gives "True" or "False", the forms the getter parses back. The
+            // loaded AppSettings are read-only, so the value is written to the exe's config file.
             set
             {
-                ConfigurationManager.AppSettings["configWizardComplete"] = value.ToString();
+                Configuration lConfiguration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                lConfiguration.AppSettings.Settings.Remove("configWizardComplete");
+                lConfiguration.AppSettings.Settings.Add("configWizardComplete", value.ToString());
+                lConfiguration.Save();
+                ConfigurationManager.RefreshSection("appSettings");
             }
         }
 
@@ -70,6 +75,18 @@ namespace ixnoLio.Constants
             NotDefined  = 0,
             Version1    = 1,
             Version2    = 2
+        }
+
+        /// <summary>
+        /// Code set ids (CodeSetID of tbl_cs_CodeSetValue) of the patient details lists.
+        /// </summary>
+        public enum eCodeSet
+        {
+            PatientGender           = 55,
+            Australian_States       = 57,
+            NZ_Regions              = 76,
+            Urgency                 = 78,
+            YesNoPreferNotToAnswer  = 216
         }
 
         public static String Salt = "SALT_PLACEHOLDER";

@@ -275,5 +275,58 @@ namespace epiCentre.Constants
         public static readonly Color SECTION_HEADER_BACKGROUND_COLOR = Color.FromArgb(74, 38, 130);
         public static readonly Color ERROR_TEXT_COLOR = Color.Red;
         public static readonly Color ERROR_BACKGROUND_COLOR = Color.FromArgb(252, 228, 236);
+
+        /// <summary>
+        /// Answer codes of the yes/no items (code set 56: No 0, Yes 1; Other is code 9 of the
+        /// version 1 lists). IntegrityError marks an item that was not asked (-4, as
+        /// ItemCodes.NotRequired).
+        /// </summary>
+        public enum BinaryResponse
+        {
+            IntegrityError = -4,
+            No = 0,
+            Yes = 1,
+            Other = 9
+        }
+
+        /// <summary>
+        /// Version 1 episode codes: status (tbl_ep_lookup_EpisodeStatus), cancer pain, end mode (code set 66).
+        /// </summary>
+        public static class ePainEpisode
+        {
+            public enum Status
+            {
+                Pending = 1,
+                Active = 2,
+                NoTreatment = 3
+            }
+
+            public enum CancerPain
+            {
+                No = 0,
+                Yes = 1
+            }
+
+            public enum EpisodeEndMode
+            {
+                Other = 9
+            }
+        }
+
+        /// <summary>
+        /// Compensation case type, version 1 (code set 63).
+        /// </summary>
+        public enum ePainCompensation
+        {
+            Other = 9
+        }
+
+        /// <summary>
+        /// Pain (injury) source, version 1 (code set 64).
+        /// </summary>
+        public enum ePainInjurySource
+        {
+            Other = 99
+        }
     }
 }

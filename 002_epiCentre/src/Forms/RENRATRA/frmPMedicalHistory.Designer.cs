@@ -476,7 +476,7 @@ namespace epiCentre.Forms.RENRATRA
             this.lblLegend14.Name = "lblLegend14";
             this.lblLegend14.Size = new System.Drawing.Size(190, 20);
             this.lblLegend14.TabIndex = 33;
-            this.lblLegend14.Text = "Symptom assessment (SAS)";
+            this.lblLegend14.Text = "Symptoms (SAS)";
             this.lblLegend14.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblLegend14.Margin = new System.Windows.Forms.Padding(0);
             this.lblLegend14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

@@ -219,36 +219,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkPhaseTypeStable
             // 
             this.chkPhaseTypeStable.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPhaseTypeStable.AutoSize = true;
             this.chkPhaseTypeStable.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPhaseTypeStable.Name = "chkPhaseTypeStable";
+            this.chkPhaseTypeStable.Size = new System.Drawing.Size(105, 20);
             this.chkPhaseTypeStable.Text = "Stable";
             this.chkPhaseTypeStable.UseVisualStyleBackColor = true;
             // 
             // chkPhaseTypeUnstable
             // 
             this.chkPhaseTypeUnstable.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPhaseTypeUnstable.AutoSize = true;
             this.chkPhaseTypeUnstable.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPhaseTypeUnstable.Name = "chkPhaseTypeUnstable";
+            this.chkPhaseTypeUnstable.Size = new System.Drawing.Size(105, 20);
             this.chkPhaseTypeUnstable.Text = "Unstable";
             this.chkPhaseTypeUnstable.UseVisualStyleBackColor = true;
             // 
             // chkPhaseTypeDeteriorating
             // 
             this.chkPhaseTypeDeteriorating.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPhaseTypeDeteriorating.AutoSize = true;
             this.chkPhaseTypeDeteriorating.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPhaseTypeDeteriorating.Name = "chkPhaseTypeDeteriorating";
+            this.chkPhaseTypeDeteriorating.Size = new System.Drawing.Size(105, 20);
             this.chkPhaseTypeDeteriorating.Text = "Deteriorating";
             this.chkPhaseTypeDeteriorating.UseVisualStyleBackColor = true;
             // 
             // chkPhaseTypeTerminal
             // 
             this.chkPhaseTypeTerminal.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPhaseTypeTerminal.AutoSize = true;
             this.chkPhaseTypeTerminal.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPhaseTypeTerminal.Name = "chkPhaseTypeTerminal";
+            this.chkPhaseTypeTerminal.Size = new System.Drawing.Size(105, 20);
             this.chkPhaseTypeTerminal.Text = "Terminal";
             this.chkPhaseTypeTerminal.UseVisualStyleBackColor = true;
             // 
@@ -303,36 +303,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPainAbsent
             // 
             this.chkPSSPainAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPainAbsent.AutoSize = true;
             this.chkPSSPainAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPainAbsent.Name = "chkPSSPainAbsent";
+            this.chkPSSPainAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPainAbsent.Text = "";
             this.chkPSSPainAbsent.UseVisualStyleBackColor = true;
             // 
             // chkPSSPainMild
             // 
             this.chkPSSPainMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPainMild.AutoSize = true;
             this.chkPSSPainMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPainMild.Name = "chkPSSPainMild";
+            this.chkPSSPainMild.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPainMild.Text = "";
             this.chkPSSPainMild.UseVisualStyleBackColor = true;
             // 
             // chkPSSPainModerate
             // 
             this.chkPSSPainModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPainModerate.AutoSize = true;
             this.chkPSSPainModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPainModerate.Name = "chkPSSPainModerate";
+            this.chkPSSPainModerate.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPainModerate.Text = "";
             this.chkPSSPainModerate.UseVisualStyleBackColor = true;
             // 
             // chkPSSPainSevere
             // 
             this.chkPSSPainSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPainSevere.AutoSize = true;
             this.chkPSSPainSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPainSevere.Name = "chkPSSPainSevere";
+            this.chkPSSPainSevere.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPainSevere.Text = "";
             this.chkPSSPainSevere.UseVisualStyleBackColor = true;
             // 
@@ -347,36 +347,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSOtherAbsent
             // 
             this.chkPSSOtherAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSOtherAbsent.AutoSize = true;
             this.chkPSSOtherAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSOtherAbsent.Name = "chkPSSOtherAbsent";
+            this.chkPSSOtherAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkPSSOtherAbsent.Text = "";
             this.chkPSSOtherAbsent.UseVisualStyleBackColor = true;
             // 
             // chkPSSOtherMild
             // 
             this.chkPSSOtherMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSOtherMild.AutoSize = true;
             this.chkPSSOtherMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSOtherMild.Name = "chkPSSOtherMild";
+            this.chkPSSOtherMild.Size = new System.Drawing.Size(105, 20);
             this.chkPSSOtherMild.Text = "";
             this.chkPSSOtherMild.UseVisualStyleBackColor = true;
             // 
             // chkPSSOtherModerate
             // 
             this.chkPSSOtherModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSOtherModerate.AutoSize = true;
             this.chkPSSOtherModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSOtherModerate.Name = "chkPSSOtherModerate";
+            this.chkPSSOtherModerate.Size = new System.Drawing.Size(105, 20);
             this.chkPSSOtherModerate.Text = "";
             this.chkPSSOtherModerate.UseVisualStyleBackColor = true;
             // 
             // chkPSSOtherSevere
             // 
             this.chkPSSOtherSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSOtherSevere.AutoSize = true;
             this.chkPSSOtherSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSOtherSevere.Name = "chkPSSOtherSevere";
+            this.chkPSSOtherSevere.Size = new System.Drawing.Size(105, 20);
             this.chkPSSOtherSevere.Text = "";
             this.chkPSSOtherSevere.UseVisualStyleBackColor = true;
             // 
@@ -391,36 +391,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPsychologicalAbsent
             // 
             this.chkPSSPsychologicalAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPsychologicalAbsent.AutoSize = true;
             this.chkPSSPsychologicalAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPsychologicalAbsent.Name = "chkPSSPsychologicalAbsent";
+            this.chkPSSPsychologicalAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPsychologicalAbsent.Text = "";
             this.chkPSSPsychologicalAbsent.UseVisualStyleBackColor = true;
             // 
             // chkPSSPsychologicalMild
             // 
             this.chkPSSPsychologicalMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPsychologicalMild.AutoSize = true;
             this.chkPSSPsychologicalMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPsychologicalMild.Name = "chkPSSPsychologicalMild";
+            this.chkPSSPsychologicalMild.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPsychologicalMild.Text = "";
             this.chkPSSPsychologicalMild.UseVisualStyleBackColor = true;
             // 
             // chkPSSPsychologicalModerate
             // 
             this.chkPSSPsychologicalModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPsychologicalModerate.AutoSize = true;
             this.chkPSSPsychologicalModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPsychologicalModerate.Name = "chkPSSPsychologicalModerate";
+            this.chkPSSPsychologicalModerate.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPsychologicalModerate.Text = "";
             this.chkPSSPsychologicalModerate.UseVisualStyleBackColor = true;
             // 
             // chkPSSPsychologicalSevere
             // 
             this.chkPSSPsychologicalSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPsychologicalSevere.AutoSize = true;
             this.chkPSSPsychologicalSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPsychologicalSevere.Name = "chkPSSPsychologicalSevere";
+            this.chkPSSPsychologicalSevere.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPsychologicalSevere.Text = "";
             this.chkPSSPsychologicalSevere.UseVisualStyleBackColor = true;
             // 
@@ -435,36 +435,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSFamilyAbsent
             // 
             this.chkPSSFamilyAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSFamilyAbsent.AutoSize = true;
             this.chkPSSFamilyAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSFamilyAbsent.Name = "chkPSSFamilyAbsent";
+            this.chkPSSFamilyAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkPSSFamilyAbsent.Text = "";
             this.chkPSSFamilyAbsent.UseVisualStyleBackColor = true;
             // 
             // chkPSSFamilyMild
             // 
             this.chkPSSFamilyMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSFamilyMild.AutoSize = true;
             this.chkPSSFamilyMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSFamilyMild.Name = "chkPSSFamilyMild";
+            this.chkPSSFamilyMild.Size = new System.Drawing.Size(105, 20);
             this.chkPSSFamilyMild.Text = "";
             this.chkPSSFamilyMild.UseVisualStyleBackColor = true;
             // 
             // chkPSSFamilyModerate
             // 
             this.chkPSSFamilyModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSFamilyModerate.AutoSize = true;
             this.chkPSSFamilyModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSFamilyModerate.Name = "chkPSSFamilyModerate";
+            this.chkPSSFamilyModerate.Size = new System.Drawing.Size(105, 20);
             this.chkPSSFamilyModerate.Text = "";
             this.chkPSSFamilyModerate.UseVisualStyleBackColor = true;
             // 
             // chkPSSFamilySevere
             // 
             this.chkPSSFamilySevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSFamilySevere.AutoSize = true;
             this.chkPSSFamilySevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSFamilySevere.Name = "chkPSSFamilySevere";
+            this.chkPSSFamilySevere.Size = new System.Drawing.Size(105, 20);
             this.chkPSSFamilySevere.Text = "";
             this.chkPSSFamilySevere.UseVisualStyleBackColor = true;
             // 
@@ -479,36 +479,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASSleepingAbsent
             // 
             this.chkSASSleepingAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASSleepingAbsent.AutoSize = true;
             this.chkSASSleepingAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASSleepingAbsent.Name = "chkSASSleepingAbsent";
+            this.chkSASSleepingAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASSleepingAbsent.Text = "";
             this.chkSASSleepingAbsent.UseVisualStyleBackColor = true;
             // 
             // chkSASSleepingMild
             // 
             this.chkSASSleepingMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASSleepingMild.AutoSize = true;
             this.chkSASSleepingMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASSleepingMild.Name = "chkSASSleepingMild";
+            this.chkSASSleepingMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASSleepingMild.Text = "";
             this.chkSASSleepingMild.UseVisualStyleBackColor = true;
             // 
             // chkSASSleepingModerate
             // 
             this.chkSASSleepingModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASSleepingModerate.AutoSize = true;
             this.chkSASSleepingModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASSleepingModerate.Name = "chkSASSleepingModerate";
+            this.chkSASSleepingModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASSleepingModerate.Text = "";
             this.chkSASSleepingModerate.UseVisualStyleBackColor = true;
             // 
             // chkSASSleepingSevere
             // 
             this.chkSASSleepingSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASSleepingSevere.AutoSize = true;
             this.chkSASSleepingSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASSleepingSevere.Name = "chkSASSleepingSevere";
+            this.chkSASSleepingSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASSleepingSevere.Text = "";
             this.chkSASSleepingSevere.UseVisualStyleBackColor = true;
             // 
@@ -523,36 +523,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASAppetiteAbsent
             // 
             this.chkSASAppetiteAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASAppetiteAbsent.AutoSize = true;
             this.chkSASAppetiteAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASAppetiteAbsent.Name = "chkSASAppetiteAbsent";
+            this.chkSASAppetiteAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASAppetiteAbsent.Text = "";
             this.chkSASAppetiteAbsent.UseVisualStyleBackColor = true;
             // 
             // chkSASAppetiteMild
             // 
             this.chkSASAppetiteMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASAppetiteMild.AutoSize = true;
             this.chkSASAppetiteMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASAppetiteMild.Name = "chkSASAppetiteMild";
+            this.chkSASAppetiteMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASAppetiteMild.Text = "";
             this.chkSASAppetiteMild.UseVisualStyleBackColor = true;
             // 
             // chkSASAppetiteModerate
             // 
             this.chkSASAppetiteModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASAppetiteModerate.AutoSize = true;
             this.chkSASAppetiteModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASAppetiteModerate.Name = "chkSASAppetiteModerate";
+            this.chkSASAppetiteModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASAppetiteModerate.Text = "";
             this.chkSASAppetiteModerate.UseVisualStyleBackColor = true;
             // 
             // chkSASAppetiteSevere
             // 
             this.chkSASAppetiteSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASAppetiteSevere.AutoSize = true;
             this.chkSASAppetiteSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASAppetiteSevere.Name = "chkSASAppetiteSevere";
+            this.chkSASAppetiteSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASAppetiteSevere.Text = "";
             this.chkSASAppetiteSevere.UseVisualStyleBackColor = true;
             // 
@@ -567,36 +567,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASNauseaAbsent
             // 
             this.chkSASNauseaAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASNauseaAbsent.AutoSize = true;
             this.chkSASNauseaAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASNauseaAbsent.Name = "chkSASNauseaAbsent";
+            this.chkSASNauseaAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASNauseaAbsent.Text = "";
             this.chkSASNauseaAbsent.UseVisualStyleBackColor = true;
             // 
             // chkSASNauseaMild
             // 
             this.chkSASNauseaMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASNauseaMild.AutoSize = true;
             this.chkSASNauseaMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASNauseaMild.Name = "chkSASNauseaMild";
+            this.chkSASNauseaMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASNauseaMild.Text = "";
             this.chkSASNauseaMild.UseVisualStyleBackColor = true;
             // 
             // chkSASNauseaModerate
             // 
             this.chkSASNauseaModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASNauseaModerate.AutoSize = true;
             this.chkSASNauseaModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASNauseaModerate.Name = "chkSASNauseaModerate";
+            this.chkSASNauseaModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASNauseaModerate.Text = "";
             this.chkSASNauseaModerate.UseVisualStyleBackColor = true;
             // 
             // chkSASNauseaSevere
             // 
             this.chkSASNauseaSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASNauseaSevere.AutoSize = true;
             this.chkSASNauseaSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASNauseaSevere.Name = "chkSASNauseaSevere";
+            this.chkSASNauseaSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASNauseaSevere.Text = "";
             this.chkSASNauseaSevere.UseVisualStyleBackColor = true;
             // 
@@ -611,36 +611,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBowelsAbsent
             // 
             this.chkSASBowelsAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBowelsAbsent.AutoSize = true;
             this.chkSASBowelsAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBowelsAbsent.Name = "chkSASBowelsAbsent";
+            this.chkSASBowelsAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASBowelsAbsent.Text = "";
             this.chkSASBowelsAbsent.UseVisualStyleBackColor = true;
             // 
             // chkSASBowelsMild
             // 
             this.chkSASBowelsMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBowelsMild.AutoSize = true;
             this.chkSASBowelsMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBowelsMild.Name = "chkSASBowelsMild";
+            this.chkSASBowelsMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASBowelsMild.Text = "";
             this.chkSASBowelsMild.UseVisualStyleBackColor = true;
             // 
             // chkSASBowelsModerate
             // 
             this.chkSASBowelsModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBowelsModerate.AutoSize = true;
             this.chkSASBowelsModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBowelsModerate.Name = "chkSASBowelsModerate";
+            this.chkSASBowelsModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASBowelsModerate.Text = "";
             this.chkSASBowelsModerate.UseVisualStyleBackColor = true;
             // 
             // chkSASBowelsSevere
             // 
             this.chkSASBowelsSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBowelsSevere.AutoSize = true;
             this.chkSASBowelsSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBowelsSevere.Name = "chkSASBowelsSevere";
+            this.chkSASBowelsSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASBowelsSevere.Text = "";
             this.chkSASBowelsSevere.UseVisualStyleBackColor = true;
             // 
@@ -655,36 +655,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBreathingAbsent
             // 
             this.chkSASBreathingAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBreathingAbsent.AutoSize = true;
             this.chkSASBreathingAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBreathingAbsent.Name = "chkSASBreathingAbsent";
+            this.chkSASBreathingAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASBreathingAbsent.Text = "";
             this.chkSASBreathingAbsent.UseVisualStyleBackColor = true;
             // 
             // chkSASBreathingMild
             // 
             this.chkSASBreathingMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBreathingMild.AutoSize = true;
             this.chkSASBreathingMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBreathingMild.Name = "chkSASBreathingMild";
+            this.chkSASBreathingMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASBreathingMild.Text = "";
             this.chkSASBreathingMild.UseVisualStyleBackColor = true;
             // 
             // chkSASBreathingModerate
             // 
             this.chkSASBreathingModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBreathingModerate.AutoSize = true;
             this.chkSASBreathingModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBreathingModerate.Name = "chkSASBreathingModerate";
+            this.chkSASBreathingModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASBreathingModerate.Text = "";
             this.chkSASBreathingModerate.UseVisualStyleBackColor = true;
             // 
             // chkSASBreathingSevere
             // 
             this.chkSASBreathingSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBreathingSevere.AutoSize = true;
             this.chkSASBreathingSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBreathingSevere.Name = "chkSASBreathingSevere";
+            this.chkSASBreathingSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASBreathingSevere.Text = "";
             this.chkSASBreathingSevere.UseVisualStyleBackColor = true;
             // 
@@ -699,36 +699,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASFatigueAbsent
             // 
             this.chkSASFatigueAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASFatigueAbsent.AutoSize = true;
             this.chkSASFatigueAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASFatigueAbsent.Name = "chkSASFatigueAbsent";
+            this.chkSASFatigueAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASFatigueAbsent.Text = "";
             this.chkSASFatigueAbsent.UseVisualStyleBackColor = true;
             // 
             // chkSASFatigueMild
             // 
             this.chkSASFatigueMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASFatigueMild.AutoSize = true;
             this.chkSASFatigueMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASFatigueMild.Name = "chkSASFatigueMild";
+            this.chkSASFatigueMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASFatigueMild.Text = "";
             this.chkSASFatigueMild.UseVisualStyleBackColor = true;
             // 
             // chkSASFatigueModerate
             // 
             this.chkSASFatigueModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASFatigueModerate.AutoSize = true;
             this.chkSASFatigueModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASFatigueModerate.Name = "chkSASFatigueModerate";
+            this.chkSASFatigueModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASFatigueModerate.Text = "";
             this.chkSASFatigueModerate.UseVisualStyleBackColor = true;
             // 
             // chkSASFatigueSevere
             // 
             this.chkSASFatigueSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASFatigueSevere.AutoSize = true;
             this.chkSASFatigueSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASFatigueSevere.Name = "chkSASFatigueSevere";
+            this.chkSASFatigueSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASFatigueSevere.Text = "";
             this.chkSASFatigueSevere.UseVisualStyleBackColor = true;
             // 
@@ -743,36 +743,36 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASPainAbsent
             // 
             this.chkSASPainAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASPainAbsent.AutoSize = true;
             this.chkSASPainAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASPainAbsent.Name = "chkSASPainAbsent";
+            this.chkSASPainAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASPainAbsent.Text = "";
             this.chkSASPainAbsent.UseVisualStyleBackColor = true;
             // 
             // chkSASPainMild
             // 
             this.chkSASPainMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASPainMild.AutoSize = true;
             this.chkSASPainMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASPainMild.Name = "chkSASPainMild";
+            this.chkSASPainMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASPainMild.Text = "";
             this.chkSASPainMild.UseVisualStyleBackColor = true;
             // 
             // chkSASPainModerate
             // 
             this.chkSASPainModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASPainModerate.AutoSize = true;
             this.chkSASPainModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASPainModerate.Name = "chkSASPainModerate";
+            this.chkSASPainModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASPainModerate.Text = "";
             this.chkSASPainModerate.UseVisualStyleBackColor = true;
             // 
             // chkSASPainSevere
             // 
             this.chkSASPainSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASPainSevere.AutoSize = true;
             this.chkSASPainSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASPainSevere.Name = "chkSASPainSevere";
+            this.chkSASPainSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASPainSevere.Text = "";
             this.chkSASPainSevere.UseVisualStyleBackColor = true;
             // 

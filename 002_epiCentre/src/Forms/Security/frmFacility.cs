@@ -8,7 +8,6 @@ using epiCentre.Forms.Common.UserControls;
 using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.Session;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
-using epiCentre.HelperClasses.CommonGUIFunctions;
 using epiCentre.Properties;
 
 namespace epiCentre.Forms.Security

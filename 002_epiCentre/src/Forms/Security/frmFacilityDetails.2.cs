@@ -6,7 +6,6 @@ using epiCentre.Forms.Partial;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessLogicLayer;
-using ixnoLio.CommunicationManager;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.Session;
 using ixnoLio.REDCapConnector.Engine;
@@ -88,7 +87,7 @@ namespace epiCentre.Forms.Security
             txtPedLastConclusionEmail.Text = lastemailConclusion.ToString();
 
             //load the existing files
-            var files = DocumentManager.get(_currentFacility.FacilityID, CommunicationType.ALL, true);
+            var files = DocumentManager.get(_currentFacility.FacilityID, CommunicationType.None, true);
 
             // All attachments for every communication type are fetched in one call and sorted by
             // their CommunicationID. DicoAttachmentPanel must hold a panel for every
@@ -136,7 +135,7 @@ namespace epiCentre.Forms.Security
             txtLastEmailSubject.Text = lastemailsubject.ToString();
 
             //load the existing files
-            var files = DocumentManager.get(_currentFacility.FacilityID, CommunicationType.ALL, true);
+            var files = DocumentManager.get(_currentFacility.FacilityID, CommunicationType.None, true);
 
             // The same rule as in LoadPaedsEmails applies: every CommunicationID returned needs a
             // panel in DicoAttachmentPanel.
@@ -173,40 +172,40 @@ namespace epiCentre.Forms.Security
                     {
                         switch (f.QuestionnaireTokenType)
                         {
-                            case QuestionnaireTokenType.PED_ADOLESCENT:
+                            case QuestionnaireTokenType.Adolescent:
                                 txtPedAdolescentToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_CARER_IMPACT:
+                            case QuestionnaireTokenType.CarerImpact:
                                 txtPedCarerImpactToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_CHILD:
+                            case QuestionnaireTokenType.Child:
                                 txtPedChildToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_FOLLOWUP_ADOLESCENT_CARER:
+                            case QuestionnaireTokenType.FollowupAdolescentCarer:
                                 txtPedFollowupAdolescentCarerToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.ADULT_FOLLOWUP:
+                            case QuestionnaireTokenType.FollowupAdult:
                                 txtFollowupAdultToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_FOLLOWUP_CHILD_CARER:
+                            case QuestionnaireTokenType.FollowupChildCarer:
                                 txtPedFollowupChildCarerToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_FOLLOWUP_YOUNG_CHILD_CARER:
+                            case QuestionnaireTokenType.FollowupYoungChildCarer:
                                 txtPedFollowupYoungChildCarerToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_INITIAL_ADOLESCENT_CARER:
+                            case QuestionnaireTokenType.InitialAdolescentCarer:
                                 txtPedInitialAdolescentCarerToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.ADULT_INITIAL:
+                            case QuestionnaireTokenType.InitialAdult:
                                 txtInitialAdultToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_INITIAL_CHILD_CARER:
+                            case QuestionnaireTokenType.InitialChildCarer:
                                 txtPedInitialChildCarerToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_INITIAL_YOUNG_CHILD_CARER:
+                            case QuestionnaireTokenType.InitialYoungChildCarer:
                                 txtPedInitialYoungChildCarerToken10.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_YOUNG_CHILD:
+                            case QuestionnaireTokenType.YoungChild:
                                 txtPedYoungChildToken10.Text = f.QuestionnaireTokenValue;
                                 break;
                             default:
@@ -217,40 +216,40 @@ namespace epiCentre.Forms.Security
                     {
                         switch (f.QuestionnaireTokenType)
                         {
-                            case QuestionnaireTokenType.PED_ADOLESCENT:
+                            case QuestionnaireTokenType.Adolescent:
                                 txtPedAdolescentToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_CARER_IMPACT:
+                            case QuestionnaireTokenType.CarerImpact:
                                 txtPedCarerImpactToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_CHILD:
+                            case QuestionnaireTokenType.Child:
                                 txtPedChildToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_FOLLOWUP_ADOLESCENT_CARER:
+                            case QuestionnaireTokenType.FollowupAdolescentCarer:
                                 txtPedFollowupAdolescentCarerToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.ADULT_FOLLOWUP:
+                            case QuestionnaireTokenType.FollowupAdult:
                                 txtFollowupAdultToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_FOLLOWUP_CHILD_CARER:
+                            case QuestionnaireTokenType.FollowupChildCarer:
                                 txtPedFollowupChildCarerToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_FOLLOWUP_YOUNG_CHILD_CARER:
+                            case QuestionnaireTokenType.FollowupYoungChildCarer:
                                 txtPedFollowupYoungChildCarerToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_INITIAL_ADOLESCENT_CARER:
+                            case QuestionnaireTokenType.InitialAdolescentCarer:
                                 txtPedInitialAdolescentCarerToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.ADULT_INITIAL:
+                            case QuestionnaireTokenType.InitialAdult:
                                 txtInitialAdultToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_INITIAL_CHILD_CARER:
+                            case QuestionnaireTokenType.InitialChildCarer:
                                 txtPedInitialChildCarerToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_INITIAL_YOUNG_CHILD_CARER:
+                            case QuestionnaireTokenType.InitialYoungChildCarer:
                                 txtPedInitialYoungChildCarerToken11.Text = f.QuestionnaireTokenValue;
                                 break;
-                            case QuestionnaireTokenType.PED_YOUNG_CHILD:
+                            case QuestionnaireTokenType.YoungChild:
                                 txtPedYoungChildToken11.Text = f.QuestionnaireTokenValue;
                                 break;
                             default:
@@ -266,49 +265,49 @@ namespace epiCentre.Forms.Security
                     // PED_ADOLESCENT and PED_YOUNG_CHILD fill only the initial boxes.
                     switch (f.QuestionnaireTokenType)
                     {
-                        case QuestionnaireTokenType.PED_ADOLESCENT:
+                        case QuestionnaireTokenType.Adolescent:
                             txtPedInitialAdolescentToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_ADOLESCENT_FOLLOWUP:
+                        case QuestionnaireTokenType.AdolescentFollowup:
                             txtPedFollowupAdolescentToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_CARER_IMPACT:
+                        case QuestionnaireTokenType.CarerImpact:
                             txtPedCarerImpactToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_CHILD:
+                        case QuestionnaireTokenType.Child:
                             txtPedInitialChildToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_CHILD_FOLLOWUP:
+                        case QuestionnaireTokenType.ChildFollowup:
                             txtPedFollowupChildToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_FOLLOWUP_ADOLESCENT_CARER:
+                        case QuestionnaireTokenType.FollowupAdolescentCarer:
                             txtPedFollowupAdolescentCarerToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.ADULT_FOLLOWUP:
+                        case QuestionnaireTokenType.FollowupAdult:
                             txtFollowupAdultToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_FOLLOWUP_CHILD_CARER:
+                        case QuestionnaireTokenType.FollowupChildCarer:
                             txtPedFollowupChildCarerToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_FOLLOWUP_YOUNG_CHILD_CARER:
+                        case QuestionnaireTokenType.FollowupYoungChildCarer:
                             txtPedFollowupYoungChildCarerToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_INITIAL_ADOLESCENT_CARER:
+                        case QuestionnaireTokenType.InitialAdolescentCarer:
                             txtPedInitialAdolescentCarerToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.ADULT_INITIAL:
+                        case QuestionnaireTokenType.InitialAdult:
                             txtInitialAdultToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_INITIAL_CHILD_CARER:
+                        case QuestionnaireTokenType.InitialChildCarer:
                             txtPedInitialChildCarerToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_INITIAL_YOUNG_CHILD_CARER:
+                        case QuestionnaireTokenType.InitialYoungChildCarer:
                             txtPedInitialYoungChildCarerToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_YOUNG_CHILD:
+                        case QuestionnaireTokenType.YoungChild:
                             txtPedInitialYoungChildToken20.Text = f.QuestionnaireTokenValue;
                             break;
-                        case QuestionnaireTokenType.PED_YOUNG_CHILD_FOLLOWUP:
+                        case QuestionnaireTokenType.YoungChildFollowup:
                             txtPedFollowupYoungChildToken20.Text = f.QuestionnaireTokenValue;
                             break;
                         default:

@@ -121,161 +121,161 @@ namespace epiCentre.Forms.Security {
         if(!string.IsNullOrEmpty(txtPedYoungChildToken10.Text)) {
           // Arguments are token text, token type, questionnaire version and iteration. The box
           // name's trailing digits mirror the version and iteration passed.
-          facilityTokens.Add(generateToken(txtPedYoungChildToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Child_Young, 1, 0));
+          facilityTokens.Add(generateToken(txtPedYoungChildToken10.Text, CodeSetConstants.QuestionnaireTokenType.YoungChild, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedYoungChildToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedYoungChildToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Child_Young, 1, 1));
+          facilityTokens.Add(generateToken(txtPedYoungChildToken11.Text, CodeSetConstants.QuestionnaireTokenType.YoungChild, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialYoungChildToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialYoungChildToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Child_Young, 2, 0));
+          facilityTokens.Add(generateToken(txtPedInitialYoungChildToken20.Text, CodeSetConstants.QuestionnaireTokenType.YoungChild, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupYoungChildToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupYoungChildToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Child_Young_FollowUp, 2, 0));
+          facilityTokens.Add(generateToken(txtPedFollowupYoungChildToken20.Text, CodeSetConstants.QuestionnaireTokenType.YoungChildFollowup, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialYoungChildCarerToken10.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialYoungChildCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Young, 1, 0));
+          facilityTokens.Add(generateToken(txtPedInitialYoungChildCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.InitialYoungChildCarer, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialYoungChildCarerToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialYoungChildCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Young, 1, 1));
+          facilityTokens.Add(generateToken(txtPedInitialYoungChildCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.InitialYoungChildCarer, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialYoungChildCarerToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialYoungChildCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Young, 2, 0));
+          facilityTokens.Add(generateToken(txtPedInitialYoungChildCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.InitialYoungChildCarer, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupYoungChildCarerToken10.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupYoungChildCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Young_Followup, 1, 0));
+          facilityTokens.Add(generateToken(txtPedFollowupYoungChildCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.FollowupYoungChildCarer, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupYoungChildCarerToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupYoungChildCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Young_Followup, 1, 1));
+          facilityTokens.Add(generateToken(txtPedFollowupYoungChildCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.FollowupYoungChildCarer, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupYoungChildCarerToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupYoungChildCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Young_Followup, 2, 0));
+          facilityTokens.Add(generateToken(txtPedFollowupYoungChildCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.FollowupYoungChildCarer, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedChildToken10.Text)) {
-          facilityTokens.Add(generateToken(txtPedChildToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Child_Old, 1, 0));
+          facilityTokens.Add(generateToken(txtPedChildToken10.Text, CodeSetConstants.QuestionnaireTokenType.Child, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedChildToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedChildToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Child_Old, 1, 1));
+          facilityTokens.Add(generateToken(txtPedChildToken11.Text, CodeSetConstants.QuestionnaireTokenType.Child, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialChildToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialChildToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Child_Old, 2, 0));
+          facilityTokens.Add(generateToken(txtPedInitialChildToken20.Text, CodeSetConstants.QuestionnaireTokenType.Child, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupChildToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupChildToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Child_Old_Followup, 2, 0));
+          facilityTokens.Add(generateToken(txtPedFollowupChildToken20.Text, CodeSetConstants.QuestionnaireTokenType.ChildFollowup, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialChildCarerToken10.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialChildCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Old, 1, 0));
+          facilityTokens.Add(generateToken(txtPedInitialChildCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.InitialChildCarer, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialChildCarerToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialChildCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Old, 1, 1));
+          facilityTokens.Add(generateToken(txtPedInitialChildCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.InitialChildCarer, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialChildCarerToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialChildCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Old, 2, 0));
+          facilityTokens.Add(generateToken(txtPedInitialChildCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.InitialChildCarer, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupChildCarerToken10.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupChildCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Old_Followup, 1, 0));
+          facilityTokens.Add(generateToken(txtPedFollowupChildCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.FollowupChildCarer, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupChildCarerToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupChildCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Old_Followup, 1, 1));
+          facilityTokens.Add(generateToken(txtPedFollowupChildCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.FollowupChildCarer, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupChildCarerToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupChildCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Old_Followup, 2, 0));
+          facilityTokens.Add(generateToken(txtPedFollowupChildCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.FollowupChildCarer, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedAdolescentToken10.Text)) {
-          facilityTokens.Add(generateToken(txtPedAdolescentToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Adolescent, 1, 0));
+          facilityTokens.Add(generateToken(txtPedAdolescentToken10.Text, CodeSetConstants.QuestionnaireTokenType.Adolescent, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedAdolescentToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedAdolescentToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Adolescent, 1, 1));
+          facilityTokens.Add(generateToken(txtPedAdolescentToken11.Text, CodeSetConstants.QuestionnaireTokenType.Adolescent, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialAdolescentToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialAdolescentToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Adolescent, 2, 0));
+          facilityTokens.Add(generateToken(txtPedInitialAdolescentToken20.Text, CodeSetConstants.QuestionnaireTokenType.Adolescent, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupAdolescentToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupAdolescentToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Adolescent_Followup, 2, 0));
+          facilityTokens.Add(generateToken(txtPedFollowupAdolescentToken20.Text, CodeSetConstants.QuestionnaireTokenType.AdolescentFollowup, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialAdolescentCarerToken10.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialAdolescentCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Adolescent, 1, 0));
+          facilityTokens.Add(generateToken(txtPedInitialAdolescentCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.InitialAdolescentCarer, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialAdolescentCarerToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialAdolescentCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Adolescent, 1, 1));
+          facilityTokens.Add(generateToken(txtPedInitialAdolescentCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.InitialAdolescentCarer, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedInitialAdolescentCarerToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedInitialAdolescentCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Adolescent, 2, 0));
+          facilityTokens.Add(generateToken(txtPedInitialAdolescentCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.InitialAdolescentCarer, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupAdolescentCarerToken10.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupAdolescentCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Adolescent_Followup, 1, 0));
+          facilityTokens.Add(generateToken(txtPedFollowupAdolescentCarerToken10.Text, CodeSetConstants.QuestionnaireTokenType.FollowupAdolescentCarer, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupAdolescentCarerToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupAdolescentCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Adolescent_Followup, 1, 1));
+          facilityTokens.Add(generateToken(txtPedFollowupAdolescentCarerToken11.Text, CodeSetConstants.QuestionnaireTokenType.FollowupAdolescentCarer, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedFollowupAdolescentCarerToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedFollowupAdolescentCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Adolescent_Followup, 2, 0));
+          facilityTokens.Add(generateToken(txtPedFollowupAdolescentCarerToken20.Text, CodeSetConstants.QuestionnaireTokenType.FollowupAdolescentCarer, 2, 0));
         }
 
         // Carer impact tokens have no follow-up type. All three version and iteration pairs use
         // PED_Carer_Impact.
         if(!string.IsNullOrEmpty(txtPedCarerImpactToken10.Text)) {
-          facilityTokens.Add(generateToken(txtPedCarerImpactToken10.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Impact, 1, 0));
+          facilityTokens.Add(generateToken(txtPedCarerImpactToken10.Text, CodeSetConstants.QuestionnaireTokenType.CarerImpact, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtPedCarerImpactToken11.Text)) {
-          facilityTokens.Add(generateToken(txtPedCarerImpactToken11.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Impact, 1, 1));
+          facilityTokens.Add(generateToken(txtPedCarerImpactToken11.Text, CodeSetConstants.QuestionnaireTokenType.CarerImpact, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtPedCarerImpactToken20.Text)) {
-          facilityTokens.Add(generateToken(txtPedCarerImpactToken20.Text, CodeSetConstants.QuestionnaireTokenType.PED_Carer_Impact, 2, 0));
+          facilityTokens.Add(generateToken(txtPedCarerImpactToken20.Text, CodeSetConstants.QuestionnaireTokenType.CarerImpact, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtInitialAdultToken10.Text)) {
-          facilityTokens.Add(generateToken(txtInitialAdultToken10.Text, CodeSetConstants.QuestionnaireTokenType.Adult_Initial, 1, 0));
+          facilityTokens.Add(generateToken(txtInitialAdultToken10.Text, CodeSetConstants.QuestionnaireTokenType.InitialAdult, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtInitialAdultToken11.Text)) {
-          facilityTokens.Add(generateToken(txtInitialAdultToken11.Text, CodeSetConstants.QuestionnaireTokenType.Adult_Initial, 1, 1));
+          facilityTokens.Add(generateToken(txtInitialAdultToken11.Text, CodeSetConstants.QuestionnaireTokenType.InitialAdult, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtInitialAdultToken20.Text)) {
-          facilityTokens.Add(generateToken(txtInitialAdultToken20.Text, CodeSetConstants.QuestionnaireTokenType.Adult_Initial, 2, 0));
+          facilityTokens.Add(generateToken(txtInitialAdultToken20.Text, CodeSetConstants.QuestionnaireTokenType.InitialAdult, 2, 0));
         }
 
         if(!string.IsNullOrEmpty(txtFollowupAdultToken10.Text)) {
-          facilityTokens.Add(generateToken(txtFollowupAdultToken10.Text, CodeSetConstants.QuestionnaireTokenType.Adult_Followup, 1, 0));
+          facilityTokens.Add(generateToken(txtFollowupAdultToken10.Text, CodeSetConstants.QuestionnaireTokenType.FollowupAdult, 1, 0));
         }
 
         if(!string.IsNullOrEmpty(txtFollowupAdultToken11.Text)) {
-          facilityTokens.Add(generateToken(txtFollowupAdultToken11.Text, CodeSetConstants.QuestionnaireTokenType.Adult_Followup, 1, 1));
+          facilityTokens.Add(generateToken(txtFollowupAdultToken11.Text, CodeSetConstants.QuestionnaireTokenType.FollowupAdult, 1, 1));
         }
 
         if(!string.IsNullOrEmpty(txtFollowupAdultToken20.Text)) {
-          facilityTokens.Add(generateToken(txtFollowupAdultToken20.Text, CodeSetConstants.QuestionnaireTokenType.Adult_Followup, 2, 0));
+          facilityTokens.Add(generateToken(txtFollowupAdultToken20.Text, CodeSetConstants.QuestionnaireTokenType.FollowupAdult, 2, 0));
         }
 
         // This list replaces the facility's tokens as a whole. A box cleared on screen therefore
@@ -702,7 +702,7 @@ namespace epiCentre.Forms.Security {
     private void lblPedInitialCarerImpactLink_Click(object sender, EventArgs e) {
       // This placeholder text is inserted exactly as written here. Changing its spelling alone
       // would stop it matching the text that replaces it.
-      InsertText(txtPedInitialCarerImpactEmail, "{CarerImapctQuestionnaireLink}");
+      InsertText(txtPedInitialCarerImpactEmail, "{CarerImpactQuestionnaireLink}");
     }
 
     private void lblPedInitialEmailConclusionExpirationDate_Click(object sender, EventArgs e) {

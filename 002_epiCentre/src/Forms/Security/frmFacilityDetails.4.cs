@@ -6,13 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using epiCentre.Forms.Partial;
 using epiCentre.Forms.Common;
-using ixnoLio.Constants.CodeSetConstants;
-using epiCentre.Entities;
-using ixnoLio.Language;
+using CommunicationType = ixnoLio.Constants.CodeSetConstants.CommunicationType;
 using epiCentre.Forms;
 using ixnoLio.Filters;
 using epiCentre.Constants;
-using ixnoLio.DataSystem.BusinessLogicLayer.Repository;
 using ixnoLio.DataSystem.Helper;
 using System.IO;
 using ixnoLio.DataSystem.BusinessAccessLayer;
@@ -66,7 +63,7 @@ namespace epiCentre.Forms.Security
         {
             // The placeholder is kept exactly as written. The same spelling is used by all three
             // carer-impact handlers.
-            InsertText(txtPedFollowupCarerImpactEmail, "{CarerImapctQuestionnaireLink}");
+            InsertText(txtPedFollowupCarerImpactEmail, "{CarerImpactQuestionnaireLink}");
         }
 
         private void btnPedFollowupExpirationDateConclusion_Click(object sender, EventArgs e)
@@ -117,7 +114,7 @@ namespace epiCentre.Forms.Security
 
         private void lblPedEpisodeEndCarerImpactQuestionnaireLink_Click(object sender, EventArgs e)
         {
-            InsertText(txtPedEpisodeEndCarerImpactEmail, "{CarerImapctQuestionnaireLink}");
+            InsertText(txtPedEpisodeEndCarerImpactEmail, "{CarerImpactQuestionnaireLink}");
         }
 
         private void lblPedEpisodeEndConclusionExpirationDate_Click(object sender, EventArgs e)
@@ -168,7 +165,7 @@ namespace epiCentre.Forms.Security
 
         private void lblPedLastCarerImpactQuestionnaireLink_Click(object sender, EventArgs e)
         {
-            InsertText(txtPedLastCarerImpactEmail, "{CarerImapctQuestionnaireLink}");
+            InsertText(txtPedLastCarerImpactEmail, "{CarerImpactQuestionnaireLink}");
         }
 
         private void btnPedLastEmailExpirationDateConclusion_Click(object sender, EventArgs e)
@@ -213,7 +210,7 @@ namespace epiCentre.Forms.Security
 
             if (open == DialogResult.OK)
             {
-                SaveFileDialog_FileOk(CommunicationType._ClinicalInitialEmail);
+                SaveFileDialog_FileOk(CommunicationType.InitialEmail);
             }
             
         }
@@ -226,7 +223,7 @@ namespace epiCentre.Forms.Security
 
             if (open == DialogResult.OK)
             {
-                SaveFileDialog_FileOk(CommunicationType._ClinicalFollowUpEmail);
+                SaveFileDialog_FileOk(CommunicationType.FollowupEmail);
             }
 
             
@@ -240,7 +237,7 @@ namespace epiCentre.Forms.Security
 
             if (open == DialogResult.OK)
             {
-                SaveFileDialog_FileOk(CommunicationType._ClinicalLastEmail);
+                SaveFileDialog_FileOk(CommunicationType.LastEmail);
             }
         }
 
@@ -254,7 +251,7 @@ namespace epiCentre.Forms.Security
             {
                 // Episode-end attachments are stored under the term-assumed-lost communication
                 // type.
-                SaveFileDialog_FileOk(CommunicationType._ClinicalTermAssumedLostEmail);
+                SaveFileDialog_FileOk(CommunicationType.EpisodeEndEmail);
             }
             
         }

@@ -1,18 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.CRM;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.System;
-using ixnoLio.DataSystem.BusinessLogicLayer.Data.CRM;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
-using ixnoLio.Logging;
-using ixnoLio.Reports;
-using ixnoLio.Security;
-using ixnoLio.Search.EliteSearch;
 using ixnoLio.Session;
-using ixnoLio.GlobalUtilities;
-using ixnoLio.HardwareElectronic.RFID_SystemSentry;
 
 using epiCentre.Properties;
 using epiCentre.Forms.Partial;

@@ -5,19 +5,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using epiCentre.Business_Rules;
-using epiCentre.Common;
-using epiCentre.Entity_Objects;
-using epiCentre.Forms.Base;
-using epiCentre.Global;
-using epiCentre.Reports;
-using epiCentre.Forms.Notification;
 using CrystalDecisions.CrystalReports.Engine;
-using epiCentre.Utilities.DataAccess;
 using epiCentre.Forms.Partial;
-using epiCentre.Forms.FormHelpers;
-using epiCentre.Process.PhraseParsing;
-using epiCommon;
 
 #endregion
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using epiCentre.Forms.Basic;
 using epiCentre.Forms.Common.UserControls;
 using epiCentre.Forms.Partial;
 using ixnoLio.Constants;
@@ -13,13 +12,9 @@ using epiCentre.Constants;
 using ixnoLio.DataAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
-using ixnoLio.Constants.CodeSetConstants;
+using CommunicationType = ixnoLio.Constants.CodeSetConstants.CommunicationType;
 using ixnoLio.DataSystem.BusinessLogicLayer;
-using ixnoLio.Parsing.Email;
-using ixnoLio.Parsing.Email.Events.Parsed;
 using ixnoLio.Session;
-using ixnoLio.Utility;
-using ixnoLio.Utility.CartesianResourceLoader;
 
 namespace epiCentre.Forms.Security
 {
@@ -60,10 +55,10 @@ namespace epiCentre.Forms.Security
             bool IsPaeds = (SessionHandler.Facility.Flag_IsPediatrics == 1);
             DicoAttachmentPanel = new Dictionary<CommunicationType, Panel>()
             { 
-                {CommunicationType.InitialEcaDas, IsPaeds ? pnlPedInitialEmailAttachment : pnlInitialEmailAttachment}, 
-                { CommunicationType.StaffEmailUpdateCall, IsPaeds ? pnlPedFollowupEmailAttachment :pnlFollowupEmailAttachments },
-                { CommunicationType.CloseEmail, IsPaeds ? pnlPedEpisodeEndEmailAttachment :pnlEpisodeEndEmailAttachment },
-                { CommunicationType.FinalEcaDas, IsPaeds ? pnlPedLastEmailAttachment :pnlLastEmailAttachment },
+                {CommunicationType.InitialEmail, IsPaeds ? pnlPedInitialEmailAttachment : pnlInitialEmailAttachment}, 
+                { CommunicationType.FollowupEmail, IsPaeds ? pnlPedFollowupEmailAttachment :pnlFollowupEmailAttachments },
+                { CommunicationType.EpisodeEndEmail, IsPaeds ? pnlPedEpisodeEndEmailAttachment :pnlEpisodeEndEmailAttachment },
+                { CommunicationType.LastEmail, IsPaeds ? pnlPedLastEmailAttachment :pnlLastEmailAttachment },
             };
         }
 
@@ -111,7 +106,7 @@ namespace epiCentre.Forms.Security
 
                 // Caesar facilities get email templates and reminders. Every other data system
                 // gets the team grid instead, so no facility shows both.
-                if (_currentFacility.DataSystemID == (int)DataSourceSystem.Caesar)
+                if (_currentFacility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
                 {
                     LoadEmails();
                     LoadReminders();
@@ -134,7 +129,7 @@ namespace epiCentre.Forms.Security
             txtFacilityName.Text = _currentFacility.FacilityName;
             txtFacilityIdentifier.Text = _currentFacility.FacilityIdentifier;
 
-            if (_currentFacility.DataSystemID == (int)DataSourceSystem.Caesar)
+            if (_currentFacility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
             {
                 // Caesar facilities do not manage teams here, so the team tab is dropped.
                 pnlSettings.TabPages.Remove(tabRENRATRATeam);

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using epiCentre.Constants;
 using epiCentre.Forms.Common.UserControls;
-using epiCentre.Forms.Common.ClassExtensions;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
@@ -15,7 +14,6 @@ using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.Helper.zalmeNia;
 using ixnoLio.Session;
 using log4net;
-using epiCentre.Constants.Messages;
 
 namespace epiCentre.Forms.zalmeNia
 {
@@ -48,7 +46,7 @@ namespace epiCentre.Forms.zalmeNia
 				set
 				{
 					if (value > 0)
-						_InputEpisode = (EEpisode_v1)EEpisodeManager.getByID(value, ixnoLio.Constants.SystemConstant.EePPOCVersion.zalmeNia);
+						_InputEpisode = (EEpisode_v1)EEpisodeManager.getByID(value, ixnoLio.Constants.SystemConstant.EePPOCVersion.Version1);
 				}
 			}
 

@@ -25,8 +25,6 @@ namespace epiCentre.Forms.zalmeNia
 
         {
             DataGridViewLinkColumn cx_Filter = new DataGridViewLinkColumn();
-            cx_Filter.Text = "Filter";
-            cx_Filter.UseColumnTextForLinkValue = true;
             cx_Filter.Width = 40;
             cx_Filter.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             cx_Filter.Resizable = DataGridViewTriState.False;
@@ -79,6 +77,9 @@ namespace epiCentre.Forms.zalmeNia
             // This add order sets the column indexes that every grid handler switches on. Keep it
             // in step with those handlers.
             grdEpisodes.Columns.Add(cx_Filter);
+            // Set once the column is in the grid: Mono's link column needs its grid for these two.
+            cx_Filter.Text = "Filter";
+            cx_Filter.UseColumnTextForLinkValue = true;
             grdEpisodes.Columns.Add(cx_EpisodeIdentifier);
             grdEpisodes.Columns.Add(cx_ReferralDate);
             grdEpisodes.Columns.Add(cx_EpisodeStartDate);
@@ -217,7 +218,7 @@ namespace epiCentre.Forms.zalmeNia
                 // Filter only sets CurrentEpisode. lblCancelEpisodes_LinkClicked clears it again.
                 case 0:
                     //Filter
-                    CurrentEpisode = EEpisodeManager.getByID(_tempEpisodeID, SystemConstant.EePPOCVersion.eEPP);
+                    CurrentEpisode = EEpisodeManager.getByID(_tempEpisodeID, SessionHandler.CurrentZALMENIAVersion);
                     break;
                 case 5:
                     //View
@@ -240,7 +241,7 @@ namespace epiCentre.Forms.zalmeNia
                     // refreshing the grid and buttons.
                     if (_result)
                     {
-                        _currentPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, PatientID, SystemConstant.EePPOCVersion.eEPP);
+                        _currentPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, PatientID, SessionHandler.CurrentZALMENIAVersion);
                         customPatientDesction.Patient = _currentPatient;
                         refreshEpisodes();
                         refreshButtons();
@@ -643,8 +644,8 @@ namespace epiCentre.Forms.zalmeNia
                 {
                     frmESurveyScheduler _frm = new frmESurveyScheduler();
                     //Adult's Survey
-                    _frm.SurveyCategory = CodeSetConstants.SurveyCategories.INITIAL_ASSESSMENT;
-                    _frm.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.MAPPA);
+                    _frm.SurveyCategory = CodeSetConstants.SurveyCategories.EpisodeReferral;
+                    _frm.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Initial);
                     _frm.PatientID = _currentPatient.PatientID;
                     // The active episode is looked up only after the add succeeds. The scheduler
                     // then opens modally, and the code below runs once it closes.
@@ -654,15 +655,15 @@ namespace epiCentre.Forms.zalmeNia
                 else
                 {
                     frmEPedSurveyScheduler _frm = new frmEPedSurveyScheduler();
-                    _frm.SurveyCategory = CodeSetConstants.SurveyCategories.INITIAL_ASSESSMENT;
-                    _frm.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.MAPPA);
+                    _frm.SurveyCategory = CodeSetConstants.SurveyCategories.EpisodeReferral;
+                    _frm.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Initial);
                     _frm.PatientID = _currentPatient.PatientID;
                     _frm.ActiveEpisode = EEpisodeManager.getActiveEpisode(_currentPatient.PatientID);
                     _frm.ShowDialog();
                 }
                 // The patient is reloaded after the scheduler closes, then the creation fields are
                 // reset to the values the validator treats as missing.
-                _currentPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, PatientID, SystemConstant.EePPOCVersion.eEPP);
+                _currentPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, PatientID, SessionHandler.CurrentZALMENIAVersion);
                 customPatientDesction.Patient = _currentPatient;
                 refreshEpisodes();
                 refreshButtons();

@@ -202,9 +202,6 @@ namespace epiCentre.Forms.zalmeNia
         private void initialisePathwayGridView()
         {
             System.Windows.Forms.DataGridViewLinkColumn linkColumn = new System.Windows.Forms.DataGridViewLinkColumn();
-            linkColumn.Text = "Filter";
-            // Every row shows the same "Filter" text, so the link cell carries no data of its own.
-            linkColumn.UseColumnTextForLinkValue = true;
             linkColumn.Width = 40;
             linkColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             linkColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -254,6 +251,10 @@ namespace epiCentre.Forms.zalmeNia
             // fixed.
             grdPathways.AutoGenerateColumns = false;
             grdPathways.Columns.Add(linkColumn);
+            // Set once the column is in the grid: Mono's link column needs its grid for these two.
+            linkColumn.Text = "Filter";
+            // Every row shows the same "Filter" text, so the link cell carries no data of its own.
+            linkColumn.UseColumnTextForLinkValue = true;
             grdPathways.Columns.Add(idColumn);
             grdPathways.Columns.Add(typeColumn);
             grdPathways.Columns.Add(startDateColumn);

@@ -29,7 +29,7 @@ namespace epiCentre.Forms.zalmeNia
         private bool validateStartPathway()
         {
             // Check the user has the right to do that
-            if (SessionHandler.UserRole.RoleID == (int)UserRoleConstants.Role.Observing)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 // Observers are stopped before any lookup or highlighting takes place.
                 MessageBox.Show("You must be a User to Start a Pathway.", "Start Pathway");
@@ -138,8 +138,8 @@ namespace epiCentre.Forms.zalmeNia
                     //Display adult questionnaire for Start Pathway
                     frmESurveyScheduler frmQS = new frmESurveyScheduler();
 
-                    frmQS.SurveyCategory = CodeSetConstants.SurveyCategories.StartPathway;
-                    frmQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Questionnaire_Follow_Up);
+                    frmQS.SurveyCategory = CodeSetConstants.SurveyCategories.PathwayStart;
+                    frmQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Followup);
                     frmQS.PatientID = _currentPatient.PatientID;
                     frmQS.ActiveEpisode = EEpisodeManager.getActiveEpisode(_currentPatient.PatientID);
                     frmQS.ActivePathway = EPathwayManager.getActivePathway(_currentPatient.PatientID);
@@ -153,8 +153,8 @@ namespace epiCentre.Forms.zalmeNia
                     #region Pediatrics Patients
 
                     frmEPedSurveyScheduler frmEPQS = new frmEPedSurveyScheduler();
-                    frmEPQS.SurveyCategory = CodeSetConstants.SurveyCategories.StartPathway;
-                    frmEPQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Questionnaire_Follow_Up);
+                    frmEPQS.SurveyCategory = CodeSetConstants.SurveyCategories.PathwayStart;
+                    frmEPQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Followup);
                     frmEPQS.PatientID = _currentPatient.PatientID;
                     frmEPQS.ActiveEpisode = EEpisodeManager.getActiveEpisode(_currentPatient.PatientID);
                     frmEPQS.ActivePathway = EPathwayManager.getActivePathway(_currentPatient.PatientID);
@@ -225,7 +225,7 @@ namespace epiCentre.Forms.zalmeNia
         private bool validateStartGroupDetails()
         {
             // Check the user has the right to do that
-            if (SessionHandler.UserRole.RoleID == (int)UserRoleConstants.Role.Observing)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to Start Group Program.", "Start Group Program");
                 return false;
@@ -307,8 +307,8 @@ namespace epiCentre.Forms.zalmeNia
 
                     frmESurveyScheduler frmQS = new frmESurveyScheduler();
 
-                    frmQS.SurveyCategory = CodeSetConstants.SurveyCategories.BeginningGroupProgram;
-                    frmQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Questionnaire_Follow_Up);
+                    frmQS.SurveyCategory = CodeSetConstants.SurveyCategories.GroupProgramStart;
+                    frmQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Followup);
                     frmQS.PatientID = _currentPatient.PatientID;
                     frmQS.ActiveEpisode = EEpisodeManager.getActiveEpisode(_currentPatient.PatientID);
                     frmQS.ActivePathway = EPathwayManager.getActivePathway(_currentPatient.PatientID);
@@ -319,8 +319,8 @@ namespace epiCentre.Forms.zalmeNia
                 {
                     #region Pediatrics Patients
                     frmEPedSurveyScheduler frmEPQS = new frmEPedSurveyScheduler();
-                    frmEPQS.SurveyCategory = CodeSetConstants.SurveyCategories.BeginningGroupProgram;
-                    frmEPQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Questionnaire_Follow_Up);
+                    frmEPQS.SurveyCategory = CodeSetConstants.SurveyCategories.GroupProgramStart;
+                    frmEPQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Followup);
                     frmEPQS.PatientID = _currentPatient.PatientID;
                     frmEPQS.ActiveEpisode = EEpisodeManager.getActiveEpisode(_currentPatient.PatientID);
                     frmEPQS.ActivePathway = EPathwayManager.getActivePathway(_currentPatient.PatientID);
@@ -375,7 +375,7 @@ namespace epiCentre.Forms.zalmeNia
         private bool validateEndGroupDetails()
         {
             // Check the user has the right to do that
-            if (SessionHandler.UserRole.RoleID == (int)UserRoleConstants.Role.Observing)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to End Group Program.", "End Group Program");
                 return false;
@@ -450,8 +450,8 @@ namespace epiCentre.Forms.zalmeNia
 
                     //Display adult questionnaire for end group
                     frmESurveyScheduler frmQS = new frmESurveyScheduler();
-                    frmQS.SurveyCategory = CodeSetConstants.SurveyCategories.EndingGroupProgram;
-                    frmQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Questionnaire_Follow_Up);
+                    frmQS.SurveyCategory = CodeSetConstants.SurveyCategories.GroupProgramEnd;
+                    frmQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Followup);
                     frmQS.PatientID = _currentPatient.PatientID;
                     frmQS.ActiveEpisode = EEpisodeManager.getActiveEpisode(_currentPatient.PatientID);
                     frmQS.ActivePathway = EPathwayManager.getActivePathway(_currentPatient.PatientID);
@@ -464,8 +464,8 @@ namespace epiCentre.Forms.zalmeNia
                     #region Pediatrics Patients
 
                     frmEPedSurveyScheduler frmEPQS = new frmEPedSurveyScheduler();
-                    frmEPQS.SurveyCategory = CodeSetConstants.SurveyCategories.EndingGroupProgram;
-                    frmEPQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Questionnaire_Follow_Up);
+                    frmEPQS.SurveyCategory = CodeSetConstants.SurveyCategories.GroupProgramEnd;
+                    frmEPQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Followup);
                     frmEPQS.PatientID = _currentPatient.PatientID;
                     frmEPQS.ActiveEpisode = EEpisodeManager.getActiveEpisode(_currentPatient.PatientID);
                     frmEPQS.ActivePathway = EPathwayManager.getActivePathway(_currentPatient.PatientID);
@@ -528,7 +528,7 @@ namespace epiCentre.Forms.zalmeNia
         private bool validateEndPathway()
         {
             // Check the user has the right to do that
-            if (SessionHandler.UserRole.RoleID == (int)UserRoleConstants.Role.Observing)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to End a Pathway.", "End Pathway");
                 return false;
@@ -648,9 +648,9 @@ namespace epiCentre.Forms.zalmeNia
 
                     //Display adult questionnaire for end pathway
                     frmESurveyScheduler frmQS = new frmESurveyScheduler();
-                    frmQS.SurveyCategory = CodeSetConstants.SurveyCategories.EndingPathway;
+                    frmQS.SurveyCategory = CodeSetConstants.SurveyCategories.PathwayEnd;
                     frmQS.Flag_EpisodeEndQuestionnaire = flag;
-                    frmQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Questionnaire_Follow_Up);
+                    frmQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Followup);
                     frmQS.PatientID = _currentPatient.PatientID;
 
                     var activeEpisode = EEpisodeManager.getActiveEpisode(_currentPatient.PatientID);
@@ -668,9 +668,9 @@ namespace epiCentre.Forms.zalmeNia
                     #region Pediatrics Patients
 
                     frmEPedSurveyScheduler frmEPQS = new frmEPedSurveyScheduler();
-                    frmEPQS.SurveyCategory = CodeSetConstants.SurveyCategories.EndingPathway;
+                    frmEPQS.SurveyCategory = CodeSetConstants.SurveyCategories.PathwayEnd;
                     frmEPQS.Flag_EpisodeEndQuestionnaire = flag;
-                    frmEPQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Questionnaire_Follow_Up);
+                    frmEPQS.SurveyType = findSurveyType(CodeSetConstants.GenericSurveyType.Followup);
                     frmEPQS.PatientID = _currentPatient.PatientID;
 
                     var activeEpisode = EEpisodeManager.getActiveEpisode(_currentPatient.PatientID);
@@ -767,13 +767,13 @@ namespace epiCentre.Forms.zalmeNia
                     // Under 8 means the eighth birthday is still after today. A child aged 7 years
                     // and 364 days lands here. On the birthday itself AddYears(8) equals Today,
                     // the test is false, and the 8 to 13 branch applies.
-                    if (GenericSurveyType == CodeSetConstants.GenericSurveyType.Questionnaire_Baseline)
+                    if (GenericSurveyType == CodeSetConstants.GenericSurveyType.Initial)
                     {
-                        return CodeSetConstants.SurveyType.Parental_Questionnaire_Baseline;
+                        return CodeSetConstants.SurveyType.InitialYoungChild;
                     }
                     else
                     {
-                        return CodeSetConstants.SurveyType.Parental_Questionnaire_Follow_Up;
+                        return CodeSetConstants.SurveyType.FollowupYoungChild;
                     }
                 }
                 //from 8 to 13
@@ -782,26 +782,26 @@ namespace epiCentre.Forms.zalmeNia
                     // From the eighth birthday up to the day before the thirteenth. For a birth on
                     // 29 February, AddYears gives 28 February in a non-leap year, so the birthday
                     // counts from that day.
-                    if (GenericSurveyType == CodeSetConstants.GenericSurveyType.Questionnaire_Baseline)
+                    if (GenericSurveyType == CodeSetConstants.GenericSurveyType.Initial)
                     {
-                        return CodeSetConstants.SurveyType.Proxy_Questionnaire_Baseline;
+                        return CodeSetConstants.SurveyType.InitialChild;
                     }
                     else
                     {
-                        return CodeSetConstants.SurveyType.Proxy_Questionnaire_Follow_Up;
+                        return CodeSetConstants.SurveyType.FollowupChild;
                     }
                 }
                 //anyone from 13
                 else
                 {
                     // From the thirteenth birthday on.
-                    if (GenericSurveyType == CodeSetConstants.GenericSurveyType.Questionnaire_Baseline)
+                    if (GenericSurveyType == CodeSetConstants.GenericSurveyType.Initial)
                     {
-                        return CodeSetConstants.SurveyType.Questionnaire_Baseline_for_Older_Children;
+                        return CodeSetConstants.SurveyType.InitialAdolescent;
                     }
                     else
                     {
-                        return CodeSetConstants.SurveyType.Questionnaire_Follow_Up_for_Older_Children;
+                        return CodeSetConstants.SurveyType.FollowupAdolescent;
                     }
                 }
             }
@@ -809,13 +809,13 @@ namespace epiCentre.Forms.zalmeNia
             //adults
             else
             {
-                if (GenericSurveyType == CodeSetConstants.GenericSurveyType.Questionnaire_Baseline)
+                if (GenericSurveyType == CodeSetConstants.GenericSurveyType.Initial)
                 {
-                    return CodeSetConstants.SurveyType.Questionnaire_Baseline;
+                    return CodeSetConstants.SurveyType.InitialPatient;
                 }
                 else
                 {
-                    return CodeSetConstants.SurveyType.Questionnaire_Follow_Up;
+                    return CodeSetConstants.SurveyType.FollowupPatient;
                 }
             }
         }

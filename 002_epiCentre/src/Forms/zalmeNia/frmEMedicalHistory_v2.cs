@@ -520,7 +520,7 @@ namespace epiCentre.Forms.zalmeNia
             // An episode counts as active only when one exists and its status is not Completed. A
             // Completed episode falls into this branch together with the no-episode case, and
             // every pathway and group button is then disabled.
-            if (episode == null || episode.EpisodeStatusID == (int) EpisodeStatus.Statuses.Completed) //no active episode
+            if (episode == null || episode.EpisodeStatusID == (int) CodeSetConstants.EpisodeStatus.Referral) //no active episode
             {
                 if (episode == null) //no episodes/no active episode
                 {
@@ -593,7 +593,7 @@ namespace epiCentre.Forms.zalmeNia
 
                     // For a non-group pathway the group buttons stay disabled and only End pathway
                     // is offered.
-                    if (pathway.PathwayType != (int) EPathway.EPathwayType.GROUP)
+                    if (pathway.PathwayType != (int) CodeSetConstants.PathwayType.Concurrent)
                     {
                         btnStartGroupGlobal.Enabled = false;
                         btnStartGroupGlobal.BackColor = Color.LightGray;
@@ -609,7 +609,7 @@ namespace epiCentre.Forms.zalmeNia
                         // A group pathway moves between Active and GroupActive. While GroupActive,
                         // only End group is offered, so the pathway cannot be ended until its
                         // group session has ended. Any other status offers End pathway alone.
-                        if (pathway.PathwayStatusID == (int) PathwayStatus.Statuses.Active)
+                        if (pathway.PathwayStatusID == (int) CodeSetConstants.PathwayStatus.Started)
                         {
                             btnStartGroupGlobal.Enabled = true;
                             btnStartGroupGlobal.BackColor = Color.FromArgb(151, 191, 230);
@@ -618,7 +618,7 @@ namespace epiCentre.Forms.zalmeNia
                             btnEndPathwayGlobal.Enabled = true;
                             btnEndPathwayGlobal.BackColor = Color.FromArgb(151, 191, 230);
                         }
-                        else if (pathway.PathwayStatusID == (int) PathwayStatus.Statuses.GroupActive)
+                        else if (pathway.PathwayStatusID == (int) CodeSetConstants.PathwayStatus.GroupProgramStarted)
                         {
                             btnStartGroupGlobal.Enabled = false;
                             btnStartGroupGlobal.BackColor = Color.LightGray;

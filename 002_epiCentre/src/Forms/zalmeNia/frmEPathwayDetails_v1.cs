@@ -33,7 +33,7 @@ namespace epiCentre.Forms.zalmeNia
                     // A pathway with no episode gets a blank EEpisode_v1 instead of a lookup. The
                     // episode date checks in validate then compare against whatever that blank
                     // object holds.
-                    CurrentEpisode = (episodeID > 0) ? EEpisodeManager.getByID(episodeID, SystemConstant.EePPOCVersion.ZALMENIA_V1) : new EEpisode_v1();
+                    CurrentEpisode = (episodeID > 0) ? EEpisodeManager.getByID(episodeID, SystemConstant.EePPOCVersion.Version1) : new EEpisode_v1();
                 }
             }
             // -1 means no pathway has been loaded.

@@ -18,7 +18,6 @@ using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.Session;
-using ixnoLio.Utilities.UIElement;
 
 namespace epiCentre.Forms.zalmeNia
 {
@@ -210,7 +209,7 @@ namespace epiCentre.Forms.zalmeNia
         {
             // Recorded first so the replaced row is formatted as selected.
             SessionHandler.PatientFootPrint.SelectedPatientID = pPatientID;
-            EPatient lNewPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, pPatientID, SystemConstant.EePPOCVersion.NULL);
+            EPatient lNewPatient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, pPatientID, SystemConstant.EePPOCVersion.NotDefined);
             BindingList<EPatient> lPatients = (BindingList<EPatient>)this.grdPatients.DataSource;
             // First throws if the patient is not in the bound list, so the ID must belong to a row
             // already shown.
@@ -914,7 +913,7 @@ namespace epiCentre.Forms.zalmeNia
         {
             frmEPatientChart patientChart = new frmEPatientChart();
             // The patient is loaded again by ID rather than taken from the grid row.
-            patientChart.Patient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, pPatientID, SystemConstant.EePPOCVersion.NULL);
+            patientChart.Patient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, pPatientID, SystemConstant.EePPOCVersion.NotDefined);
             patientChart.ShowDialog();
             return true;
         }
@@ -974,7 +973,7 @@ namespace epiCentre.Forms.zalmeNia
                 patientList = new BindingList<EPatient>();
                 patientList.Add(
                     EPatientManager.getByID(SessionHandler.Facility.FacilityID, lFormPatientDetails.PatientID,
-                        SystemConstant.EePPOCVersion.NULL));
+                        SystemConstant.EePPOCVersion.NotDefined));
                 fillPatientList();
             }
             // Only Done counts as saved. Abort and Duplicate both return false.
@@ -1003,7 +1002,7 @@ namespace epiCentre.Forms.zalmeNia
                 patientList = new BindingList<EPatient>();
                 patientList.Add(
                     EPatientManager.getByID(SessionHandler.Facility.FacilityID, lFormPatientDetails.PatientID,
-                        SystemConstant.EePPOCVersion.NULL));
+                        SystemConstant.EePPOCVersion.NotDefined));
                 fillPatientList();
             }
             return (lFormPatientDetails.PatientDetailFormResult == Constants.Enum.EnumPatientDetailsFormResult.Done);

@@ -18,8 +18,6 @@ using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.Filters;
-using ixnoLio.Lists;
-using ixnoLio.Security;
 using ixnoLio.Session;
 using ixnoLio.Utilities;
 

@@ -1186,7 +1186,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lnkCopyPatientEmail.TabStop = true;
             this.lnkCopyPatientEmail.Text = "Copy";
             this.lnkCopyPatientEmail.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lnkCopyPatientEmail.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkCopyPatientEmailAddress_LinkClicked);
+            this.lnkCopyPatientEmail.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkCopyPatientEmail_LinkClicked);
             // 
             // lblCarerEmail
             // 
