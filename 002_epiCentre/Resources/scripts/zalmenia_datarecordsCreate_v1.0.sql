@@ -208,6 +208,7 @@ INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription)
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (80, 3, N'Treatment not completed', N'Not completed');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (80, 4, N'Died', N'Died');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (80, 5, N'Primary treatment completed', N'Primary completed');
+INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (80, 6, N'Referral closed before the episode started', N'Referral closed');
 
 /* 81 - Service type (CodeSetValue.ECodeSetIDs.Service_Type, CodeSetConstants.ServiceEventTypes) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (81, 1, N'Individual - GP', N'GP');
@@ -427,6 +428,8 @@ INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription)
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (5, 8102, N'Canada', N'Canada');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (5, 8104, N'United States of America', N'USA');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (5, 9225, N'South Africa', N'South Africa');
+INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (5, 9998, N'Other', N'Other');
+INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (5, 9999, N'Not stated', N'Not stated');
 
 /* 16 - Phase types (PhaseTypeEnum) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (16, 1, N'Stable', N'Stable');

@@ -219,7 +219,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPhaseTypeStable
             // 
             this.chkPhaseTypeStable.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPhaseTypeStable.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPhaseTypeStable.Name = "chkPhaseTypeStable";
             this.chkPhaseTypeStable.Size = new System.Drawing.Size(105, 20);
             this.chkPhaseTypeStable.Text = "Stable";
@@ -228,7 +227,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPhaseTypeUnstable
             // 
             this.chkPhaseTypeUnstable.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPhaseTypeUnstable.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPhaseTypeUnstable.Name = "chkPhaseTypeUnstable";
             this.chkPhaseTypeUnstable.Size = new System.Drawing.Size(105, 20);
             this.chkPhaseTypeUnstable.Text = "Unstable";
@@ -237,7 +235,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPhaseTypeDeteriorating
             // 
             this.chkPhaseTypeDeteriorating.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPhaseTypeDeteriorating.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPhaseTypeDeteriorating.Name = "chkPhaseTypeDeteriorating";
             this.chkPhaseTypeDeteriorating.Size = new System.Drawing.Size(105, 20);
             this.chkPhaseTypeDeteriorating.Text = "Deteriorating";
@@ -246,7 +243,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPhaseTypeTerminal
             // 
             this.chkPhaseTypeTerminal.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPhaseTypeTerminal.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPhaseTypeTerminal.Name = "chkPhaseTypeTerminal";
             this.chkPhaseTypeTerminal.Size = new System.Drawing.Size(105, 20);
             this.chkPhaseTypeTerminal.Text = "Terminal";
@@ -303,7 +299,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPainAbsent
             // 
             this.chkPSSPainAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPainAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPainAbsent.Name = "chkPSSPainAbsent";
             this.chkPSSPainAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPainAbsent.Text = "";
@@ -312,7 +307,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPainMild
             // 
             this.chkPSSPainMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPainMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPainMild.Name = "chkPSSPainMild";
             this.chkPSSPainMild.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPainMild.Text = "";
@@ -321,7 +315,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPainModerate
             // 
             this.chkPSSPainModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPainModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPainModerate.Name = "chkPSSPainModerate";
             this.chkPSSPainModerate.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPainModerate.Text = "";
@@ -330,7 +323,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPainSevere
             // 
             this.chkPSSPainSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPainSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPainSevere.Name = "chkPSSPainSevere";
             this.chkPSSPainSevere.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPainSevere.Text = "";
@@ -347,7 +339,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSOtherAbsent
             // 
             this.chkPSSOtherAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSOtherAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSOtherAbsent.Name = "chkPSSOtherAbsent";
             this.chkPSSOtherAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkPSSOtherAbsent.Text = "";
@@ -356,7 +347,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSOtherMild
             // 
             this.chkPSSOtherMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSOtherMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSOtherMild.Name = "chkPSSOtherMild";
             this.chkPSSOtherMild.Size = new System.Drawing.Size(105, 20);
             this.chkPSSOtherMild.Text = "";
@@ -365,7 +355,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSOtherModerate
             // 
             this.chkPSSOtherModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSOtherModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSOtherModerate.Name = "chkPSSOtherModerate";
             this.chkPSSOtherModerate.Size = new System.Drawing.Size(105, 20);
             this.chkPSSOtherModerate.Text = "";
@@ -374,7 +363,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSOtherSevere
             // 
             this.chkPSSOtherSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSOtherSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSOtherSevere.Name = "chkPSSOtherSevere";
             this.chkPSSOtherSevere.Size = new System.Drawing.Size(105, 20);
             this.chkPSSOtherSevere.Text = "";
@@ -391,7 +379,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPsychologicalAbsent
             // 
             this.chkPSSPsychologicalAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPsychologicalAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPsychologicalAbsent.Name = "chkPSSPsychologicalAbsent";
             this.chkPSSPsychologicalAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPsychologicalAbsent.Text = "";
@@ -400,7 +387,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPsychologicalMild
             // 
             this.chkPSSPsychologicalMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPsychologicalMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPsychologicalMild.Name = "chkPSSPsychologicalMild";
             this.chkPSSPsychologicalMild.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPsychologicalMild.Text = "";
@@ -409,7 +395,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPsychologicalModerate
             // 
             this.chkPSSPsychologicalModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPsychologicalModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPsychologicalModerate.Name = "chkPSSPsychologicalModerate";
             this.chkPSSPsychologicalModerate.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPsychologicalModerate.Text = "";
@@ -418,7 +403,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSPsychologicalSevere
             // 
             this.chkPSSPsychologicalSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSPsychologicalSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSPsychologicalSevere.Name = "chkPSSPsychologicalSevere";
             this.chkPSSPsychologicalSevere.Size = new System.Drawing.Size(105, 20);
             this.chkPSSPsychologicalSevere.Text = "";
@@ -435,7 +419,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSFamilyAbsent
             // 
             this.chkPSSFamilyAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSFamilyAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSFamilyAbsent.Name = "chkPSSFamilyAbsent";
             this.chkPSSFamilyAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkPSSFamilyAbsent.Text = "";
@@ -444,7 +427,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSFamilyMild
             // 
             this.chkPSSFamilyMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSFamilyMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSFamilyMild.Name = "chkPSSFamilyMild";
             this.chkPSSFamilyMild.Size = new System.Drawing.Size(105, 20);
             this.chkPSSFamilyMild.Text = "";
@@ -453,7 +435,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSFamilyModerate
             // 
             this.chkPSSFamilyModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSFamilyModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSFamilyModerate.Name = "chkPSSFamilyModerate";
             this.chkPSSFamilyModerate.Size = new System.Drawing.Size(105, 20);
             this.chkPSSFamilyModerate.Text = "";
@@ -462,7 +443,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkPSSFamilySevere
             // 
             this.chkPSSFamilySevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkPSSFamilySevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkPSSFamilySevere.Name = "chkPSSFamilySevere";
             this.chkPSSFamilySevere.Size = new System.Drawing.Size(105, 20);
             this.chkPSSFamilySevere.Text = "";
@@ -479,7 +459,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASSleepingAbsent
             // 
             this.chkSASSleepingAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASSleepingAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASSleepingAbsent.Name = "chkSASSleepingAbsent";
             this.chkSASSleepingAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASSleepingAbsent.Text = "";
@@ -488,7 +467,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASSleepingMild
             // 
             this.chkSASSleepingMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASSleepingMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASSleepingMild.Name = "chkSASSleepingMild";
             this.chkSASSleepingMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASSleepingMild.Text = "";
@@ -497,7 +475,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASSleepingModerate
             // 
             this.chkSASSleepingModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASSleepingModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASSleepingModerate.Name = "chkSASSleepingModerate";
             this.chkSASSleepingModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASSleepingModerate.Text = "";
@@ -506,7 +483,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASSleepingSevere
             // 
             this.chkSASSleepingSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASSleepingSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASSleepingSevere.Name = "chkSASSleepingSevere";
             this.chkSASSleepingSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASSleepingSevere.Text = "";
@@ -523,7 +499,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASAppetiteAbsent
             // 
             this.chkSASAppetiteAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASAppetiteAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASAppetiteAbsent.Name = "chkSASAppetiteAbsent";
             this.chkSASAppetiteAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASAppetiteAbsent.Text = "";
@@ -532,7 +507,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASAppetiteMild
             // 
             this.chkSASAppetiteMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASAppetiteMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASAppetiteMild.Name = "chkSASAppetiteMild";
             this.chkSASAppetiteMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASAppetiteMild.Text = "";
@@ -541,7 +515,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASAppetiteModerate
             // 
             this.chkSASAppetiteModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASAppetiteModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASAppetiteModerate.Name = "chkSASAppetiteModerate";
             this.chkSASAppetiteModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASAppetiteModerate.Text = "";
@@ -550,7 +523,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASAppetiteSevere
             // 
             this.chkSASAppetiteSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASAppetiteSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASAppetiteSevere.Name = "chkSASAppetiteSevere";
             this.chkSASAppetiteSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASAppetiteSevere.Text = "";
@@ -567,7 +539,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASNauseaAbsent
             // 
             this.chkSASNauseaAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASNauseaAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASNauseaAbsent.Name = "chkSASNauseaAbsent";
             this.chkSASNauseaAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASNauseaAbsent.Text = "";
@@ -576,7 +547,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASNauseaMild
             // 
             this.chkSASNauseaMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASNauseaMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASNauseaMild.Name = "chkSASNauseaMild";
             this.chkSASNauseaMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASNauseaMild.Text = "";
@@ -585,7 +555,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASNauseaModerate
             // 
             this.chkSASNauseaModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASNauseaModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASNauseaModerate.Name = "chkSASNauseaModerate";
             this.chkSASNauseaModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASNauseaModerate.Text = "";
@@ -594,7 +563,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASNauseaSevere
             // 
             this.chkSASNauseaSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASNauseaSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASNauseaSevere.Name = "chkSASNauseaSevere";
             this.chkSASNauseaSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASNauseaSevere.Text = "";
@@ -611,7 +579,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBowelsAbsent
             // 
             this.chkSASBowelsAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBowelsAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBowelsAbsent.Name = "chkSASBowelsAbsent";
             this.chkSASBowelsAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASBowelsAbsent.Text = "";
@@ -620,7 +587,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBowelsMild
             // 
             this.chkSASBowelsMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBowelsMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBowelsMild.Name = "chkSASBowelsMild";
             this.chkSASBowelsMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASBowelsMild.Text = "";
@@ -629,7 +595,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBowelsModerate
             // 
             this.chkSASBowelsModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBowelsModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBowelsModerate.Name = "chkSASBowelsModerate";
             this.chkSASBowelsModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASBowelsModerate.Text = "";
@@ -638,7 +603,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBowelsSevere
             // 
             this.chkSASBowelsSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBowelsSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBowelsSevere.Name = "chkSASBowelsSevere";
             this.chkSASBowelsSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASBowelsSevere.Text = "";
@@ -655,7 +619,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBreathingAbsent
             // 
             this.chkSASBreathingAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBreathingAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBreathingAbsent.Name = "chkSASBreathingAbsent";
             this.chkSASBreathingAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASBreathingAbsent.Text = "";
@@ -664,7 +627,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBreathingMild
             // 
             this.chkSASBreathingMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBreathingMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBreathingMild.Name = "chkSASBreathingMild";
             this.chkSASBreathingMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASBreathingMild.Text = "";
@@ -673,7 +635,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBreathingModerate
             // 
             this.chkSASBreathingModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBreathingModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBreathingModerate.Name = "chkSASBreathingModerate";
             this.chkSASBreathingModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASBreathingModerate.Text = "";
@@ -682,7 +643,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASBreathingSevere
             // 
             this.chkSASBreathingSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASBreathingSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASBreathingSevere.Name = "chkSASBreathingSevere";
             this.chkSASBreathingSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASBreathingSevere.Text = "";
@@ -699,7 +659,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASFatigueAbsent
             // 
             this.chkSASFatigueAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASFatigueAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASFatigueAbsent.Name = "chkSASFatigueAbsent";
             this.chkSASFatigueAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASFatigueAbsent.Text = "";
@@ -708,7 +667,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASFatigueMild
             // 
             this.chkSASFatigueMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASFatigueMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASFatigueMild.Name = "chkSASFatigueMild";
             this.chkSASFatigueMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASFatigueMild.Text = "";
@@ -717,7 +675,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASFatigueModerate
             // 
             this.chkSASFatigueModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASFatigueModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASFatigueModerate.Name = "chkSASFatigueModerate";
             this.chkSASFatigueModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASFatigueModerate.Text = "";
@@ -726,7 +683,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASFatigueSevere
             // 
             this.chkSASFatigueSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASFatigueSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASFatigueSevere.Name = "chkSASFatigueSevere";
             this.chkSASFatigueSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASFatigueSevere.Text = "";
@@ -743,7 +699,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASPainAbsent
             // 
             this.chkSASPainAbsent.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASPainAbsent.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASPainAbsent.Name = "chkSASPainAbsent";
             this.chkSASPainAbsent.Size = new System.Drawing.Size(105, 20);
             this.chkSASPainAbsent.Text = "";
@@ -752,7 +707,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASPainMild
             // 
             this.chkSASPainMild.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASPainMild.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASPainMild.Name = "chkSASPainMild";
             this.chkSASPainMild.Size = new System.Drawing.Size(105, 20);
             this.chkSASPainMild.Text = "";
@@ -761,7 +715,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASPainModerate
             // 
             this.chkSASPainModerate.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASPainModerate.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASPainModerate.Name = "chkSASPainModerate";
             this.chkSASPainModerate.Size = new System.Drawing.Size(105, 20);
             this.chkSASPainModerate.Text = "";
@@ -770,7 +723,6 @@ namespace epiCentre.Forms.RENRATRA
             // chkSASPainSevere
             // 
             this.chkSASPainSevere.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.chkSASPainSevere.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.chkSASPainSevere.Name = "chkSASPainSevere";
             this.chkSASPainSevere.Size = new System.Drawing.Size(105, 20);
             this.chkSASPainSevere.Text = "";

@@ -55,7 +55,7 @@ namespace epiCentre.Forms.Reporting {
                 {
                     // Only version e_0 selects the v1 layout and loaders. Every other version
                     // value, e_1 or anything else, falls through to the v2 pair.
-                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.e_0)
+                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version1)
                     {
                         fReport = new crptFullSurvey_v1();
                         SetupAdultReportDataSource_v1(lSurveySchedule); 
@@ -69,7 +69,7 @@ namespace epiCentre.Forms.Reporting {
                 }                    
                 case EReportName.CarerImpactSurveyReport:
                 {
-                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.e_0)
+                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version1)
                     {
                         fReport = new crCarerImpactFullSurvey_v1();
                         SetupCarerImpactReportDataSource_v1(lSurveySchedule);
@@ -83,7 +83,7 @@ namespace epiCentre.Forms.Reporting {
                 }
                 case EReportName.CarerSurveyReport:
                 {
-                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.e_0)
+                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version1)
                     {
                         fReport = new crCarerFullSurvey_v1();
                         // Carer reports pass the Carer target, while the Adolescent, Child and
@@ -100,7 +100,7 @@ namespace epiCentre.Forms.Reporting {
                 }
                 case EReportName.AdolescentSurveyReport:
                 {
-                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.e_0)
+                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version1)
                     {
                         fReport = new crAdoFullSurvey_v1();
                         SetupPedReportDataSource_v1(lSurveySchedule, CodeSetConstants.GenericSurveyTarget.Patient);
@@ -114,7 +114,7 @@ namespace epiCentre.Forms.Reporting {
                 }
                 case EReportName.ChildSurveyReport:
                 {
-                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.e_0)
+                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version1)
                     {
                         fReport = new crChildFullSurvey_v1();
                         SetupPedReportDataSource_v1(lSurveySchedule, CodeSetConstants.GenericSurveyTarget.Patient);
@@ -128,7 +128,7 @@ namespace epiCentre.Forms.Reporting {
                 }
                 case EReportName.YoungChildSurveyReport:
                 {
-                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.e_0)
+                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version1)
                     {
                         fReport = new crYoungChildFullSurvey_v1();
                         SetupPedReportDataSource_v1(lSurveySchedule, CodeSetConstants.GenericSurveyTarget.Patient);
@@ -144,7 +144,7 @@ namespace epiCentre.Forms.Reporting {
                 // report, so its layout must expect the same fields and subreports.
                 case EReportName.NZAdultSurveyReport:
                 {
-                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.e_0)
+                    if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version1)
                     {
                         fReport = new crptNZFullSurvey_v1();
                         SetupAdultReportDataSource_v1(lSurveySchedule);
@@ -162,12 +162,12 @@ namespace epiCentre.Forms.Reporting {
         #region SetupDataSource v1
         private void SetupAdultReportDataSource_v1(SurveySchedule psurveySchedule)
         {
-            EAdultSurvey_v1 lsurvey = (EAdultSurvey_v1)EAdultSurveyManager.getByID(psurveySchedule.PatientSurveyID, SystemConstant.EePPOCVersion.e_0);
+            EAdultSurvey_v1 lsurvey = (EAdultSurvey_v1)EAdultSurveyManager.getByID(psurveySchedule.PatientSurveyID, SystemConstant.EePPOCVersion.Version1);
 
             EPatient_v1 lpatient = (EPatient_v1)EPatientManager.getByID(SessionHandler.Facility.FacilityID,
-                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.e_0);
+                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.Version1);
 
-            EEpisode_v1 lEpisode = (EEpisode_v1)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.e_0);
+            EEpisode_v1 lEpisode = (EEpisode_v1)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.Version1);
 
             //Get previous surveys
             List<AdultReport> lAdultReports = new List<AdultReport>();
@@ -176,7 +176,7 @@ namespace epiCentre.Forms.Reporting {
             filter.PatientID = lpatient.PatientID;
             filter.EpisodeID = lEpisode.EpisodeID;
             filter.FacilityID = SessionHandler.Facility.FacilityID;
-            filter.SentStatus = CodeSetConstants.SurveySentStatus.Collected;
+            filter.SentStatus = CodeSetConstants.SurveySentStatus.Sent;
             List<SurveySchedule> lSurveyScheduleList = ESurveyScheduleManager.search(filter);
 
             int lCollectionNumber = 0;
@@ -189,14 +189,14 @@ namespace epiCentre.Forms.Reporting {
                 // of the schedule being reported. Only e_1 loads a v2 survey, and any other value
                 // loads v1.
                 AdultReport lar;
-                if(lss.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.e_1)
+                if(lss.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version2)
                 {
                     EAdultSurvey_v2 lsurvey_v2 = new EAdultSurvey_v2();
                     // A schedule with no patient survey (ID 0 or less) still gets a row, with an
                     // empty survey object, so the collection numbers stay consecutive.
                     if (lss.PatientSurveyID > 0)
                     {
-                        lsurvey_v2 = (EAdultSurvey_v2)EAdultSurveyManager.getByID(lss.PatientSurveyID, SystemConstant.EePPOCVersion.e_1);
+                        lsurvey_v2 = (EAdultSurvey_v2)EAdultSurveyManager.getByID(lss.PatientSurveyID, SystemConstant.EePPOCVersion.Version2);
                     }
                     lar = new AdultReport(lsurvey_v2, lpatient, lEpisode, lss);
                     lar.Derived_CollectionNumber = lCollectionNumber;
@@ -206,7 +206,7 @@ namespace epiCentre.Forms.Reporting {
                     EAdultSurvey_v1 lsurvey_v1 = new EAdultSurvey_v1();
                     if (lss.PatientSurveyID > 0)
                     {
-                        lsurvey_v1 = (EAdultSurvey_v1)EAdultSurveyManager.getByID(lss.PatientSurveyID, SystemConstant.EePPOCVersion.e_0);
+                        lsurvey_v1 = (EAdultSurvey_v1)EAdultSurveyManager.getByID(lss.PatientSurveyID, SystemConstant.EePPOCVersion.Version1);
                     }
                     lar = new AdultReport(lsurvey_v1, lpatient, lEpisode, lss);
                     lar.Derived_CollectionNumber = lCollectionNumber;
@@ -232,17 +232,17 @@ namespace epiCentre.Forms.Reporting {
         private void SetupCarerImpactReportDataSource_v1(SurveySchedule psurveySchedule)
         {
             ECarerImpactSurvey lsurvey = ECarerImpactSurveyManager.getByID(
-                psurveySchedule.CarerImpactSurveyID, SystemConstant.EePPOCVersion.None);
+                psurveySchedule.CarerImpactSurveyID, SystemConstant.EePPOCVersion.NotDefined);
             EPatient_v1 lpatient = (EPatient_v1)EPatientManager.getByID(SessionHandler.Facility.FacilityID,
-                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.e_0);
-            EEpisode_v1 lEpisode = (EEpisode_v1)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.e_0);
+                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.Version1);
+            EEpisode_v1 lEpisode = (EEpisode_v1)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.Version1);
 
             //Get previous surveys
             SurveyScheduleFilter filter = new SurveyScheduleFilter();
             filter.PatientID = lpatient.PatientID;
             filter.EpisodeID = lEpisode.EpisodeID;
             filter.FacilityID = SessionHandler.Facility.FacilityID;
-            filter.SentStatus = CodeSetConstants.SurveySentStatus.Collected;
+            filter.SentStatus = CodeSetConstants.SurveySentStatus.Sent;
             List<SurveySchedule> lSurveyScheduleList = ESurveyScheduleManager.search(filter);
             List<CarerImpactReportSurvey> lCarerImpactReports = new List<CarerImpactReportSurvey>();
             // The survey is loaded with version None for both the v1 and v2 layouts. Only the
@@ -258,21 +258,21 @@ namespace epiCentre.Forms.Reporting {
             // If either survey ID is 0 or less, an empty survey object is used instead of a
             // lookup, so the report still builds for schedules with only one side answered.
             if (psurveySchedule.PatientSurveyID > 0)
-                lsurvey = (EPedSurvey_v1)EPedSurveyManager.getByID(psurveySchedule.PatientSurveyID, SystemConstant.EePPOCVersion.e_0);
+                lsurvey = (EPedSurvey_v1)EPedSurveyManager.getByID(psurveySchedule.PatientSurveyID, SystemConstant.EePPOCVersion.Version1);
             EPedSurvey_v1 lCarerSurvey = new EPedSurvey_v1();
             if (psurveySchedule.CarerSurveyID > 0)
-                lCarerSurvey = (EPedSurvey_v1)EPedSurveyManager.getByID(psurveySchedule.CarerSurveyID, SystemConstant.EePPOCVersion.e_0);
+                lCarerSurvey = (EPedSurvey_v1)EPedSurveyManager.getByID(psurveySchedule.CarerSurveyID, SystemConstant.EePPOCVersion.Version1);
 
             EPatient_v1 lpatient = (EPatient_v1)EPatientManager.getByID(SessionHandler.Facility.FacilityID,
-                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.e_0);
-            EEpisode_v1 lEpisode = (EEpisode_v1)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.e_0);
+                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.Version1);
+            EEpisode_v1 lEpisode = (EEpisode_v1)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.Version1);
 
             //Get previous surveys
             SurveyScheduleFilter filter = new SurveyScheduleFilter();
             filter.PatientID = lpatient.PatientID;
             filter.EpisodeID = lEpisode.EpisodeID;
             filter.FacilityID = SessionHandler.Facility.FacilityID;
-            filter.SentStatus = CodeSetConstants.SurveySentStatus.Collected;
+            filter.SentStatus = CodeSetConstants.SurveySentStatus.Sent;
             List<SurveySchedule> lSurveyScheduleList = ESurveyScheduleManager.search(filter);
 
             List<PedReport> lPedReports = new List<PedReport>();
@@ -285,12 +285,12 @@ namespace epiCentre.Forms.Reporting {
         #region SetupDataSource v2
         private void SetupAdultReportDataSource_v2(SurveySchedule psurveySchedule)
         {
-            EAdultSurvey_v2 lsurvey = (EAdultSurvey_v2)EAdultSurveyManager.getByID(psurveySchedule.PatientSurveyID, SystemConstant.EePPOCVersion.e_1);
+            EAdultSurvey_v2 lsurvey = (EAdultSurvey_v2)EAdultSurveyManager.getByID(psurveySchedule.PatientSurveyID, SystemConstant.EePPOCVersion.Version2);
 
             EPatient_v2 lpatient = (EPatient_v2)EPatientManager.getByID(SessionHandler.Facility.FacilityID,
-                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.e_1);
+                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.Version2);
 
-            EEpisode_v2 lEpisode = (EEpisode_v2)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.e_1);
+            EEpisode_v2 lEpisode = (EEpisode_v2)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.Version2);
 
             //Get previous surveys
             List<AdultReport_v2> lAdultReports = new List<AdultReport_v2>();
@@ -301,7 +301,7 @@ namespace epiCentre.Forms.Reporting {
             filter.PatientID = lpatient.PatientID;
             filter.EpisodeID = lEpisode.EpisodeID;
             filter.FacilityID = SessionHandler.Facility.FacilityID;
-            filter.SentStatus = CodeSetConstants.SurveySentStatus.Collected;
+            filter.SentStatus = CodeSetConstants.SurveySentStatus.Sent;
             List<SurveySchedule> lSurveyScheduleList = ESurveyScheduleManager.search(filter);
 
             int lCollectionNumber = 0;
@@ -309,12 +309,12 @@ namespace epiCentre.Forms.Reporting {
             {
                 lCollectionNumber = lCollectionNumber + 1;
                 AdultReport lar;
-                if (lss.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.e_1)
+                if (lss.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version2)
                 {
                     EAdultSurvey_v2 lsurvey_v2 = new EAdultSurvey_v2();
                     if (lss.PatientSurveyID > 0)
                     {
-                        lsurvey_v2 = (EAdultSurvey_v2)EAdultSurveyManager.getByID(lss.PatientSurveyID, SystemConstant.EePPOCVersion.e_1);
+                        lsurvey_v2 = (EAdultSurvey_v2)EAdultSurveyManager.getByID(lss.PatientSurveyID, SystemConstant.EePPOCVersion.Version2);
                     }
                     lar = new AdultReport(lsurvey_v2, lpatient, lEpisode, lss);
                     lar.Derived_CollectionNumber = lCollectionNumber;
@@ -324,7 +324,7 @@ namespace epiCentre.Forms.Reporting {
                     EAdultSurvey_v1 lsurvey_v1 = new EAdultSurvey_v1();
                     if (lss.PatientSurveyID > 0)
                     {
-                        lsurvey_v1 = (EAdultSurvey_v1)EAdultSurveyManager.getByID(lss.PatientSurveyID, SystemConstant.EePPOCVersion.e_0);
+                        lsurvey_v1 = (EAdultSurvey_v1)EAdultSurveyManager.getByID(lss.PatientSurveyID, SystemConstant.EePPOCVersion.Version1);
                     }
                     lar = new AdultReport(lsurvey_v1, lpatient, lEpisode, lss);
                     lar.Derived_CollectionNumber = lCollectionNumber;
@@ -345,17 +345,17 @@ namespace epiCentre.Forms.Reporting {
         private void SetupCarerImpactReportDataSource_v2(SurveySchedule psurveySchedule)
         {
             ECarerImpactSurvey lsurvey = ECarerImpactSurveyManager.getByID(
-                psurveySchedule.CarerImpactSurveyID, SystemConstant.EePPOCVersion.None);
+                psurveySchedule.CarerImpactSurveyID, SystemConstant.EePPOCVersion.NotDefined);
             EPatient_v2 lpatient = (EPatient_v2)EPatientManager.getByID(SessionHandler.Facility.FacilityID,
-                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.e_1);
-            EEpisode_v2 lEpisode = (EEpisode_v2)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.e_1);
+                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.Version2);
+            EEpisode_v2 lEpisode = (EEpisode_v2)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.Version2);
 
             //Get previous surveys
             SurveyScheduleFilter filter = new SurveyScheduleFilter();
             filter.PatientID = lpatient.PatientID;
             filter.EpisodeID = lEpisode.EpisodeID;
             filter.FacilityID = SessionHandler.Facility.FacilityID;
-            filter.SentStatus = CodeSetConstants.SurveySentStatus.Collected;
+            filter.SentStatus = CodeSetConstants.SurveySentStatus.Sent;
             List<SurveySchedule> lSurveyScheduleList = ESurveyScheduleManager.search(filter);
             List<CarerImpactReportSurvey> lCarerImpactReports = new List<CarerImpactReportSurvey>();
             CarerImpactReportSurvey lCarerImpactReport = new CarerImpactReportSurvey(lpatient, lsurvey, lSurveyScheduleList);
@@ -371,21 +371,21 @@ namespace epiCentre.Forms.Reporting {
         {
             EPedSurvey_v2 lsurvey = new EPedSurvey_v2();
             if (psurveySchedule.PatientSurveyID > 0)
-                lsurvey = (EPedSurvey_v2)EPedSurveyManager.getByID(psurveySchedule.PatientSurveyID, SystemConstant.EePPOCVersion.None);
+                lsurvey = (EPedSurvey_v2)EPedSurveyManager.getByID(psurveySchedule.PatientSurveyID, SystemConstant.EePPOCVersion.NotDefined);
             EPedSurvey_v2 lCarerSurvey = new EPedSurvey_v2();
             if (psurveySchedule.CarerSurveyID > 0)
-                lCarerSurvey = (EPedSurvey_v2)EPedSurveyManager.getByID(psurveySchedule.CarerSurveyID, SystemConstant.EePPOCVersion.e_1);
+                lCarerSurvey = (EPedSurvey_v2)EPedSurveyManager.getByID(psurveySchedule.CarerSurveyID, SystemConstant.EePPOCVersion.Version2);
 
             EPatient_v2 lpatient = (EPatient_v2)EPatientManager.getByID(SessionHandler.Facility.FacilityID,
-                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.None);
-            EEpisode_v2 lEpisode = (EEpisode_v2)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.None);
+                psurveySchedule.PatientID, SystemConstant.EePPOCVersion.NotDefined);
+            EEpisode_v2 lEpisode = (EEpisode_v2)EEpisodeManager.getByID(psurveySchedule.EpisodeID, SystemConstant.EePPOCVersion.NotDefined);
 
             //Get previous surveys
             SurveyScheduleFilter filter = new SurveyScheduleFilter();
             filter.PatientID = lpatient.PatientID;
             filter.EpisodeID = lEpisode.EpisodeID;
             filter.FacilityID = SessionHandler.Facility.FacilityID;
-            filter.SentStatus = CodeSetConstants.SurveySentStatus.Collected;
+            filter.SentStatus = CodeSetConstants.SurveySentStatus.Sent;
             List<SurveySchedule> lSurveyScheduleList = ESurveyScheduleManager.search(filter);
 
             List<PedReport> lPedReports = new List<PedReport>();

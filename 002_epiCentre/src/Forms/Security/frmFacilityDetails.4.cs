@@ -272,7 +272,7 @@ namespace epiCentre.Forms.Security
                 FileName = fileDetails.Name,
                 FileExtension = fileDetails.Extension,
                 GUID = lGUID,
-                FacilityID = SessionHandler.Facility.FacilityID,
+                FacilityID = _currentFacility.FacilityID,
                 CommunicationID = (int)lCommunicationType
             };
 
@@ -515,7 +515,7 @@ namespace epiCentre.Forms.Security
             else
             {
                 log.Error("Impossible to insert team: " + newTeam.TeamIdentifier);
-                MessageBox.Show("An error occured. We could not add the team to your list. Please contact your administrator.", Common.Translate.Text("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("An error occured. We could not add the team to your list. Please contact your administrator.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }

@@ -103,6 +103,8 @@ namespace epiCentre.Forms.Security
                 // LoadFacility removes the tabs that do not apply. It runs before the email,
                 // reminder or team loading below.
                 LoadFacility();
+                // Under Mono, removing the selected page leaves the page now selected hidden.
+                pnlSettings.SelectedTab.Show();
 
                 // Caesar facilities get email templates and reminders. Every other data system
                 // gets the team grid instead, so no facility shows both.

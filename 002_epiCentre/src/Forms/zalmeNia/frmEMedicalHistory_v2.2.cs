@@ -382,6 +382,10 @@ namespace epiCentre.Forms.zalmeNia
         {
             switch (e.ColumnIndex)
             {
+                // Mono's link column does not show its own Text in the cells.
+                case 0:
+                    e.Value = "Filter";
+                    break;
 
                 // The Delete column shows no icon when the bound episode is not deletable. The
                 // icon is removed at draw time, so a hover swap in CellMouseEnter or

@@ -330,6 +330,11 @@ namespace epiCentre.Forms.zalmeNia
 
             switch (e.ColumnIndex)
             {
+                // Mono's link column does not show its own Text in the cells.
+                case 0:
+                    e.Value = "Filter";
+                    break;
+
                 case 2:
                     // Pathway type
                     int pathwayTypeID = (int)e.Value;

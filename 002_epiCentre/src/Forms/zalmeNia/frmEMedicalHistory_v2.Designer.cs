@@ -401,6 +401,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadServicePathway.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadServicePathway.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadServicePathway.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadServicePathway.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadServicePathway.Name = "lblHeadServicePathway";
             this.lblHeadServicePathway.TabIndex = 10;
             this.lblHeadServicePathway.Text = "Pathway";
@@ -412,6 +413,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadServiceType.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadServiceType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadServiceType.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadServiceType.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadServiceType.Name = "lblHeadServiceType";
             this.lblHeadServiceType.TabIndex = 11;
             this.lblHeadServiceType.Text = "Service type";
@@ -423,6 +425,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadServiceDateHead.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadServiceDateHead.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadServiceDateHead.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadServiceDateHead.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadServiceDateHead.Name = "lblHeadServiceDateHead";
             this.lblHeadServiceDateHead.TabIndex = 12;
             this.lblHeadServiceDateHead.Text = "Date";
@@ -443,6 +446,7 @@ namespace epiCentre.Forms.zalmeNia
             this.grdServices.Name = "grdServices";
             this.grdServices.ReadOnly = true;
             this.grdServices.RowHeadersVisible = false;
+            this.grdServices.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.grdServices.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdServices.Size = new System.Drawing.Size(400, 200);
             this.grdServices.TabIndex = 13;
@@ -512,6 +516,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblCancelEpisodes.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblCancelEpisodes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblCancelEpisodes.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblCancelEpisodes.Margin = new System.Windows.Forms.Padding(0);
             this.lblCancelEpisodes.Name = "lblCancelEpisodes";
             this.lblCancelEpisodes.TabIndex = 18;
             this.lblCancelEpisodes.Text = "All";
@@ -523,6 +528,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadEpisodeID.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadEpisodeID.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadEpisodeID.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadEpisodeID.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadEpisodeID.Name = "lblHeadEpisodeID";
             this.lblHeadEpisodeID.TabIndex = 19;
             this.lblHeadEpisodeID.Text = "Episode ID";
@@ -534,6 +540,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadEpisodesReferralDate.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadEpisodesReferralDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadEpisodesReferralDate.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadEpisodesReferralDate.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadEpisodesReferralDate.Name = "lblHeadEpisodesReferralDate";
             this.lblHeadEpisodesReferralDate.TabIndex = 20;
             this.lblHeadEpisodesReferralDate.Text = "Referral date";
@@ -545,6 +552,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadEpisodeEpisodeStart.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadEpisodeEpisodeStart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadEpisodeEpisodeStart.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadEpisodeEpisodeStart.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadEpisodeEpisodeStart.Name = "lblHeadEpisodeEpisodeStart";
             this.lblHeadEpisodeEpisodeStart.TabIndex = 21;
             this.lblHeadEpisodeEpisodeStart.Text = "Episode start";
@@ -556,6 +564,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadEpisodeEpisodeEnd.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadEpisodeEpisodeEnd.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadEpisodeEpisodeEnd.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadEpisodeEpisodeEnd.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadEpisodeEpisodeEnd.Name = "lblHeadEpisodeEpisodeEnd";
             this.lblHeadEpisodeEpisodeEnd.TabIndex = 22;
             this.lblHeadEpisodeEpisodeEnd.Text = "Episode end";
@@ -601,6 +610,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadPathwayReset.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadPathwayReset.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadPathwayReset.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadPathwayReset.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadPathwayReset.Name = "lblHeadPathwayReset";
             this.lblHeadPathwayReset.TabIndex = 25;
             this.lblHeadPathwayReset.Text = "All";
@@ -612,6 +622,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadPathwayEnd.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadPathwayEnd.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadPathwayEnd.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadPathwayEnd.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadPathwayEnd.Name = "lblHeadPathwayEnd";
             this.lblHeadPathwayEnd.TabIndex = 26;
             this.lblHeadPathwayEnd.Text = "Pathway end";
@@ -623,6 +634,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadPathwayStart.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadPathwayStart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadPathwayStart.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadPathwayStart.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadPathwayStart.Name = "lblHeadPathwayStart";
             this.lblHeadPathwayStart.TabIndex = 27;
             this.lblHeadPathwayStart.Text = "Pathway start";
@@ -634,6 +646,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadPathwayType.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadPathwayType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadPathwayType.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadPathwayType.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadPathwayType.Name = "lblHeadPathwayType";
             this.lblHeadPathwayType.TabIndex = 28;
             this.lblHeadPathwayType.Text = "Pathway type";
@@ -645,6 +658,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblHeadPathwayID.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblHeadPathwayID.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeadPathwayID.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblHeadPathwayID.Margin = new System.Windows.Forms.Padding(0);
             this.lblHeadPathwayID.Name = "lblHeadPathwayID";
             this.lblHeadPathwayID.TabIndex = 29;
             this.lblHeadPathwayID.Text = "Pathway ID";
@@ -851,6 +865,7 @@ namespace epiCentre.Forms.zalmeNia
             this.grdEpisodes.Name = "grdEpisodes";
             this.grdEpisodes.ReadOnly = true;
             this.grdEpisodes.RowHeadersVisible = false;
+            this.grdEpisodes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.grdEpisodes.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdEpisodes.Size = new System.Drawing.Size(400, 200);
             this.grdEpisodes.TabIndex = 45;
@@ -873,6 +888,7 @@ namespace epiCentre.Forms.zalmeNia
             this.grdPathways.Name = "grdPathways";
             this.grdPathways.ReadOnly = true;
             this.grdPathways.RowHeadersVisible = false;
+            this.grdPathways.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.grdPathways.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdPathways.Size = new System.Drawing.Size(400, 200);
             this.grdPathways.TabIndex = 46;
@@ -1712,6 +1728,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblServiceHeadDuration.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblServiceHeadDuration.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblServiceHeadDuration.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblServiceHeadDuration.Margin = new System.Windows.Forms.Padding(0);
             this.lblServiceHeadDuration.Name = "lblServiceHeadDuration";
             this.lblServiceHeadDuration.TabIndex = 120;
             this.lblServiceHeadDuration.Text = "Duration";
@@ -1735,6 +1752,7 @@ namespace epiCentre.Forms.zalmeNia
             this.pctTeleHealth.Name = "pctTeleHealth";
             this.pctTeleHealth.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pctTeleHealth.TabIndex = 122;
+            this.InfoToolTip.SetToolTip(this.pctTeleHealth, "Telehealth");
             this.pctTeleHealth.Click += new System.EventHandler(this.pctTeleHealth_Click);
             // 
             // tabServiceEvents
@@ -1770,6 +1788,7 @@ namespace epiCentre.Forms.zalmeNia
             this.lblEpisodeID.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblEpisodeID.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblEpisodeID.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblEpisodeID.Margin = new System.Windows.Forms.Padding(0);
             this.lblEpisodeID.Name = "lblEpisodeID";
             this.lblEpisodeID.TabIndex = 124;
             this.lblEpisodeID.Text = "Episode";
@@ -2172,6 +2191,7 @@ namespace epiCentre.Forms.zalmeNia
             this.btnAddOOS.Margin = new System.Windows.Forms.Padding(0);
             this.btnAddOOS.Name = "btnAddOOS";
             this.btnAddOOS.TabIndex = 161;
+            this.InfoToolTip.SetToolTip(this.btnAddOOS, "Add a service event");
             this.btnAddOOS.Click += new System.EventHandler(this.btnAddOOS_Click);
             // 
             // btnHeadServiceFilter
@@ -2183,6 +2203,7 @@ namespace epiCentre.Forms.zalmeNia
             this.btnHeadServiceFilter.Margin = new System.Windows.Forms.Padding(0);
             this.btnHeadServiceFilter.Name = "btnHeadServiceFilter";
             this.btnHeadServiceFilter.TabIndex = 162;
+            this.InfoToolTip.SetToolTip(this.btnHeadServiceFilter, "Refresh the service events");
             this.btnHeadServiceFilter.Click += new System.EventHandler(this.btnHeadServiceFilter_Click);
             // 
             // btnPrintEpisode
@@ -2195,6 +2216,7 @@ namespace epiCentre.Forms.zalmeNia
             this.btnPrintEpisode.Name = "btnPrintEpisode";
             this.btnPrintEpisode.Size = new System.Drawing.Size(36, 34);
             this.btnPrintEpisode.TabIndex = 163;
+            this.InfoToolTip.SetToolTip(this.btnPrintEpisode, "Episode information sheet");
             this.btnPrintEpisode.Click += new System.EventHandler(this.btnPrintEpisode_Click);
             // 
             // frmEMedicalHistory_v2

@@ -6,13 +6,8 @@ using System.Windows.Forms;
 using epiCentre.Constants;
 using ixnoLio.Constants;
 using epiCentre.Forms.Common.UserControls;
-using epiCentre.DataSystem.DataAccess.Base;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
-using ixnoLio.DataSystem.DataAccessLayer.Bespoke;
-using ixnoLio.DataSystem.DataAccessLayer.Common;
-using ixnoLio.DataSystem.DataAccess.Bespoke.zalmeNia;
 using epiCentre.Forms.Common;
-using epiCentre.DataSystem.DataAccess.Bespoke.zalmeNia;
 #endregion application assemblies
 
 namespace epiCentre.Forms.zalmeNia
@@ -36,39 +31,39 @@ namespace epiCentre.Forms.zalmeNia
                 // the order of the checks below. If no flag is 1, an empty list is assigned.
                 List<CodeSetConstants.BodyParts> painSites = new List<CodeSetConstants.BodyParts>();
                 // The explicit cast fails at run time if _pedSurvey does not hold an ESurvey.
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Abdomen == 1) painSites.Add(CodeSetConstants.BodyParts.AreaAbdomen);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_AnkleLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaAnkleLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_AnkleRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaAnkleRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_CalfLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaCalfLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_CalfRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaCalfRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Chest == 1) painSites.Add(CodeSetConstants.BodyParts.AreaChest);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ElbowLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaElbowLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ElbowRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaElbowRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Face == 1) painSites.Add(CodeSetConstants.BodyParts.AreaFace);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_FootLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaFootLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_FootRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaFootRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ForearmLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaForearmLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ForearmRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaForearmRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Groin == 1) painSites.Add(CodeSetConstants.BodyParts.AreaGroin);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_HandLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaHandLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_HandRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaHandRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Head == 1) painSites.Add(CodeSetConstants.BodyParts.AreaHead);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_HipLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaHipLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_HipRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaHipRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_KneeLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaKneeLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_KneeRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaKneeRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_LowBack == 1) painSites.Add(CodeSetConstants.BodyParts.AreaLowerBack);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_MidBack == 1) painSites.Add(CodeSetConstants.BodyParts.AreaMiddleBack);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Neck == 1) painSites.Add(CodeSetConstants.BodyParts.AreaNeck);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ShoulderLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaShoulderLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ShoulderRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaShoulderRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ThighLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaThighLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ThighRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaThighRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_UpperArmLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaUpperArmLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_UpperArmRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaUpperArmRight);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_UpperBack == 1) painSites.Add(CodeSetConstants.BodyParts.AreaUpperBack);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_WristLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AreaWristLeft);
-                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_WristRight == 1) painSites.Add(CodeSetConstants.BodyParts.AreaWristRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Abdomen == 1) painSites.Add(CodeSetConstants.BodyParts.Abdomen);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_AnkleLeft == 1) painSites.Add(CodeSetConstants.BodyParts.AnkleLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_AnkleRight == 1) painSites.Add(CodeSetConstants.BodyParts.AnkleRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_CalfLeft == 1) painSites.Add(CodeSetConstants.BodyParts.CalfLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_CalfRight == 1) painSites.Add(CodeSetConstants.BodyParts.CalfRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Chest == 1) painSites.Add(CodeSetConstants.BodyParts.Chest);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ElbowLeft == 1) painSites.Add(CodeSetConstants.BodyParts.ElbowLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ElbowRight == 1) painSites.Add(CodeSetConstants.BodyParts.ElbowRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Face == 1) painSites.Add(CodeSetConstants.BodyParts.Face);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_FootLeft == 1) painSites.Add(CodeSetConstants.BodyParts.FootLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_FootRight == 1) painSites.Add(CodeSetConstants.BodyParts.FootRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ForearmLeft == 1) painSites.Add(CodeSetConstants.BodyParts.ForearmLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ForearmRight == 1) painSites.Add(CodeSetConstants.BodyParts.ForearmRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Groin == 1) painSites.Add(CodeSetConstants.BodyParts.Groin);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_HandLeft == 1) painSites.Add(CodeSetConstants.BodyParts.HandLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_HandRight == 1) painSites.Add(CodeSetConstants.BodyParts.HandRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Head == 1) painSites.Add(CodeSetConstants.BodyParts.Head);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_HipLeft == 1) painSites.Add(CodeSetConstants.BodyParts.HipLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_HipRight == 1) painSites.Add(CodeSetConstants.BodyParts.HipRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_KneeLeft == 1) painSites.Add(CodeSetConstants.BodyParts.KneeLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_KneeRight == 1) painSites.Add(CodeSetConstants.BodyParts.KneeRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_LowBack == 1) painSites.Add(CodeSetConstants.BodyParts.LowBack);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_MidBack == 1) painSites.Add(CodeSetConstants.BodyParts.MidBack);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_Neck == 1) painSites.Add(CodeSetConstants.BodyParts.Neck);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ShoulderLeft == 1) painSites.Add(CodeSetConstants.BodyParts.ShoulderLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ShoulderRight == 1) painSites.Add(CodeSetConstants.BodyParts.ShoulderRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ThighLeft == 1) painSites.Add(CodeSetConstants.BodyParts.ThighLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_ThighRight == 1) painSites.Add(CodeSetConstants.BodyParts.ThighRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_UpperArmLeft == 1) painSites.Add(CodeSetConstants.BodyParts.UpperArmLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_UpperArmRight == 1) painSites.Add(CodeSetConstants.BodyParts.UpperArmRight);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_UpperBack == 1) painSites.Add(CodeSetConstants.BodyParts.UpperBack);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_WristLeft == 1) painSites.Add(CodeSetConstants.BodyParts.WristLeft);
+                if (((ESurvey)_pedSurvey).Flag_PainSiteOther_WristRight == 1) painSites.Add(CodeSetConstants.BodyParts.WristRight);
 
                 cusPainSiteOther.AreaSelected = painSites;
             }
@@ -180,7 +175,7 @@ namespace epiCentre.Forms.zalmeNia
         /// </summary>
         private void btnSubmit_Click(object sender, EventArgs e)
         {
-            if (SurveyTarget == CodeSetConstants.GenericSurveyTarget.Carer)
+            if (SurveyTarget == CodeSetConstants.GenericSurveyTarget.CarerImpact)
             {
                 if (validateCarerImpact())
                 {

@@ -228,7 +228,7 @@ namespace epiCentre.Forms.zalmeNia
         private void savePed()
         {
             //save data items
-            if (SurveyTarget == Constants.CodeSetConstants.GenericSurveyTarget.Carer)
+            if (SurveyTarget == ixnoLio.Constants.CodeSetConstants.GenericSurveyTarget.Carer)
             {
                 // These four sections are saved only for a carer survey. The remaining sections
                 // are saved for every target.
@@ -269,7 +269,7 @@ namespace epiCentre.Forms.zalmeNia
                 _pedSurvey.PathwayID = _surveySchedule.PathwayID;
                 _pedSurvey.PathwayIdentifier = _surveySchedule.PathwayIdentifier;
                 // Any target other than Patient takes the carer survey key.
-                _pedSurvey.PedSurveyIdentifier = (SurveyTarget == Constants.CodeSetConstants.GenericSurveyTarget.Patient) ? _surveySchedule.PatientSurveyKey : _surveySchedule.CarerSurveyKey;
+                _pedSurvey.PedSurveyIdentifier = (SurveyTarget == ixnoLio.Constants.CodeSetConstants.GenericSurveyTarget.Patient) ? _surveySchedule.PatientSurveyKey : _surveySchedule.CarerSurveyKey;
 
                 EPedSurveyManager.insert(ref _pedSurvey);
 
@@ -279,7 +279,7 @@ namespace epiCentre.Forms.zalmeNia
             }
 
             // Any target other than Patient takes the carer branch.
-            if (SurveyTarget == Constants.CodeSetConstants.GenericSurveyTarget.Patient)
+            if (SurveyTarget == ixnoLio.Constants.CodeSetConstants.GenericSurveyTarget.Patient)
             {
                 _surveySchedule.PatientSurveyCompletionDate = dtpQuestionnaireCompletionDate.Value;
                 _surveySchedule.PatientSurveyCompletedStatusID = 5;

@@ -1,10 +1,5 @@
-using epiCentre.Utilities;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
-using ixnoLio.HelperFunctions;
-using epiCentre_Forms.CommonControls;
-using epiCentre_Forms.HelperFunctions;
-using epiCentre_Forms.Properties;
 using System;
 using System.Windows.Forms;
 
@@ -17,8 +12,8 @@ namespace epiCentre.Forms.zalmeNia
 		// Saving Employment information
 		private void savePedEmployment()
 		{
-			if (SurveyTarget == CodeSetConstants.GenericSurveyTarget.EpiCoord_enrolment
-				|| (SurveyTarget == CodeSetConstants.GenericSurveyTarget.EpiNet_followup
+			if (SurveyTarget == CodeSetConstants.GenericSurveyTarget.Carer
+				|| (SurveyTarget == CodeSetConstants.GenericSurveyTarget.Patient
 					&& (_surveySchedule.SurveyTypeID == 8 || _surveySchedule.SurveyTypeID == 7)))
 			{
 				_pedSurvey.Flag_WPAIEmployed = (short)((int)cmbWPAIEmployed.SelectedValue < 0 ? -2 : (int)cmbWPAIEmployed.SelectedValue);
@@ -257,7 +252,7 @@ namespace epiCentre.Forms.zalmeNia
 			_pedSurvey.BPIAverage = short.TryParse(txtPainSeverityAverage.Text, out tempShort3) ? tempShort3 : (short)-2;
 			_pedSurvey.BPINow = short.TryParse(txtPainSeverityNow.Text, out tempShort4) ? tempShort4 : (short)-2;
 
-			if (SurveyTarget == CodeSetConstants.GenericSurveyTarget.EpiNet_followup)
+			if (SurveyTarget == CodeSetConstants.GenericSurveyTarget.Patient)
 			{
 				if (_surveySchedule.SurveyTypeID == 3 || _surveySchedule.SurveyTypeID == 4)
 				{

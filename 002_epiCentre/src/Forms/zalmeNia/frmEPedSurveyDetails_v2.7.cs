@@ -2,9 +2,6 @@
 
 using System.Drawing;
 using System.Windows.Forms;
-using epiCentre.BLL;
-using BLL = epiCentre.BLL;
-using DAL = epiCentre.DAL;
 
 using Microsoft.VisualBasic.PowerPacks;
 

@@ -7,8 +7,6 @@ using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.Session;
-using epiCentre.Forms.Common.Utilities;
-using epiCentre.Forms.zalmeNia.UserControls.PPOCFunctions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -58,7 +56,7 @@ namespace epiCentre.Forms.zalmeNia
         /// </summary>
         private void updateStructure()
         {
-            if (SurveyTarget == GenericSurveyTarget.Child)
+            if (SurveyTarget == GenericSurveyTarget.Patient)
             {
                 updateStructureForPediatricPatients();
             }
@@ -193,23 +191,23 @@ namespace epiCentre.Forms.zalmeNia
             if (patientID > 0)
             {
                 _patient = (EPatient_v2)EPatientManager
-                    .getByID(_facility.FacilityID, patientID, SystemConstant.EePPOCVersion.v2);
+                    .getByID(_facility.FacilityID, patientID, SystemConstant.EePPOCVersion.Version2);
             }
 
             if (episodeID > 0)
             {
                 _episode = (EEpisode_v2)EEpisodeManager
-                    .getByID(episodeID, SystemConstant.EePPOCVersion.v2);
+                    .getByID(episodeID, SystemConstant.EePPOCVersion.Version2);
             }
 
             // An ID above 0 means a saved survey exists and is loaded. Otherwise a blank survey of
             // the matching kind is created.
-            if (SurveyTarget == GenericSurveyTarget.Child)
+            if (SurveyTarget == GenericSurveyTarget.Patient)
             {
                 if (patientSurveyID > 0)
                 {
                     _pedSurvey = (EPedSurvey_v2)EPedSurveyManager
-                        .getByID(patientSurveyID, SystemConstant.EePPOCVersion.v2);
+                        .getByID(patientSurveyID, SystemConstant.EePPOCVersion.Version2);
                 }
                 else
                 {
@@ -239,7 +237,7 @@ namespace epiCentre.Forms.zalmeNia
             {
                 if (carerSurveyID > 0)
                 {
-                    _pedSurvey = (EPedSurvey_v2)EPedSurveyManager.getByID(carerSurveyID, SystemConstant.EePPOCVersion.v2);
+                    _pedSurvey = (EPedSurvey_v2)EPedSurveyManager.getByID(carerSurveyID, SystemConstant.EePPOCVersion.Version2);
                 }
                 else
                 {
@@ -250,7 +248,7 @@ namespace epiCentre.Forms.zalmeNia
             {
                 if (carerImpactSurveyId > 0)
                 {
-                    _carerImpactSurvey = ECarerImpactSurveyManager.getByID(carerImpactSurveyId, SystemConstant.EePPOCVersion.v2);
+                    _carerImpactSurvey = ECarerImpactSurveyManager.getByID(carerImpactSurveyId, SystemConstant.EePPOCVersion.Version2);
                 }
                 else
                 {
@@ -397,7 +395,7 @@ namespace epiCentre.Forms.zalmeNia
             // wording.
             List<CodeSetValue> codeSetValuesPainNotAtWork;
 
-            if (SurveyTarget == GenericSurveyTarget.Child)
+            if (SurveyTarget == GenericSurveyTarget.Patient)
             {
                 codeSetValuesPainNotAtWork = CodeSetValueManager.getByID((int)SCD.PainNotAtWorkPreventionYou, true);
             }
@@ -424,7 +422,7 @@ namespace epiCentre.Forms.zalmeNia
             // PatientID above 0.
             lblPatientName.Text = _patient.GivenNames + " " + _patient.FamilyNames.ToUpperInvariant();
 
-            if (SurveyTarget == GenericSurveyTarget.Child)
+            if (SurveyTarget == GenericSurveyTarget.Patient)
             {
                 // Saved answers and the completion date are loaded only for completed status 5 or
                 // 6. For any other status the form keeps the blank placeholders from

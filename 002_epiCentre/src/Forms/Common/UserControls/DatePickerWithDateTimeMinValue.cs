@@ -42,5 +42,14 @@ namespace epiCentre.Forms.Common.UserControls
                 }
             }
         }
+
+        /// <summary>
+        /// Empty while a picker with a check box is unticked, which callers read as "no date".
+        /// </summary>
+        public override string Text
+        {
+            get { return (ShowCheckBox && !Checked) ? "" : base.Text; }
+            set { base.Text = value; }
+        }
     }
 }

@@ -4,7 +4,6 @@ using System.Linq;
 using epiCentre.Forms.zalmeNia.Reporting.Charts;
 using System.Windows.Forms.DataVisualization.Charting;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
-using ixnoLio.DataSystem.PresentationLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data;
 

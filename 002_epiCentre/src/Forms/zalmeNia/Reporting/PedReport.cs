@@ -1,15 +1,11 @@
 using System.Windows.Forms;
 using Bytescout.BarCode;
-using ixnoLio.DataSystem.DataObjects.zalmeNia;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.Admin;
 using log4net;
-using ixnoLio.Constants.zalmeNia;
 using ixnoLio.Constants;
 using System.Windows.Forms.DataVisualization.Charting;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
-using epiCentre.Bus;
 using System.Drawing.Printing;
 
 namespace epiCentre.Forms.zalmeNia.Reporting

@@ -4,10 +4,7 @@ using ixnoLio;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
-using ixnoLio.StatsManager;
 using ixnoLio.Constants;
-using ixnoLio.DataSystem.BusinessAccessLayer.DataSets;
-using ixnoLio.Constants.zalmeNia;
 
 namespace epiCentre.Forms.zalmeNia.Reporting
 {

@@ -1,10 +1,7 @@
 using ixnoLio.Constants;
-using ixnoLio.Constants.CodeSetConstants;
-using ixnoLio.Constants.DBConnections;
-using ixnoLio.Constants.ResponseItems;
+using static ixnoLio.Constants.CodeSetConstants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
-using ixnoLio.DataSystem.ChartItems;
 using System.Collections.Generic;
 
 namespace epiCentre.Forms.zalmeNia.Reporting

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using ixnoLio.DataSystem.UserControls;
 using ixnoLio.DataSystem.BusinessAccessLayer;
-using ixnoLio.Constants.DBConnections;
-using ixnoLio.Constants.ResponseItems;
-using ixnoLio.Constants.CodeSetConstants;
+using static ixnoLio.Constants.CodeSetConstants;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data;
-using ixnoLio.DataSystem.ChartItems;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 
 namespace epiCentre.Forms.zalmeNia.Reporting

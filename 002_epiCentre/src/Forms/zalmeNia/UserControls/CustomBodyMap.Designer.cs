@@ -1142,14 +1142,14 @@ namespace epiCentre.Forms.zalmeNia.UserControls
 {CodeSetConstants.BodyParts.KneeLeft, new List<CheckBox>{chkKneeLeftBack, chkKneeLeftFront}},
 {CodeSetConstants.BodyParts.KneeRight, new List<CheckBox>{chkKneeRightBack, chkKneeRightFront}},
 {CodeSetConstants.BodyParts.LowBack, new List<CheckBox>{chkLowBack}},
-{CodeSetConstants.BodyParts.MiddleBack, new List<CheckBox>{chkMidBack}},
+{CodeSetConstants.BodyParts.MidBack, new List<CheckBox>{chkMidBack}},
 {CodeSetConstants.BodyParts.Neck, new List<CheckBox>{chkNeckFront, chkNeckBack}},
 {CodeSetConstants.BodyParts.ShoulderLeft, new List<CheckBox>{chkShoulderLeftBack, chkShoulderLeftFront}},
 {CodeSetConstants.BodyParts.ShoulderRight, new List<CheckBox>{chkShoulderRightBack, chkShoulderRightFront}},
 {CodeSetConstants.BodyParts.ThighLeft, new List<CheckBox>{chkThighLeftBack, chkThighLeftFront}},
 {CodeSetConstants.BodyParts.ThighRight, new List<CheckBox>{chkThighRightBack, chkThighRightFront}},
-{CodeSetConstants.BodyParts.UpperarmLeft, new List<CheckBox>{chkUpperarmLeftBack, chkUpperarmLeftFront}},
-{CodeSetConstants.BodyParts.UpperarmRight, new List<CheckBox>{chkUpperarmRightBack, chkUpperarmRightFront}},
+{CodeSetConstants.BodyParts.UpperArmLeft, new List<CheckBox>{chkUpperarmLeftBack, chkUpperarmLeftFront}},
+{CodeSetConstants.BodyParts.UpperArmRight, new List<CheckBox>{chkUpperarmRightBack, chkUpperarmRightFront}},
 {CodeSetConstants.BodyParts.UpperBack, new List<CheckBox>{chkUpperBack}},
 {CodeSetConstants.BodyParts.WristLeft, new List<CheckBox>{chkWristLeftBack, chkWristLeftFront}},
 {CodeSetConstants.BodyParts.WristRight, new List<CheckBox>{chkWristRightBack, chkWristRightFront}},
@@ -1160,7 +1160,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
 
         private void disable()
         {
-            isDisabled = false;
+            isDisabled = true;
             foreach (var CheckBox in pnlPain.Controls.OfType<CheckBox>())
             {
                 CheckBox.Enabled = false;
@@ -1219,7 +1219,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
 
         private void chkUpperarmRightFront_Click(object sender, EventArgs e)
         {
-            process(CodeSetConstants.BodyParts.UpperarmRight);
+            process(CodeSetConstants.BodyParts.UpperArmRight);
         }
 
         private void chkElbowRightFront_Click(object sender, EventArgs e)
@@ -1259,7 +1259,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
 
         private void chkUpperarmLeftFront_Click(object sender, EventArgs e)
         {
-            process(CodeSetConstants.BodyParts.UpperarmLeft);
+            process(CodeSetConstants.BodyParts.UpperArmLeft);
         }
 
         private void chkElbowLeftFront_Click(object sender, EventArgs e)
@@ -1369,17 +1369,17 @@ namespace epiCentre.Forms.zalmeNia.UserControls
 
         private void chkUpperarmLeftBack_Click(object sender, EventArgs e)
         {
-            process(CodeSetConstants.BodyParts.UpperarmLeft);
+            process(CodeSetConstants.BodyParts.UpperArmLeft);
         }
 
         private void chkMidBack_Click(object sender, EventArgs e)
         {
-            process(CodeSetConstants.BodyParts.MiddleBack);
+            process(CodeSetConstants.BodyParts.MidBack);
         }
 
         private void chkUpperarmRightBack_Click(object sender, EventArgs e)
         {
-            process(CodeSetConstants.BodyParts.UpperarmRight);
+            process(CodeSetConstants.BodyParts.UpperArmRight);
         }
 
         private void chkElbowLeftBack_Click(object sender, EventArgs e)
@@ -1495,19 +1495,19 @@ namespace epiCentre.Forms.zalmeNia.UserControls
             var bodyPartDict = new Dictionary<CodeSetConstants.AdultBodyParts, List<CodeSetConstants.BodyParts>>()
             { 
                 { CodeSetConstants.AdultBodyParts.Abdomen,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Abdomen}},
-                { CodeSetConstants.AdultBodyParts.Arm, new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.ShoulderRight,CodeSetConstants.BodyParts.ShoulderLeft,CodeSetConstants.BodyParts.ElbowLeft,CodeSetConstants.BodyParts.ElbowRight,CodeSetConstants.BodyParts.ForearmRight,CodeSetConstants.BodyParts.ForearmLeft,CodeSetConstants.BodyParts.WristLeft,CodeSetConstants.BodyParts.WristRight} },
-                { CodeSetConstants.AdultBodyParts.Back,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.UpperBack,CodeSetConstants.BodyParts.MiddleBack}},
+                { CodeSetConstants.AdultBodyParts.ArmShoulder, new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.ShoulderRight,CodeSetConstants.BodyParts.ShoulderLeft,CodeSetConstants.BodyParts.ElbowLeft,CodeSetConstants.BodyParts.ElbowRight,CodeSetConstants.BodyParts.ForearmRight,CodeSetConstants.BodyParts.ForearmLeft,CodeSetConstants.BodyParts.WristLeft,CodeSetConstants.BodyParts.WristRight} },
+                { CodeSetConstants.AdultBodyParts.Back,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.UpperBack,CodeSetConstants.BodyParts.MidBack}},
                 { CodeSetConstants.AdultBodyParts.Buttocks,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.LowBack,CodeSetConstants.BodyParts.HipLeft,CodeSetConstants.BodyParts.HipRight}},
                 { CodeSetConstants.AdultBodyParts.Chest,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Chest}},
                 { CodeSetConstants.AdultBodyParts.Feet,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.FootLeft,CodeSetConstants.BodyParts.FootRight}},
                 { CodeSetConstants.AdultBodyParts.Hands,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.HandLeft,CodeSetConstants.BodyParts.HandRight}},
                 { CodeSetConstants.AdultBodyParts.Head,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Head,CodeSetConstants.BodyParts.Face}},
-                { CodeSetConstants.AdultBodyParts.Legs,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.KneeLeft,CodeSetConstants.BodyParts.KneeRight}},
+                { CodeSetConstants.AdultBodyParts.Knee,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.KneeLeft,CodeSetConstants.BodyParts.KneeRight}},
                 { CodeSetConstants.AdultBodyParts.Neck,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Neck}},
-                { CodeSetConstants.AdultBodyParts.Groin,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Groin}},
-                { CodeSetConstants.AdultBodyParts.Thigh,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.ThighLeft,CodeSetConstants.BodyParts.ThighRight,CodeSetConstants.BodyParts.CalfLeft,CodeSetConstants.BodyParts.CalfRight,CodeSetConstants.BodyParts.AnkleLeft,CodeSetConstants.BodyParts.AnkleRight}},
-                { CodeSetConstants.AdultBodyParts.Torso,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Abdomen,CodeSetConstants.BodyParts.AnkleLeft,CodeSetConstants.BodyParts.AnkleRight,CodeSetConstants.BodyParts.CalfLeft,CodeSetConstants.BodyParts.CalfRight,CodeSetConstants.BodyParts.Chest,CodeSetConstants.BodyParts.ElbowLeft,CodeSetConstants.BodyParts.ElbowRight,CodeSetConstants.BodyParts.Face,CodeSetConstants.BodyParts.FootLeft,CodeSetConstants.BodyParts.FootRight,CodeSetConstants.BodyParts.ForearmLeft,CodeSetConstants.BodyParts.ForearmRight,CodeSetConstants.BodyParts.Groin,CodeSetConstants.BodyParts.HandLeft,CodeSetConstants.BodyParts.HandRight,CodeSetConstants.BodyParts.Head,CodeSetConstants.BodyParts.HipLeft,CodeSetConstants.BodyParts.HipRight,CodeSetConstants.BodyParts.KneeLeft,CodeSetConstants.BodyParts.KneeRight,CodeSetConstants.BodyParts.LowBack,CodeSetConstants.BodyParts.MiddleBack,CodeSetConstants.BodyParts.Neck,CodeSetConstants.BodyParts.ShoulderLeft,CodeSetConstants.BodyParts.ShoulderRight,CodeSetConstants.BodyParts.ThighLeft,CodeSetConstants.BodyParts.ThighRight,CodeSetConstants.BodyParts.UpperarmLeft,CodeSetConstants.BodyParts.UpperarmRight,CodeSetConstants.BodyParts.UpperBack,CodeSetConstants.BodyParts.WristLeft,CodeSetConstants.BodyParts.WristRight} },
-                { CodeSetConstants.AdultBodyParts.Unselected,new List<CodeSetConstants.BodyParts>() }
+                { CodeSetConstants.AdultBodyParts.PelvicRegion,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Groin}},
+                { CodeSetConstants.AdultBodyParts.Leg,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.ThighLeft,CodeSetConstants.BodyParts.ThighRight,CodeSetConstants.BodyParts.CalfLeft,CodeSetConstants.BodyParts.CalfRight,CodeSetConstants.BodyParts.AnkleLeft,CodeSetConstants.BodyParts.AnkleRight}},
+                { CodeSetConstants.AdultBodyParts.WholeBody,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Abdomen,CodeSetConstants.BodyParts.AnkleLeft,CodeSetConstants.BodyParts.AnkleRight,CodeSetConstants.BodyParts.CalfLeft,CodeSetConstants.BodyParts.CalfRight,CodeSetConstants.BodyParts.Chest,CodeSetConstants.BodyParts.ElbowLeft,CodeSetConstants.BodyParts.ElbowRight,CodeSetConstants.BodyParts.Face,CodeSetConstants.BodyParts.FootLeft,CodeSetConstants.BodyParts.FootRight,CodeSetConstants.BodyParts.ForearmLeft,CodeSetConstants.BodyParts.ForearmRight,CodeSetConstants.BodyParts.Groin,CodeSetConstants.BodyParts.HandLeft,CodeSetConstants.BodyParts.HandRight,CodeSetConstants.BodyParts.Head,CodeSetConstants.BodyParts.HipLeft,CodeSetConstants.BodyParts.HipRight,CodeSetConstants.BodyParts.KneeLeft,CodeSetConstants.BodyParts.KneeRight,CodeSetConstants.BodyParts.LowBack,CodeSetConstants.BodyParts.MidBack,CodeSetConstants.BodyParts.Neck,CodeSetConstants.BodyParts.ShoulderLeft,CodeSetConstants.BodyParts.ShoulderRight,CodeSetConstants.BodyParts.ThighLeft,CodeSetConstants.BodyParts.ThighRight,CodeSetConstants.BodyParts.UpperArmLeft,CodeSetConstants.BodyParts.UpperArmRight,CodeSetConstants.BodyParts.UpperBack,CodeSetConstants.BodyParts.WristLeft,CodeSetConstants.BodyParts.WristRight} },
+                { CodeSetConstants.AdultBodyParts.None,new List<CodeSetConstants.BodyParts>() }
             };
 
             if (Enum.IsDefined(typeof(CodeSetConstants.AdultBodyParts), bodyPart))
@@ -1517,7 +1517,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
             }
             else 
             {
-                AreaSelected = bodyPartDict[CodeSetConstants.AdultBodyParts.Unselected];
+                AreaSelected = bodyPartDict[CodeSetConstants.AdultBodyParts.None];
             }
         }
 
@@ -1527,22 +1527,26 @@ namespace epiCentre.Forms.zalmeNia.UserControls
             { 
                 {CodeSetConstants.PedBodyParts.Abdomen,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Abdomen}},
                 {CodeSetConstants.PedBodyParts.Ankle, new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.AnkleLeft,CodeSetConstants.BodyParts.AnkleRight}},
-                {CodeSetConstants.PedBodyParts.Calve,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.CalfLeft,CodeSetConstants.BodyParts.CalfRight}},
+                {CodeSetConstants.PedBodyParts.Calf,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.CalfLeft,CodeSetConstants.BodyParts.CalfRight}},
                 {CodeSetConstants.PedBodyParts.Chest,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Chest}},
                 {CodeSetConstants.PedBodyParts.Elbow,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.ElbowLeft,CodeSetConstants.BodyParts.ElbowRight}},
                 {CodeSetConstants.PedBodyParts.Face,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Face}},
                 {CodeSetConstants.PedBodyParts.Hip,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.HipLeft,CodeSetConstants.BodyParts.HipRight}},
                 {CodeSetConstants.PedBodyParts.Head,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Head}},
                 {CodeSetConstants.PedBodyParts.Knee,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.KneeLeft,CodeSetConstants.BodyParts.KneeRight}},
-                {CodeSetConstants.PedBodyParts.LowerBack,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.LowBack}},
-                {CodeSetConstants.PedBodyParts.MiddleBack,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.MiddleBack}},
+                {CodeSetConstants.PedBodyParts.Lowback,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.LowBack}},
+                {CodeSetConstants.PedBodyParts.Midback,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.MidBack}},
                 {CodeSetConstants.PedBodyParts.Neck,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Neck}},
                 {CodeSetConstants.PedBodyParts.Shoulder,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.ShoulderLeft,CodeSetConstants.BodyParts.ShoulderRight}},
                 {CodeSetConstants.PedBodyParts.Thigh,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.ThighLeft,CodeSetConstants.BodyParts.ThighRight}},
-                {CodeSetConstants.PedBodyParts.UpperArm,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.UpperarmLeft,CodeSetConstants.BodyParts.UpperarmRight}},
-                {CodeSetConstants.PedBodyParts.UpperBack,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.UpperBack}},
+                {CodeSetConstants.PedBodyParts.Upperarm,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.UpperArmLeft,CodeSetConstants.BodyParts.UpperArmRight}},
+                {CodeSetConstants.PedBodyParts.Upperback,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.UpperBack}},
                 {CodeSetConstants.PedBodyParts.Wrist,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.WristLeft,CodeSetConstants.BodyParts.WristRight}},
-                {CodeSetConstants.PedBodyParts.Unselected,new List<CodeSetConstants.BodyParts>() }
+                {CodeSetConstants.PedBodyParts.Forearm,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.ForearmLeft,CodeSetConstants.BodyParts.ForearmRight}},
+                {CodeSetConstants.PedBodyParts.Hand,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.HandLeft,CodeSetConstants.BodyParts.HandRight}},
+                {CodeSetConstants.PedBodyParts.Groin,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.Groin}},
+                {CodeSetConstants.PedBodyParts.Foot,new List<CodeSetConstants.BodyParts>{CodeSetConstants.BodyParts.FootLeft,CodeSetConstants.BodyParts.FootRight}},
+                {CodeSetConstants.PedBodyParts.None,new List<CodeSetConstants.BodyParts>() }
             };
 
             if (Enum.IsDefined(typeof(CodeSetConstants.PedBodyParts), bodyPart))
@@ -1552,7 +1556,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
             }
             else
             {
-                AreaSelected = bodyPartDict[CodeSetConstants.PedBodyParts.Unselected];
+                AreaSelected = bodyPartDict[CodeSetConstants.PedBodyParts.None];
             }
         }
 

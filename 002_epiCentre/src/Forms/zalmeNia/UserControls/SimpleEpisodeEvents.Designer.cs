@@ -59,10 +59,11 @@ namespace epiCentre.Forms.zalmeNia.UserControls
             // 
             // tblEvents
             // 
-            this.tblEvents.ColumnCount = 3;
+            this.tblEvents.ColumnCount = 4;
             this.tblEvents.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
             this.tblEvents.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
             this.tblEvents.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
+            this.tblEvents.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tblEvents.Dock = System.Windows.Forms.DockStyle.Top;
             this.tblEvents.Location = new System.Drawing.Point(0, 27);
             this.tblEvents.Name = "tblEvents";

@@ -1,24 +1,14 @@
 #region Using Directives
 using System.Windows.Forms;
 
-using quateBex.Common;
-using quateBex.CommonVB;
-using quateBex.UIElements;
-using quateBex.CommonUI;
-using quateBex.Communications;
 
-using quateBex.Global;
-using quateBex.Global.Search;
-using quateBex.Data;
-using quateBex.Forms.Common.Search;
 
-using ixnoLio.DataSystem.BusinessAccessLayer.Data.Properties;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 
 
 #endregion
 
-namespace quateBex.Forms.zalmeNia
+namespace epiCentre.Forms.zalmeNia
 {
     public partial class frmEPedSurveyDetails_v2 : Form
     {

@@ -115,8 +115,9 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia
             // A failed lookup and a patient with no episodes both give null.
             if (list != null && list.Count > 0)
             {
-                // "Last" means the highest EpisodeIdentifier, not the latest date.
-                return list.OrderByDescending(x => x.EpisodeIdentifier).First();
+                // "Last" means the highest EpisodeIdentifier, not the latest date. Identifiers are
+                // numbers held as text, so the longer one is the higher ("10" after "9").
+                return list.OrderByDescending(x => x.EpisodeIdentifier.Length).ThenByDescending(x => x.EpisodeIdentifier).First();
             }
             else
             {

@@ -10,9 +10,6 @@ using System.Windows.Forms;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.Session;
-using ixnoLio.DataSystem.BusinessLogicLayer.System;
-using ixnoLio.DataSystem.BusinessAccessLayer.System;
-using ixnoLio.DataSystem.BusinessLogicLayer.DAL.Managed;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.Constants;
 namespace epiCentre.Forms.zalmeNia.Reporting.Charts
@@ -56,7 +53,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
                     {
                         // The patient used for the title and the Extract file name comes from the
                         // first schedule's PatientID.
-                        this.Patient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, value[0].PatientID, SystemConstant.EePPOCVersion.eAKT);
+                        this.Patient = EPatientManager.getByID(SessionHandler.Facility.FacilityID, value[0].PatientID, SystemConstant.EePPOCVersion.NotDefined);
                         StringBuilder lTitle = new StringBuilder();
                         lTitle.Append(this.Patient.GivenNames.ToUpper());
                         lTitle.Append(" ");
@@ -96,8 +93,8 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             // Category 1 is the referral. LastOrDefault takes the last match in list order, so the
             // caller's ordering decides which survey is used. Partially complete surveys count.
             SurveySchedule dSurveySchedule = lSurveyScheduleList.Where(x => x.SurveyCategoryID == 1
-                                                                         && (x.PatientSurveyCompletedStatusID == (byte)SurveyCompletedStatus.SurveyComplete
-                                                                                || x.PatientSurveyCompletedStatusID == (byte)SurveyCompletedStatus.SurveyPartiallyComplete)).LastOrDefault();
+                                                                         && (x.PatientSurveyCompletedStatusID == (byte)CodeSetConstants.SurveyCompletedStatus.Completed
+                                                                                || x.PatientSurveyCompletedStatusID == (byte)CodeSetConstants.SurveyCompletedStatus.Received)).LastOrDefault();
 
             if (dSurveySchedule != null && dSurveySchedule.SurveyScheduleID > 0)
             {
@@ -114,8 +111,8 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
         {
             // Any category other than 1 qualifies, again taking the last match in list order.
             SurveySchedule dSurveySchedule = lSurveyScheduleList.Where(x => x.SurveyCategoryID != 1
-                                                                         && (x.PatientSurveyCompletedStatusID == (byte)SurveyCompletedStatus.SurveyComplete
-                                                                                || x.PatientSurveyCompletedStatusID == (byte)SurveyCompletedStatus.SurveyPartiallyComplete)).LastOrDefault();
+                                                                         && (x.PatientSurveyCompletedStatusID == (byte)CodeSetConstants.SurveyCompletedStatus.Completed
+                                                                                || x.PatientSurveyCompletedStatusID == (byte)CodeSetConstants.SurveyCompletedStatus.Received)).LastOrDefault();
 
             if (dSurveySchedule != null && dSurveySchedule.SurveyScheduleID > 0)
             {

@@ -1,4 +1,4 @@
-using epiCentre.Constants.InterfaceUtilities;
+using static epiCentre.Constants.InterfaceUtilities;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using System;
@@ -37,7 +37,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 
                         // Only the first entry can supply the baseline, and only if it is
                         // completed. The caller's list order decides which survey is the baseline.
-                        if( value[0].PatientSurveyCompletedStatusID == (int)ixnoLio.Constants.SystemConstant.EOutcomeSurveyState.Completed || value[0].PatientSurveyCompletedStatusID == (int)ixnoLio.Constants.SystemConstant.EOutcomeSurveyState.MarkedAsCompleted )
+                        if( value[0].PatientSurveyCompletedStatusID == (int)ixnoLio.Constants.CodeSetConstants.SurveyCompletedStatus.Received || value[0].PatientSurveyCompletedStatusID == (int)ixnoLio.Constants.CodeSetConstants.SurveyCompletedStatus.Completed )
                         {
                             ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia.EAdultSurvey baselineAdultSurvey = ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia.EAdultSurveyManager.getByID(value[0].PatientSurveyID, (ixnoLio.Constants.SystemConstant.EePPOCVersion)value[0].QuestionnaireVersion );
                             int missingItem = (int)baselineAdultSurvey.ReadProperty(PSEQSerie.FieldMissingItemName);
@@ -53,7 +53,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 
                     foreach (SurveySchedule vSurveySchedule in value)
                     {
-                        if( vSurveySchedule.PatientSurveyCompletedStatusID == (int)ixnoLio.Constants.SystemConstant.EOutcomeSurveyState.Completed || vSurveySchedule.PatientSurveyCompletedStatusID == (int)ixnoLio.Constants.SystemConstant.EOutcomeSurveyState.MarkedAsCompleted )
+                        if( vSurveySchedule.PatientSurveyCompletedStatusID == (int)ixnoLio.Constants.CodeSetConstants.SurveyCompletedStatus.Received || vSurveySchedule.PatientSurveyCompletedStatusID == (int)ixnoLio.Constants.CodeSetConstants.SurveyCompletedStatus.Completed )
                         {
                             AddDataPoint(vSurveySchedule);
                         }

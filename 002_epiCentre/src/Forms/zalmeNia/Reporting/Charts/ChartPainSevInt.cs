@@ -1,5 +1,7 @@
-using epiCentre.Constants.InterfaceUtilities;
+using static epiCentre.Constants.InterfaceUtilities;
 using ixnoLio.DataSystem;
+using BusinessLogicLayer = ixnoLio.DataSystem.BusinessLogicLayer;
+using BusinessAccessLayer = ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Constants = ixnoLio.Constants;
 using BAL = ixnoLio.DataSystem.BusinessAccessLayer;
 using BLL = ixnoLio.DataSystem.BusinessLogicLayer;
 using Session = ixnoLio.Session;
 
 namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 {
+    using Constants = ixnoLio.Constants;
     partial class ChartPedPainSeverity
     {
         #region Private Fields
@@ -29,7 +29,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 
         #region Class Members Accessible From The Outside
 
-        public Constants.CodeSetConstants.GenericSurveyTarget SurveyTaget = Constants.CodeSetConstants.GenericSurveyTarget.PatientSurvey;
+        public Constants.CodeSetConstants.GenericSurveyTarget SurveyTaget = Constants.CodeSetConstants.GenericSurveyTarget.Patient;
 
         #endregion
 

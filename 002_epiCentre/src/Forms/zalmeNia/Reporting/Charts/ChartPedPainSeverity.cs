@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using Constants = ixnoLio.Constants;
 using BAL = ixnoLio.DataSystem.BusinessAccessLayer;
 using BLL = ixnoLio.DataSystem.BusinessLogicLayer;
 using Session = ixnoLio.Session;
@@ -13,6 +12,7 @@ using System.IO;
 
 namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 {
+    using Constants = ixnoLio.Constants;
     /// <summary>
     /// This Class creates the pediatric Pain Severity radar chart.
     /// </summary>
@@ -67,7 +67,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             if (SurveyScheduleList.Count > 0)
             {
                 Patient = BLL.Data.zalmeNia.EPatientManager.getByID(Session.SessionHandler.Facility.FacilityID, SurveyScheduleList[0].PatientID,
-                                                                 Constants.SystemConstant.EePPOCVersion.Current);
+                                                                 Constants.SystemConstant.EePPOCVersion.NotDefined);
                 StringBuilder sbPatientName = new StringBuilder();
                 sbPatientName.Append(Patient.GivenNames.ToUpper());
                 sbPatientName.Append(" ");
@@ -76,7 +76,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
                 Title patientTitle = new Title(sbPatientName.ToString(), Docking.Top, new Font("Arial", 10), Color.Black);
                 // Both titles stay hidden on screen; Print shows them only when pAddTitle is true.
                 patientTitle.Visible = false;
-                string sSubtext = SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.PatientSurvey ? "CHILD" : "CARER";
+                string sSubtext = SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient ? "CHILD" : "CARER";
                 Title surveyTitle = new Title($"PAIN SEVERITY - {sSubtext}", Docking.Bottom, new Font("Arial", 9), Color.FromArgb(89, 89, 89));
                 surveyTitle.Visible = false;
 
@@ -91,8 +91,8 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             // on the order of SurveyScheduleList. Status 5 means complete for whichever target is
             // selected.
             BAL.SurveySchedule surveyScheduleReferral = SurveyScheduleList.Where(x => x.SurveyCategoryID == 1 && // Referral survey
-                                                                                      (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.PatientSurvey && x.PatientSurveyCompletedStatusID == 5 // Complete
-                                                                                      || SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.CarerSurvey && x.CarerSurveyCompletedStatusID == 5)) // Complete
+                                                                                      (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient && x.PatientSurveyCompletedStatusID == 5 // Complete
+                                                                                      || SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Carer && x.CarerSurveyCompletedStatusID == 5)) // Complete
                                                                                       .LastOrDefault();
 
             // A series with no completed survey is removed, so the legend shows no empty entry for
@@ -114,8 +114,8 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             // match in list order.
             BAL.SurveySchedule surveyScheduleLatest = (from b in SurveyScheduleList
                                                        where b.SurveyCategoryID != 1   // Not the referral survey
-                                                       && (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.PatientSurvey && b.PatientSurveyCompletedStatusID == 5
-                                                           || SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.CarerSurvey && b.CarerSurveyCompletedStatusID == 5)
+                                                       && (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient && b.PatientSurveyCompletedStatusID == 5
+                                                           || SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Carer && b.CarerSurveyCompletedStatusID == 5)
                                                        select b).LastOrDefault();
 
             if (surveyScheduleLatest != null && surveyScheduleLatest.SurveyScheduleID > 0)
@@ -133,7 +133,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
         {
             // The survey ID comes from the patient or the carer side to match the target. The
             // questionnaire version is stored on the schedule as a number and cast to the enum.
-            BAL.Data.zalmeNia.EPedSurvey surveyPedSurvey = BLL.Data.zalmeNia.EPedSurveyManager.getByID((SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.PatientSurvey ? pSurveySchedule.PatientSurveyID :
+            BAL.Data.zalmeNia.EPedSurvey surveyPedSurvey = BLL.Data.zalmeNia.EPedSurveyManager.getByID((SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient ? pSurveySchedule.PatientSurveyID :
                                                                                                                                      pSurveySchedule.CarerSurveyID), (Constants.SystemConstant.EePPOCVersion)pSurveySchedule.QuestionnaireVersion);
             if (surveyPedSurvey != null)
             {
@@ -226,7 +226,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             SaveFileDialog1.Title = "Save an chart in a file";
             // The default name is the patient identifier, then "child" or "carer", then today's
             // date as yyyyMMdd.
-            SaveFileDialog1.FileName = $"{Patient.PatientIdentifier}-pain severity-{(SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.PatientSurvey ? "child-" : "carer-")}{DateTime.Today.ToString("yyyyMMdd")}";
+            SaveFileDialog1.FileName = $"{Patient.PatientIdentifier}-pain severity-{(SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient ? "child-" : "carer-")}{DateTime.Today.ToString("yyyyMMdd")}";
 
             if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName != "")
             {

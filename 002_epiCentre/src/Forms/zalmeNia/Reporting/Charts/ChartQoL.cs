@@ -32,7 +32,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             new KeyValuePair<string, string>("Derived_PedsQL_Total", "Total"),
         };
 
-        public CodeSetConstants.GenericSurveyTarget SurveyTaget = CodeSetConstants.GenericSurveyTarget.Child;
+        public CodeSetConstants.GenericSurveyTarget SurveyTaget = CodeSetConstants.GenericSurveyTarget.Patient;
 
         public ChartQoL()
         {
@@ -89,7 +89,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
                 // Titles stay hidden on screen. Print shows them only when pAddTitle is true.
                 titleName.Visible = false;
 
-                var sTarget = (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Child ? "CHILD" : "CARER");
+                var sTarget = (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient ? "CHILD" : "CARER");
 
                 Title titleQoLDescription = new Title("QUALITY OF LIFE - " + sTarget, Docking.Bottom, new Font("Arial", 9f), Color.FromArgb(89, 89, 89));
                 titleQoLDescription.Visible = false;
@@ -105,14 +105,14 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             // for the chosen target is 5. LastOrDefault takes the last match in list order, so the
             // caller's ordering decides which one is shown.
             var SurveyScheduleReferral = lSurveyScheduleList.Where(x => x.SurveyCategoryID == 1 &&
-                                            ((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Child && x.PatientSurveyCompletedStatusID == 5) ||
+                                            ((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient && x.PatientSurveyCompletedStatusID == 5) ||
                                              (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Carer && x.CarerSurveyCompletedStatusID == 5)))
                                          .LastOrDefault();
 
             if (SurveyScheduleReferral != null && SurveyScheduleReferral.SurveyScheduleID > 0)
             {
                 getDataPoints(chrtQoL.Series.FindByName("ReferralQoL").Points, SurveyScheduleReferral);
-                chrtQoL.Series.FindByName("ReferralQoL").LegendText = "Referral - " + (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Child ? SurveyScheduleReferral.PatientSurveyCompletionDate.ToString("dd/MM/yyyy") : SurveyScheduleReferral.CarerSurveyCompletionDate.ToString("dd/MM/yyyy"));
+                chrtQoL.Series.FindByName("ReferralQoL").LegendText = "Referral - " + (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient ? SurveyScheduleReferral.PatientSurveyCompletionDate.ToString("dd/MM/yyyy") : SurveyScheduleReferral.CarerSurveyCompletionDate.ToString("dd/MM/yyyy"));
             }
             else
             {
@@ -127,14 +127,14 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             // Every category other than 1 is a candidate here. Status filtering is the same as for
             // the referral, and the last match in list order wins.
             var SurveyScheduleLatest = lSurveyScheduleList.Where(x => x.SurveyCategoryID != 1 &&
-                                            ((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Child && x.PatientSurveyCompletedStatusID == 5) ||
+                                            ((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient && x.PatientSurveyCompletedStatusID == 5) ||
                                              (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Carer && x.CarerSurveyCompletedStatusID == 5)))
                                         .LastOrDefault();
 
             if (SurveyScheduleLatest != null && SurveyScheduleLatest.SurveyScheduleID > 0)
             {
                 getDataPoints(chrtQoL.Series.FindByName("LatestQoL").Points, SurveyScheduleLatest);
-                chrtQoL.Series.FindByName("LatestQoL").LegendText = "Latest - " + (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Child ? SurveyScheduleLatest.PatientSurveyCompletionDate.ToString("dd/MM/yyyy") : SurveyScheduleLatest.CarerSurveyCompletionDate.ToString("dd/MM/yyyy"));
+                chrtQoL.Series.FindByName("LatestQoL").LegendText = "Latest - " + (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient ? SurveyScheduleLatest.PatientSurveyCompletionDate.ToString("dd/MM/yyyy") : SurveyScheduleLatest.CarerSurveyCompletionDate.ToString("dd/MM/yyyy"));
             }
             else
             {
@@ -144,7 +144,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 
         private void getDataPoints(DataPointCollection pPointCollection, SurveySchedule pSurveySchedule)
         {
-            var SurveyPaper = EPedSurveyManager.getByID((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Child ? pSurveySchedule.PatientSurveyID : pSurveySchedule.CarerSurveyID), (SystemConstant.EePPOCVersion)pSurveySchedule.QuestionnaireVersion);
+            var SurveyPaper = EPedSurveyManager.getByID((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient ? pSurveySchedule.PatientSurveyID : pSurveySchedule.CarerSurveyID), (SystemConstant.EePPOCVersion)pSurveySchedule.QuestionnaireVersion);
 
             // When no survey record is found, no points are added and the series stays empty.
             if (SurveyPaper != null)
@@ -229,7 +229,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             dlg.Filter = "JPeg Image|*.jpg|Bitmap Image|*.bmp|Gif Image|*.gif|PNG Image|*.png";
             dlg.Title = "Save an chart in a file";
             // No extension is given here. The dialog appends one that matches the selected filter.
-            dlg.FileName = Patient.PatientIdentifier + "-QoL-" + (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Child ? "child-" : "carer-") + DateTime.Today.ToString("yyyyMMdd");
+            dlg.FileName = Patient.PatientIdentifier + "-QoL-" + (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient ? "child-" : "carer-") + DateTime.Today.ToString("yyyyMMdd");
             var dialogResult = dlg.ShowDialog();
 
             if (dialogResult == DialogResult.OK && dlg.FileName != "")

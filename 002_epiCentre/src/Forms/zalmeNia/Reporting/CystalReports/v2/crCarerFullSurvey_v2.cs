@@ -1,0 +1,8 @@
+// The report class generated from the crCarerFullSurvey_v2 layout. Its data comes from EReportHandler
+// (SetDataSource, subreports); the Crystal Reports stand-in renders that data.
+namespace epiCentre.Forms.zalmeNia.Reporting.CystalReports.v2
+{
+    public class crCarerFullSurvey_v2 : CrystalDecisions.CrystalReports.Engine.ReportClass
+    {
+    }
+}
