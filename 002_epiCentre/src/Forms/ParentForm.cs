@@ -617,7 +617,7 @@ namespace epiCentre.Forms
         /// </summary>
         private void CountQuestionnairesToFollowUp()
         {
-            SurveyScheduleFilter filter = new SurveyScheduleFilter { CompletedStatus = new List<SurveyCompletedStatus> { SurveyCompletedStatus.AwaitingResponse } };
+            SurveyScheduleFilter filter = new SurveyScheduleFilter { CompletedStatus = new List<SurveyCompletedStatus> { SurveyCompletedStatus.RequireFollowup } };
             int count = ESurveyScheduleManager.count(filter);
 
             lblNumberQuestionnaireFollowup.Text = count.ToString();
@@ -987,7 +987,7 @@ namespace epiCentre.Forms
         /// </summary>
         private void RefreshQuestionnaireToFollowup()
         {
-            SurveyScheduleFilter filter = new SurveyScheduleFilter { CompletedStatus = new List<SurveyCompletedStatus> { SurveyCompletedStatus.AwaitingResponse } };
+            SurveyScheduleFilter filter = new SurveyScheduleFilter { CompletedStatus = new List<SurveyCompletedStatus> { SurveyCompletedStatus.RequireFollowup } };
             List<SurveySchedule> listSurveySchedule = ESurveyScheduleManager.search(filter);
             this.grdQuestFollowUp.DataSource = listSurveySchedule;
 

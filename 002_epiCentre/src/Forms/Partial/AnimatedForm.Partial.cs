@@ -44,7 +44,11 @@ namespace epiCentre.Forms.Partial
                 flags = (AW_HIDE | AW_SLIDE | SlideHide);
 
             // Reading Handle creates the window handle if it does not exist yet.
-            bool result = AnimateWindow(control.Handle, msec, flags);
+            bool result = false;
+            // Mono has no user32 AnimateWindow: there the control is shown or hidden at once.
+            try { result = AnimateWindow(control.Handle, msec, flags); }
+            catch (EntryPointNotFoundException) { }
+            catch (DllNotFoundException) { }
             // Visible is flipped whatever AnimateWindow returns, so it always ends opposite to its
             // state on entry.
             control.Visible = !control.Visible;

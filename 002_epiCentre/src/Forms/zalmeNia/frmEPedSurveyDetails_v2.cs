@@ -44,6 +44,8 @@ namespace epiCentre.Forms.zalmeNia
         private void frmSurveyDetails_Load(object sender, EventArgs e)
         {
             updateStructure();
+            // Mono leaves the page selected after a removal hidden; show it.
+            tabControlQuestionnaire.SelectedTab?.Show();
             initPainSites();
             fillComboBoxes();
             loadData();

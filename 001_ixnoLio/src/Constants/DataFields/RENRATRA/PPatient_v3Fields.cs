@@ -27,7 +27,6 @@ namespace ixnoLio.Constants.DataFields.RENRATRA
         Diagnosis,
         Urgency,
         Flag_Archived,
-        Flag_Deleted,
-        Flag_Extract
+        Flag_Deleted
     }
 }

@@ -24,7 +24,6 @@ namespace ixnoLio.Constants.DataFields.RENRATRA
         AssessmentEndID,
         PhaseEndReason,
         Flag_Deleted,
-        Flag_Archived,
-        Flag_Extract
+        Flag_Archived
     }
 }

@@ -53,13 +53,6 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             set { _IndigenousStatus = value; }
         }
 
-        private short _Flag_Extract = 0;
-        public short Flag_Extract
-        {
-            get { return _Flag_Extract; }
-            set { _Flag_Extract = value; }
-        }
-
         #endregion
 
         

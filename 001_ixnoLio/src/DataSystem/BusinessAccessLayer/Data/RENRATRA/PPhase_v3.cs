@@ -147,13 +147,6 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             get { return _Flag_Deleted; }
             set { _Flag_Deleted = value; }
         }
-
-        private Int16 _Flag_Extract = 0;
-        public Int16 Flag_Extract
-        {
-            get { return _Flag_Extract; }
-            set { _Flag_Extract = value; }
-        }
 		#endregion
 
 		#region constructors

@@ -242,7 +242,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
     {
       initializeDatabase();
 
-      query.Append("UPDATE P1 SET ").Append(getFieldName(PPatient_v3Fields.Flag_Extract)).Append("=1 ");
+      query.Append("UPDATE P1 SET ").Append("Flag_Extract").Append("=1 ");
       query.Append("FROM " + _tableName + " P1 INNER JOIN " + DatatableNames.PEpisode_v3Datatable + " E1 ");
       query.Append("ON (P1.PatientID=E1.PatientID) ");
       query.Append("WHERE E1.Flag_Extract=1");
@@ -264,7 +264,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
       var checkForWhere = false;
       addEqualParameter((Int16)SystemConstant.Is.False, "T1", getFieldName(PPatient_v3Fields.Flag_Deleted),
         ref checkForWhere);
-      addEqualParameter((Int16)SystemConstant.Is.True, "T1", getFieldName(PPatient_v3Fields.Flag_Extract),
+      addEqualParameter((Int16)SystemConstant.Is.True, "T1", "Flag_Extract",
         ref checkForWhere);
       addEqualParameter(pFacilityID, "T1", getFieldName(PPatient_v3Fields.FacilityID), ref checkForWhere);
 

@@ -192,7 +192,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
       addEqualParameter((Int16)SystemConstant.Is.False, "T1",
         getFieldName(PPhase_v3Fields.Flag_Deleted), ref checkForWhere);
       addEqualParameter((Int16)SystemConstant.Is.True, "T1",
-        getFieldName(PPhase_v3Fields.Flag_Extract), ref checkForWhere);
+        "Flag_Extract", ref checkForWhere);
       addEqualParameter(pFacilityID, "T1", getFieldName(PPhase_v3Fields.FacilityID),
         ref checkForWhere);
 

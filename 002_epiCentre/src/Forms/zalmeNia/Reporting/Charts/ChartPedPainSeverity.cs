@@ -100,7 +100,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             if (surveyScheduleReferral != null && surveyScheduleReferral.SurveyScheduleID > 0)
             {
                 getDataPoints(chrtPainSeverity.Series.FindByName("ReferralPainSeverity").Points, surveyScheduleReferral);
-                chrtPainSeverity.Series.FindByName("ReferralPainSeverity").LegendText = "Referral - " + surveyScheduleReferral.PatientSurveyCompletionDate.ToString("dd/MM/yyyy");
+                chrtPainSeverity.Series.FindByName("ReferralPainSeverity").LegendText = "Referral - " + (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient ? surveyScheduleReferral.PatientSurveyCompletionDate : surveyScheduleReferral.CarerSurveyCompletionDate).ToString("dd/MM/yyyy");
             }
             else
             {
@@ -121,7 +121,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             if (surveyScheduleLatest != null && surveyScheduleLatest.SurveyScheduleID > 0)
             {
                 getDataPoints(chrtPainSeverity.Series.FindByName("LatestPainSeverity").Points, surveyScheduleLatest);
-                chrtPainSeverity.Series.FindByName("LatestPainSeverity").LegendText = "Latest - " + surveyScheduleLatest.PatientSurveyCompletionDate.ToString("dd/MM/yyyy");
+                chrtPainSeverity.Series.FindByName("LatestPainSeverity").LegendText = "Latest - " + (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient ? surveyScheduleLatest.PatientSurveyCompletionDate : surveyScheduleLatest.CarerSurveyCompletionDate).ToString("dd/MM/yyyy");
             }
             else
             {
