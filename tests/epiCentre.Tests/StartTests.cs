@@ -236,6 +236,8 @@ namespace epiCentre.Tests
                 Assert.Null(SessionHandler.User);
                 frmLogin login = parent.MdiChildren.OfType<frmLogin>().Single();
                 Assert.Equal("The username or password is incorrect.", Field<Label>(login, "lblError").Text);
+                // The pages are shown in the MDI client, which fills the window.
+                Assert.Equal(parent.ClientSize, parent.Controls.OfType<MdiClient>().Single().Size);
 
                 LogInAs(parent, "jsmith", TestDatabase.Password);
                 Assert.Equal(db.User.UserID, SessionHandler.User.UserID);

@@ -2809,7 +2809,8 @@ namespace epiCentre.Forms
             // ParentForm
             // 
             this.AutoScaleMode = AutoScaleMode.None;
-            this.AutoSize = true;
+            // Not auto-sized: Mono shrinks the MDI client of an auto-sized form to 1x1, hiding every page.
+            this.AutoSize = false;
             this.BackColor = Color.White;
             this.BackgroundImageLayout = ImageLayout.None;
             this.ClientSize = new Size(984, 661);

@@ -73,9 +73,10 @@ namespace epiCentre.Forms.zalmeNia
         }
 
         /// <summary>
-        /// Order matters: lists are bound before anything reads them, and formatEpisodeStartSection
-        /// runs after the edit-mode branch, so nothing in that branch can re-enable the controls it
-        /// turns off.
+        /// Order matters: lists are bound before anything reads them, the episode is loaded before
+        /// the edit-mode branch (the combos' handlers it fires enable their detail fields), and
+        /// formatEpisodeStartSection runs after that branch, so nothing can re-enable the controls
+        /// they turn off.
         /// </summary>
         private void frmEpisodeDetails_Load(object sender, EventArgs e)
         {
@@ -84,6 +85,9 @@ namespace epiCentre.Forms.zalmeNia
             bindLists();
             formatOtherFeatures();
             formatAdultPaediatric();
+
+            if (this._InputEpisode != null)
+                LoadEpisode();
 
             // EnableEdits is read only here, so the caller must set it before the form is shown.
             if (!EnableEdits)
@@ -94,9 +98,6 @@ namespace epiCentre.Forms.zalmeNia
             // This, and the two format calls above, read _InputEpisode without a null check, so
             // the caller must set EpisodeID to an existing episode before showing the form.
             formatEpisodeStartSection();
-
-            if (this._InputEpisode != null)
-                LoadEpisode();
         }
 
 

@@ -362,12 +362,12 @@ namespace epiCentre.Forms.zalmeNia
             if ((pathwaySortParameter == "PathwayID") && (pathwaySortOrder == System.Windows.Forms.SortOrder.Descending))
             {
                 ListPathways = ListPathways.OrderBy(x => x.PathwayIdentifier).ToList();
-                pathwaySortOrder = System.Windows.Forms.SortOrder.Descending;
+                pathwaySortOrder = System.Windows.Forms.SortOrder.Ascending;
             }
             else
             {
                 ListPathways = ListPathways.OrderByDescending(x => x.PathwayIdentifier).ToList();
-                pathwaySortOrder = System.Windows.Forms.SortOrder.Ascending;
+                pathwaySortOrder = System.Windows.Forms.SortOrder.Descending;
                 pathwaySortParameter = "PathwayID";
             }
         }
@@ -377,12 +377,12 @@ namespace epiCentre.Forms.zalmeNia
             if ((pathwaySortParameter == "PathwayType") && (pathwaySortOrder == System.Windows.Forms.SortOrder.Descending))
             {
                 ListPathways = ListPathways.OrderBy(x => x.PathwayType).ToList();
-                pathwaySortOrder = System.Windows.Forms.SortOrder.Descending;
+                pathwaySortOrder = System.Windows.Forms.SortOrder.Ascending;
             }
             else
             {
                 ListPathways = ListPathways.OrderByDescending(x => x.PathwayType).ToList();
-                pathwaySortOrder = System.Windows.Forms.SortOrder.Ascending;
+                pathwaySortOrder = System.Windows.Forms.SortOrder.Descending;
                 pathwaySortParameter = "PathwayType";
             }
         }
@@ -392,12 +392,12 @@ namespace epiCentre.Forms.zalmeNia
             if ((pathwaySortParameter == "PathwayStartDate") && (pathwaySortOrder == System.Windows.Forms.SortOrder.Descending))
             {
                 ListPathways = ListPathways.OrderBy(x => x.PathwayStartDate).ToList();
-                pathwaySortOrder = System.Windows.Forms.SortOrder.Descending;
+                pathwaySortOrder = System.Windows.Forms.SortOrder.Ascending;
             }
             else
             {
                 ListPathways = ListPathways.OrderByDescending(x => x.PathwayStartDate).ToList();
-                pathwaySortOrder = System.Windows.Forms.SortOrder.Ascending;
+                pathwaySortOrder = System.Windows.Forms.SortOrder.Descending;
                 pathwaySortParameter = "PathwayStartDate";
             }
         }
@@ -407,12 +407,12 @@ namespace epiCentre.Forms.zalmeNia
             if ((pathwaySortParameter == "PathwayEndDate") && (pathwaySortOrder == System.Windows.Forms.SortOrder.Descending))
             {
                 ListPathways = ListPathways.OrderBy(x => x.PathwayEndDate).ToList();
-                pathwaySortOrder = System.Windows.Forms.SortOrder.Descending;
+                pathwaySortOrder = System.Windows.Forms.SortOrder.Ascending;
             }
             else
             {
                 ListPathways = ListPathways.OrderByDescending(x => x.PathwayEndDate).ToList();
-                pathwaySortOrder = System.Windows.Forms.SortOrder.Ascending;
+                pathwaySortOrder = System.Windows.Forms.SortOrder.Descending;
                 pathwaySortParameter = "PathwayEndDate";
             }
         }

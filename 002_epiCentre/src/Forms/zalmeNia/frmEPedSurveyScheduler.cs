@@ -753,12 +753,21 @@ namespace epiCentre.Forms.zalmeNia
             }
             private void btnOfflineQuestionnaireCarerImpact_Click(object sender, EventArgs e)
             {
-            // Carer impact entry always uses the version 1 form, whatever QuestionnaireVersion
-            // holds.
+            // As for the patient and the carer, the version picks the entry form.
+            if (SurveySchedule.QuestionnaireVersion == 2)
+            {
+                frmEPedSurveyDetails_v2 frmsurvey_v2 = new frmEPedSurveyDetails_v2();
+                frmsurvey_v2.SurveySchedule = SurveySchedule;
+                frmsurvey_v2.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CarerImpact;
+                frmsurvey_v2.ShowDialog();
+            }
+            else
+            {
             frmESurveyDetails_v1 frmsurvey = new frmESurveyDetails_v1();
             frmsurvey.SurveySchedule = SurveySchedule;
             frmsurvey.SurveyTarget = CodeSetConstants.GenericSurveyTarget.CarerImpact;
             frmsurvey.ShowDialog();
+            }
             Init_QuestionnaireButtons();
             pnlQuestionnaireStatusCarerImpact.Reload();
             }

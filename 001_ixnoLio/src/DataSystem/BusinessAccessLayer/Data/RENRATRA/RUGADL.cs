@@ -45,7 +45,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
 
         /// <summary>
         /// Sets the total only when all four items are greater than 0 and none is 9. Otherwise the
-        /// total keeps its previous value. For example, 2, 3, 1 and 4 give 10.
+        /// total is cleared, so an edited item leaves no stale total. For example, 2, 3, 1 and 4 give 10.
         /// </summary>
         internal void generateDerivedTitems()
         {
@@ -61,6 +61,8 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
                 // The cast to Int16 is safe only while the item values stay small.
                 _Derived_RUGTotal = (Int16)(_RUGMobility + _RUGToileting + _RUGTransfer + _RUGEating);
             }
+            else
+                _Derived_RUGTotal = NullValue.SHORT;
         }
     }
 }

@@ -620,12 +620,11 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             // value, which is -5 on a new object, or the last total if deriveItems ran before.
             if (validItems > 0)
             {
-                // The scale factor is integer division of the item count by the answered count, so
-                // it only takes whole values. For example, all 7 answered gives 7/7 = 1, 5
-                // answered gives 7/5 = 1, and 3 answered gives 7/3 = 2. Answers 2,3,1,-5,-5,4,2
-                // sum to 12, and with 5 answered the total stays 12. Zeros are left out of the
-                // sum, which does not change it.
-                Derived_BAPTotal = bap.Where(x => x > 0).Sum() * (bap.Count / validItems);
+                // The sum is scaled to the item count before the whole-number division, so it is
+                // prorated over missing items. For example, answers 2,3,1,-5,-5,4,2 sum to 12,
+                // and with 5 answered the total is 12 × 7 / 5 = 16 (16.8 cut to a whole number).
+                // Zeros are left out of the sum, which does not change it.
+                Derived_BAPTotal = bap.Where(x => x > 0).Sum() * bap.Count / validItems;
             }
         }
     }

@@ -590,7 +590,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             bool where = false;
             addEqualParameter(pFacilityID, "T1", "FacilityID", ref where);
             addEqualParameter(pPatientID, "T1", "PatientID", ref where);
-            addEqualParameter((int)SurveyCompletedStatus.Received, "T1", "CarerSurveyCompletedStatusID", ref where);
+            addEqualParameter((int)SurveyCompletedStatus.Received, "T1", "CarerImpactSurveyCompletedStatusID", ref where);
             
             query.Append(" ORDER BY CarerImpactSurveyCompletionDate DESC");
 
