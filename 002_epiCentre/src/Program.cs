@@ -82,6 +82,9 @@ namespace epiCentre
                     return;
             }
 
+            // The log display shows the messages LogHandler.DisplayLog is given (the wizard replaces the handler).
+            ixnoLio.Session.SessionHandler.LogHandler.LogDisplayForm = new epiCentre.Forms.zalmeNia.frmLogDisplay();
+
             //Start main application loop.
             frmPleaseWait frm = new frmPleaseWait();
             // Run blocks until the wait form closes, and only then is the parent form built and
