@@ -89,7 +89,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         /// <summary>
         /// Exports by ExportOptions: to the disk file named by its DiskFileDestinationOptions, as
-        /// PDF (PortableDocFormat) or RTF (RichText, WordForWindows).
+        /// PDF (PortableDocFormat).
         /// </summary>
         public virtual void Export()
         {
@@ -106,11 +106,6 @@ namespace CrystalDecisions.CrystalReports.Engine
                 case ExportFormatType.PortableDocFormat:
                     using (FileStream stream = new FileStream(destination.DiskFileName, FileMode.Create, FileAccess.Write))
                         PdfReportWriter.Write(lines, Name, stream);
-                    break;
-                case ExportFormatType.RichText:
-                case ExportFormatType.WordForWindows:
-                    using (FileStream stream = new FileStream(destination.DiskFileName, FileMode.Create, FileAccess.Write))
-                        RtfReportWriter.Write(lines, stream);
                     break;
                 default:
                     throw new InvalidOperationException("Export format " + _exportOptions.ExportFormatType + " is not supported.");
