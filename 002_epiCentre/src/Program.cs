@@ -82,8 +82,10 @@ namespace epiCentre
                     return;
             }
 
-            // The log display shows the messages LogHandler.DisplayLog is given (the wizard replaces the handler).
+            // The log display shows the messages LogHandler.DisplayLog is given, at the display log
+            // level of epicentre.config (the wizard replaces the handler).
             ixnoLio.Session.SessionHandler.LogHandler.LogDisplayForm = new epiCentre.Forms.zalmeNia.frmLogDisplay();
+            ixnoLio.Session.SessionHandler.LogHandler.DefaultDisplayLogLevel = (ixnoLio.Session.EDisplayLogLevel)ConfigurationFileSettings.DisplayLogLevel;
 
             //Start main application loop.
             frmPleaseWait frm = new frmPleaseWait();
