@@ -2673,6 +2673,7 @@ namespace epiCentre.Forms
             this.pnlPostDischargeQuestTitle.Controls.Add(this.lblPostDischargeQuest);
             this.pnlPostDischargeQuestTitle.Controls.Add(this.pctPostDischargeQuest);
             this.pnlPostDischargeQuestTitle.Dock = DockStyle.Bottom;
+            this.pnlPostDischargeQuestTitle.ForeColor = Color.White;
             this.pnlPostDischargeQuestTitle.Location = new Point(327, 0);
             this.pnlPostDischargeQuestTitle.Margin = new Padding(0);
             this.pnlPostDischargeQuestTitle.Name = "pnlPostDischargeQuestTitle";
@@ -2737,6 +2738,7 @@ namespace epiCentre.Forms
             this.pnlPatientsToReviewTitle.Controls.Add(this.lblPatientsToReview);
             this.pnlPatientsToReviewTitle.Controls.Add(this.pctPatientsToReview);
             this.pnlPatientsToReviewTitle.Dock = DockStyle.Bottom;
+            this.pnlPatientsToReviewTitle.ForeColor = Color.White;
             this.pnlPatientsToReviewTitle.Location = new Point(654, 0);
             this.pnlPatientsToReviewTitle.Margin = new Padding(0);
             this.pnlPatientsToReviewTitle.Name = "pnlPatientsToReviewTitle";

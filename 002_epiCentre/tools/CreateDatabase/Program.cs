@@ -27,6 +27,7 @@ namespace epiCentre.Tools
                 return 0;
 
             Console.Error.WriteLine("CreateDatabase: the scripts failed on " + file);
+            File.Delete(file);
             return 1;
         }
     }
