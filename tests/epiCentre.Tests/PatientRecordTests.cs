@@ -74,7 +74,8 @@ namespace epiCentre.Tests
         private static List<string> Answering(Action pAction, params Action<Form>[] pAnswers)
         {
             var seen = new List<string>();
-            var handled = new HashSet<Form>();
+            // A window already open (a closing message box of an earlier step) is not this action's.
+            var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var answers = new Queue<Action<Form>>(pAnswers);
             Exception failure = null;
             var timer = new Timer { Interval = 50 };
