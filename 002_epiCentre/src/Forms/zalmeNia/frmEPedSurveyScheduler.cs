@@ -513,6 +513,7 @@ namespace epiCentre.Forms.zalmeNia
             // keys and hashes from this same object.
             bool success = SurveyHelper.CreatePediatricSurvey(_surveySchedule, chkPedPatientSurvey.Checked, chkPedCarerSurvey.Checked, chkPedCarerImpactSurvey.Checked, sentStatus);
 
+            SessionHandler.LogHandler.EndLog();
             return success;
         }
         #endregion

@@ -621,6 +621,7 @@ namespace epiCentre.Forms.zalmeNia
             // that saved record.
             created = SurveyHelper.CreateSurvey(ref _surveySchedule,sentStatus);
 
+            SessionHandler.LogHandler.EndLog();
             return created;
         }
         
