@@ -1,15 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using ixnoLio.Connection;
 using ixnoLio.Connection.Database;
 using ixnoLio.Connection.File;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
+using ixnoLio.DataSystem.Helper;
 using ixnoLio.RedCapConnector.RedCapSurveys.Adult;
 using ixnoLio.REDCapConnector.CreateSurvey;
 using ixnoLio.REDCapConnector.Engine;
+using ixnoLio.Session;
 using ixnoLio.Utilities;
 using Xunit;
 
@@ -147,6 +150,33 @@ namespace epiCentre.Tests
 
                 Assert.True(REDCapManager.isValidToken("TOKEN-ADULT"));
                 Assert.False(REDCapManager.isValidToken("WRONG"));
+            }
+        }
+
+        [Fact]
+        public void SharedDocumentFolder_GetsTheShippedQuestionnairesAndTemplates_AndTheLetterFindsItsQuestionnaires()
+        {
+            // The documents are copied beside the test assembly (from the program's project), as beside the exe.
+            Files.path_questionnaires = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "doc", "Questionnaires");
+            Files.path_templates = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "doc", "Templates");
+            string folder = Path.Combine(Path.GetTempPath(), "ec-shared-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string before = SessionHandler.Facility.SharedFolderPath;
+            try
+            {
+                Files.SetSharedFolder("");
+                Assert.True(DocumentHelper.MigrateSharedDocumentFolder(folder));
+                Assert.Equal(new[] { 13, 16, 4 }, new[] { Path.Combine("Questionnaires", "v1"), Path.Combine("Questionnaires", "v2"), "Templates" }
+                    .Select(d => Directory.GetFiles(Path.Combine(folder, d)).Length).ToArray());
+                // The questionnaires the letter opens (LetterHelper.openQuestionnaire).
+                Assert.All(new[] { Files.PathIntialQuestionnaire_v1, Files.PathIntialQuestionnaireNZ_v1, Files.PathFollowUpQuestionnaire_v1,
+                    Files.PathIntialQuestionnaire_v2, Files.PathIntialQuestionnaireNZ_v2, Files.PathFollowUpQuestionnaire_v2 }, p => Assert.True(p.StartsWith(folder) && File.Exists(Uri.UnescapeDataString(p)), p));
+            }
+            finally
+            {
+                Files.SetSharedFolder("");
+                SessionHandler.Facility.SharedFolderPath = before;
+                Directory.Delete(folder, true);
             }
         }
     }

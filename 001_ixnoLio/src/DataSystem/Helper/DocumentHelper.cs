@@ -147,7 +147,8 @@ namespace ixnoLio.DataSystem.Helper
         }
 
         /// <summary>
-        /// Copies top-level files only, and throws if the source is missing or the destination is
+        /// Copies the files and, folder by folder, the subfolders (Questionnaires holds v1 and v2),
+        /// and throws if the source is missing or the destination is
         /// empty. With deleteSource it removes each file after copying it, then the source folder.
         /// </summary>
         private static void CopyFolder(String sourceDirName, String destDirName, Boolean deleteSource)
@@ -184,6 +185,11 @@ namespace ixnoLio.DataSystem.Helper
                 {
                     file.Delete();
                 }
+            }
+
+            foreach (DirectoryInfo subDir in dir.GetDirectories())
+            {
+                CopyFolder(subDir.FullName, Path.Combine(destDirName, subDir.Name), deleteSource);
             }
 
             if (deleteSource)
