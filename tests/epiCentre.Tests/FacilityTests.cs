@@ -9,6 +9,7 @@ using epiCentre.Forms.Security;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.DataSystem.BusinessLogicLayer;
+using ixnoLio.DataSystem.DataAccessLayer;
 using ixnoLio.Session;
 using Xunit;
 
@@ -276,6 +277,51 @@ namespace epiCentre.Tests
                 Assert.True(form.Visible);
                 Assert.Equal("The follow-up adult token is invalid.", F<Label>(form, "lblFacilityError").Text.Trim());
                 Assert.Empty(FacilityManager.getByID(db.Facility.FacilityID).FacilityTokens);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void FacilityIdentifierBoxes_TakeAtMostTheFourCharactersTheDataModelHolds()
+        {
+            using (var db = new TestDatabase())
+            {
+                Form[] forms = { new epiCentre.Forms.Configuration.ConfigurationWizard(), new frmFacilityCreate(), new frmFacilityDetails() };
+                Assert.All(forms, f => Assert.Equal(4, F<TextBox>(f, "txtFacilityIdentifier").MaxLength));
+                foreach (Form f in forms) f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void OtherFeatures_UntickedAndSubmitted_StaysUntickedWhenReopened()
+        {
+            using (var db = new TestDatabase())
+            {
+                SettingsManager.ShowOtherFeatures = true;
+                frmFacilityDetails form = Details(db.Facility.FacilityID);
+                Assert.True(F<CheckBox>(form, "chkOtherFeatures").Checked);
+                Delays(form, "28", "14", "90", "90", "90");
+                F<CheckBox>(form, "chkOtherFeatures").Checked = false;
+                Call(form, "btnSubmit_Click");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+
+                Assert.Equal("0", typeof(SettingsDAO).GetMethod("getShowOtherFeatures", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new SettingsDAO(), null));
+                frmFacilityDetails again = Details(db.Facility.FacilityID);
+                Assert.False(F<CheckBox>(again, "chkOtherFeatures").Checked);
+                again.Close();
+            }
+        }
+
+        [Fact]
+        public void OutsidePathwayDelay_IsAcceptedWhenOnlyTheFollowupExpiryPairIsWrong()
+        {
+            using (var db = new TestDatabase())
+            {
+                frmFacilityDetails form = Details(db.Facility.FacilityID);
+                Delays(form, "30", "31", "90", "90", "120");
+                Assert.False((bool)Call(form, "validate", new object[0]));
+                Assert.NotEqual(System.Drawing.Color.White, F<TextBox>(form, "txtDaysFollowup").BackColor);
+                Assert.Equal(System.Drawing.Color.White, F<TextBox>(form, "txtDaysOutsidePathwayReview").BackColor);
                 form.Close();
             }
         }

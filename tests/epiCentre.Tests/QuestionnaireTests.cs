@@ -680,5 +680,33 @@ namespace epiCentre.Tests
                 Assert.Equal(new[] { false, true, true }, offered(all));
             }
         }
+
+        [Fact]
+        public void Refresh_MakesAnEpisodeFollowUpWithTheFacilitysIdentifier_WhoseAnswersTheNextRefreshBringsBack()
+        {
+            using (var db = new TestDatabase())
+            using (var redcap = new REDCapStandIn("TOKEN-FOLLOWUP-ADULT"))
+            {
+                // A facility identifier of four characters, as the identifier boxes take.
+                Configure(0, Token(CodeSetConstants.QuestionnaireTokenType.FollowupAdult, "TOKEN-FOLLOWUP-ADULT")).FacilityIdentifier = "NPC0";
+                EPatient discharged = NewPatient(db, "MRN990", 200);
+                Assert.True(EEpisodeHelper_v2.EndEpisode(DateTime.Today.AddDays(-100), 1, "", discharged));
+                Form popup;
+                frmSurveys list = RefreshedList(out popup);
+                popup.Close();
+
+                SurveySchedule followUp = SessionHandler.Refreshed_QuestionnaireEpisodeFollowup.Single();
+                Assert.True(SurveyHelper.CreateSurvey(ref followUp, CodeSetConstants.SurveySentStatus.Sent));
+                Assert.Equal("NPC0" + followUp.SurveyScheduleID, followUp.PatientSurveyKey);
+                redcap.Answer(followUp.PatientSurveyHash, "questionnaire", "count_hsu_gp=2");
+                Click(list, "btnRefresh_Click");
+                foreach (Form f in Application.OpenForms.OfType<epiCentre.Forms.zalmeNia.Popups.frmSurveysRefresh>().ToList()) f.Close();
+                list.Close();
+
+                SurveySchedule received = ESurveyScheduleManager.getByID(followUp.SurveyScheduleID);
+                Assert.Equal(new[] { 5, 5 }, new[] { received.Derived_CompletedStatusID, received.PatientSurveyCompletedStatusID });
+                Assert.Equal(2, EAdultSurveyManager.getByID(received.PatientSurveyID).CountHSUGP);
+            }
+        }
     }
 }

@@ -623,6 +623,7 @@ namespace epiCentre.Forms.Configuration
             // txtFacilityIdentifier
             // 
             this.txtFacilityIdentifier.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtFacilityIdentifier.MaxLength = 4;
             this.txtFacilityIdentifier.Name = "txtFacilityIdentifier";
             // 
             // label13

@@ -104,6 +104,7 @@ namespace epiCentre.Forms.Security
             // txtFacilityIdentifier
             // 
             this.txtFacilityIdentifier.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtFacilityIdentifier.MaxLength = 4;
             this.txtFacilityIdentifier.Name = "txtFacilityIdentifier";
             this.txtFacilityIdentifier.TabIndex = 2;
             // 

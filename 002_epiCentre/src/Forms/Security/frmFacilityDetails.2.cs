@@ -405,7 +405,7 @@ namespace epiCentre.Forms.Security
                 //For ped, it is not computed atall (the value has to be often smaller than the pathway review)
 
                 int tmpDaysOutsidePathwayReview;
-                if (!int.TryParse(txtDaysOutsidePathwayReview.Text, out tmpDaysOutsidePathwayReview) || !(tmpDaysOutsidePathwayReview > 0) || tmpDaysOutsidePathwayReview > 180 || tmpDaysFollowUp > tmpDaysExpired)
+                if (!int.TryParse(txtDaysOutsidePathwayReview.Text, out tmpDaysOutsidePathwayReview) || !(tmpDaysOutsidePathwayReview > 0) || tmpDaysOutsidePathwayReview > 180)
                 {
                     logHandler.LogError_Tooltip("ConfigurationWizard::FacilityValidate", "The patient follow-up delay outside of pathway must be a positive number of days lower than 180 days.", InfoToolTip, txtDaysOutsidePathwayReview);
                 }

@@ -107,6 +107,7 @@ namespace epiCentre.Forms.Security {
             _currentFacility.SharedFolderPath = txtSharedFolderPath.Text;
           }
         }
+        SettingsManager.ShowOtherFeatures = chkOtherFeatures.Checked;
 
         #region Tokens
 
