@@ -8,6 +8,7 @@ using epiCentre.Forms.Common.UserControls;
 using epiCentre.Forms.Reporting;
 using epiCentre.Forms.zalmeNia;
 using epiCentre.Forms.zalmeNia.Reporting.Charts;
+using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
@@ -109,6 +110,12 @@ namespace epiCentre.Tests
             return ESurveyScheduleManager.getByID(schedule.SurveyScheduleID);
         }
 
+        /// <summary>The rows of a table, counted in the program's database.</summary>
+        private static int Rows(string table)
+        {
+            return (int)DatabaseConnection.executeScalarQuery(new System.Data.SqlServerCe.SqlCeCommand { CommandText = "SELECT COUNT(*) FROM " + table });
+        }
+
         private static readonly int[] Dass = { 1, 2, 3, 0, 1, 2, 3, 0, 1, 2, 3, 0, 1, 2, 3, 0, 1, 2, 3, 0, 1 };
         private static readonly int[] Pseq = { 6, 5, 4, 3, 2, 1, 0, 6, 5, 4 };
         private static readonly int[] Bpi = { 8, 2, 5, 6, 5, 3, -1, 7, 2, -1, 4 };
@@ -132,6 +139,9 @@ namespace epiCentre.Tests
                     DataGridView grid = Field<DataGridView>(form, "grdMedications");
                     grid.Rows[0].Cells[0].Value = "Paracetamol";
                     grid.Rows[0].Cells[1].Value = "500mg";
+                    form.GetType().GetMethod("btnAddMedication_Click", Members).Invoke(form, new object[] { null, EventArgs.Empty });
+                    grid.Rows[1].Cells[0].Value = "Ibuprofen";
+                    grid.Rows[1].Cells[1].Value = "200mg";
                     object main = Field<object>(form, "cusPainSiteMain"), other = Field<object>(form, "cusPainSiteOther");
                     main.GetType().GetProperty("AreaSelected", Members).SetValue(main, new List<CodeSetConstants.BodyParts> { CodeSetConstants.BodyParts.LowBack });
                     other.GetType().GetProperty("AreaSelected", Members).SetValue(other, new List<CodeSetConstants.BodyParts> { CodeSetConstants.BodyParts.Neck, CodeSetConstants.BodyParts.KneeLeft });
@@ -157,7 +167,9 @@ namespace epiCentre.Tests
                 Assert.Equal(new short[] { 8, -2, 4 }, new[] { survey.BPIWorst, survey.BPIWalking, survey.BPIEnjoyment });
                 Assert.Equal((int)CodeSetConstants.BodyParts.LowBack, survey.PainSiteMain);
                 Assert.Equal(new short[] { 1, 1, 0 }, new[] { survey.Flag_PainSiteOther_Neck, survey.Flag_PainSiteOther_KneeLeft, survey.Flag_PainSiteOther_KneeRight });
-                Assert.Equal("Paracetamol 500mg", string.Join("|", survey.Medications.Select(m => m.MedicationName + " " + m.MedicationStrength)));
+                Assert.Equal("Paracetamol 500mg|Ibuprofen 200mg", string.Join("|", survey.Medications.Select(m => m.MedicationName + " " + m.MedicationStrength)));
+                // Saved once: one survey row, and its two medication rows.
+                Assert.Equal(new[] { 1, 2 }, new[] { Rows("tbl_da_ep_Survey_v2"), Rows("tbl_da_ep_Medication_v2") });
 
                 // Reopened, the form shows what was typed.
                 using (var form = new frmESurveyDetails_v2 { SurveySchedule = saved, SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient })
@@ -171,7 +183,7 @@ namespace epiCentre.Tests
                     Assert.Equal(0, Submit(form));
                 }
                 survey = (EAdultSurvey_v2)EAdultSurveyManager.getByID(ESurveyScheduleManager.getByID(schedule.SurveyScheduleID).PatientSurveyID, SystemConstant.EePPOCVersion.Version2);
-                Assert.Equal(new[] { saved.PatientSurveyID, 3, 1 }, new[] { survey.SurveyID, survey.DASSQ1, survey.Medications.Count });
+                Assert.Equal(new[] { saved.PatientSurveyID, 3, 2, 2 }, new[] { survey.SurveyID, survey.DASSQ1, survey.Medications.Count, Rows("tbl_da_ep_Medication_v2") });
             }
         }
 

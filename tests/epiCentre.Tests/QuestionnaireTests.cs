@@ -413,6 +413,13 @@ namespace epiCentre.Tests
                 Assert.Equal("Dear Ms Mary Robson (MRN700), answer " + link + "PATIENTHASH by 03/02/2031.", Field<TextBox>(manager, "txtEmailText").Text);
                 manager.Close();
 
+                // The default initial template a new facility is given: Send hands the Outlook call the link.
+                facility.InitialEmail = epiCentre.Constants.Constant.DefaultInitialEmail;
+                manager = ShownManager(schedule);
+                Click(manager, "btnSendEmail_Click");
+                Assert.Contains(":" + Environment.NewLine + link + "PATIENTHASH" + Environment.NewLine, Field<string>(Field<object>(manager, "EmailHelper"), "Body"));
+                manager.Close();
+
                 // A paediatric follow-up: one section for each questionnaire sent, to the carer.
                 schedule = ESurveyScheduleManager.getByID(schedule.SurveyScheduleID);
                 facility.FollowupEmailSubject = "Follow-up for {PatientFirstName}";

@@ -62,7 +62,7 @@ namespace epiCentre.Constants
                 b.AppendLine(System.Environment.NewLine);
                 // A single break here, so the link line sits directly under the instruction.
                 b.AppendLine("Please open the questionnaire in your web browser by clicking the link below. If the link does not work, try copying the link below into your web browser:");
-                b.Append("{ QuestionnaireLink}");
+                b.Append("{QuestionnaireLink}");
                 b.AppendLine(System.Environment.NewLine);
                 b.Append("This link is unique to you and should not be forwarded to others.");
                 b.AppendLine(System.Environment.NewLine);

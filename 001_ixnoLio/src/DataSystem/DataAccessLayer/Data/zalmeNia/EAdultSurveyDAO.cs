@@ -38,6 +38,8 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             // The survey row is inserted first because its new key becomes SurveyID on every
             // medication row.
             int _id = base.insert(_survey, true);
+            // Only the query is cleared: the medication inserts reuse the survey's parameters.
+            initializeDatabase(pSkipConnection: true, pSkipCommand: true);
 
             // A key of 0 or less means the survey insert failed, and no medication statements are
             // built.
