@@ -161,7 +161,7 @@ namespace epiCentre.Tests
             Files.path_templates = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "doc", "Templates");
             string folder = Path.Combine(Path.GetTempPath(), "ec-shared-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            string before = SessionHandler.Facility.SharedFolderPath;
+            SessionHandler.Facility = new Facility();
             try
             {
                 Files.SetSharedFolder("");
@@ -175,7 +175,6 @@ namespace epiCentre.Tests
             finally
             {
                 Files.SetSharedFolder("");
-                SessionHandler.Facility.SharedFolderPath = before;
                 Directory.Delete(folder, true);
             }
         }
