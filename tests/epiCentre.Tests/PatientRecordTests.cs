@@ -323,6 +323,32 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void PatientList_StaysIdleOnceDrawn_WithTheClickedPatientSelectedAndTheArchivedGrey()
+        {
+            using (var db = new TestDatabase())
+            using (ParentForm main = MainWindow())
+            {
+                NewPatient(db, "MRN-1", "ann", "lee", Born);
+                EPatient_v2 bob = NewPatient(db, "MRN-2", "bob", "king", Born);
+                Assert.True(EPatientManager.hideShow(bob.PatientID, true));
+                SessionHandler.PatientFilter = new PatientFilter { QuickSearch = false, IncludeInactive = true };
+                var list = Open(main, new frmEPatient());
+                var grid = F<DataGridView>(list, "grdPatients");
+                Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(2, 1));
+
+                // Drawn, then drawn again only while something is left to draw.
+                grid.Refresh();
+                grid.Update();
+                int formatted = 0;
+                grid.CellFormatting += (s, e) => formatted++;
+                for (int i = 0; i < 5; i++) grid.Update();
+                Assert.Equal(0, formatted);
+                Assert.True(grid.Rows[1].Selected);
+                Assert.Equal(System.Drawing.Color.FromArgb(190, 190, 190), grid.Rows[1].DefaultCellStyle.ForeColor);
+            }
+        }
+
+        [Fact]
         public void PatientRecord_OpensFromTheList_WithItsHeaderGridsAndButtons()
         {
             using (var db = new TestDatabase())

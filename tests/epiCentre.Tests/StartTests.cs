@@ -10,8 +10,11 @@ using epiCentre.Forms.zalmeNia;
 using ixnoLio.Connection;
 using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
+using ixnoLio.DataSystem.BusinessAccessLayer;
+using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.DataSystem.BusinessLogicLayer;
+using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.DataAccessLayer;
 using ixnoLio.DataSystem.Helper;
 using ixnoLio.epiCentreSystem;
@@ -279,6 +282,46 @@ namespace epiCentre.Tests
                 lastAction.SetValue(parent, DateTime.Now.AddDays(-1));
                 Click(parent, "lockApp");
                 Assert.NotNull(SessionHandler.User);
+                Close(parent);
+            }
+        }
+
+        [Fact]
+        public void FollowUpPanel_StaysIdleOnceDrawn_WithTheClickedRowAndTickKept_AndMarksFollowedUp()
+        {
+            using (var db = new TestDatabase())
+            {
+                var patient = new EPatient_v2 { PatientIdentifier = "MRN-F", FacilityID = db.Facility.FacilityID, DateOfBirth = new DateTime(1970, 5, 4), Sex = 2, GivenNames = "mary", FamilyNames = "robson" };
+                Assert.True(EPatientManager.insert(ref patient));
+                SurveySchedule schedule = new AdultSurveySchedule
+                {
+                    FacilityID = db.Facility.FacilityID, DataSystemID = 3, PatientID = patient.PatientID, PatientIdentifier = "MRN-F",
+                    SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.PathwayStart, SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupPatient,
+                    RequestDate = DateTime.Today.AddDays(-20), FollowupDate = DateTime.Today, ExpirationDate = DateTime.Today.AddDays(14),
+                    Derived_SentStatusID = 3, PatientSurveySentStatusID = 3, Derived_CompletedStatusID = 2, PatientSurveyCompletedStatusID = 2,
+                };
+                Assert.True(ESurveyScheduleManager.insert(ref schedule));
+                ParentForm parent = StartMainWindow();
+                LogInAs(parent, "jsmith", TestDatabase.Password);
+                Click(parent, "pctCaretFollowup_Click");
+                var grid = Field<DataGridView>(parent, "grdQuestFollowUp");
+                foreach (string handler in new[] { "grdQuestFollowUp_CellClick", "grdQuestFollowUp_CellContentClick" })
+                    parent.GetType().GetMethod(handler, Members).Invoke(parent, new object[] { grid, new DataGridViewCellEventArgs(0, 0) });
+
+                // Drawn, then drawn again only while something is left to draw (with the fault each
+                // drawing asks for the next, and the message loop never idles).
+                grid.Refresh();
+                grid.Update();
+                int formatted = 0;
+                grid.CellFormatting += (s, e) => formatted++;
+                for (int i = 0; i < 5; i++) grid.Update();
+                Assert.Equal(0, formatted);
+                Assert.True(grid.Rows[0].Selected);
+                Assert.Equal(true, grid[0, 0].Value);
+
+                Click(parent, "btnFollowedUp_Click");
+                Assert.Equal((int)CodeSetConstants.SurveyCompletedStatus.FollowedUp, ESurveyScheduleManager.getByID(schedule.SurveyScheduleID).Derived_CompletedStatusID);
+                Assert.Equal(0, grid.RowCount);
                 Close(parent);
             }
         }

@@ -721,7 +721,9 @@ namespace epiCentre.Forms
             }
             SurveySchedule currentSurveySchedule = (SurveySchedule)grdQuestFollowUp.Rows[e.RowIndex].DataBoundItem;
 
-            if (currentSurveySchedule == HighlightedQuestToFollowUpSurvey)
+            // Under Mono assigning Selected or a cell's Value repaints the grid, which formats it
+            // again: they are assigned only when they differ.
+            if (currentSurveySchedule == HighlightedQuestToFollowUpSurvey && !grdQuestFollowUp.Rows[e.RowIndex].Selected)
             {
                 grdQuestFollowUp.Rows[e.RowIndex].Selected = true;
             }
@@ -729,7 +731,8 @@ namespace epiCentre.Forms
             switch (e.ColumnIndex)
             {
                 case (int)FollowupDataGridViewColumns.Checkbox:
-                    grdQuestFollowUp[(int)FollowupDataGridViewColumns.Checkbox, e.RowIndex].Value = SelectedQuestToFollowUpSurvey.Contains(currentSurveySchedule);
+                    if (!Equals(grdQuestFollowUp[(int)FollowupDataGridViewColumns.Checkbox, e.RowIndex].Value, SelectedQuestToFollowUpSurvey.Contains(currentSurveySchedule)))
+                        grdQuestFollowUp[(int)FollowupDataGridViewColumns.Checkbox, e.RowIndex].Value = SelectedQuestToFollowUpSurvey.Contains(currentSurveySchedule);
                     break;
 
                 case (int)FollowupDataGridViewColumns.Patient:
@@ -1056,7 +1059,7 @@ namespace epiCentre.Forms
             SurveySchedule currentSurveySchedule = (SurveySchedule)grdQuestPostDischarge.Rows[e.RowIndex].DataBoundItem;
 
 
-            if (currentSurveySchedule == HighlightedQuestPostDischarge)
+            if (currentSurveySchedule == HighlightedQuestPostDischarge && !grdQuestPostDischarge.Rows[e.RowIndex].Selected)
             {
                 grdQuestPostDischarge.Rows[e.RowIndex].Selected = true;
             }
@@ -1380,7 +1383,7 @@ namespace epiCentre.Forms
 
 
             var currentReminder = (ixnoLio.DataSystem.Helper.ReminderHelper.ReminderTableItem)grdPatientsToReview.Rows[e.RowIndex].DataBoundItem;
-            if (currentReminder == HighlightedReminder)
+            if (currentReminder == HighlightedReminder && !grdPatientsToReview.Rows[e.RowIndex].Selected)
             {
                 grdPatientsToReview.Rows[e.RowIndex].Selected = true;
             }

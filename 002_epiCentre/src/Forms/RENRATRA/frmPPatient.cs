@@ -586,9 +586,10 @@ namespace epiCentre.Forms.RENRATRA
             {
                 Patient pPatient = (Patient)grdPatients.Rows[e.RowIndex].DataBoundItem;
 
-                // Reselects the remembered patient every time a row is formatted, so the selection
-                // survives rebinding and resorting.
-                if (SessionHandler.PatientFootPrint.SelectedPatientID == pPatient.PatientID)
+                // Reselects the remembered patient when a row is formatted and it is not selected,
+                // so the selection survives rebinding and resorting (under Mono each assignment
+                // repaints the grid, which formats it again).
+                if (SessionHandler.PatientFootPrint.SelectedPatientID == pPatient.PatientID && !grdPatients.Rows[e.RowIndex].Selected)
                 {
                     grdPatients.Rows[e.RowIndex].Selected = true;
                 }

@@ -736,11 +736,13 @@ namespace epiCentre.Forms.zalmeNia
             {
                 EPatient lPatient = (EPatient)this.grdPatients.Rows[e.RowIndex].DataBoundItem;
                 // Select the row if that was the last clicked one
-                if (SessionHandler.PatientFootPrint.SelectedPatientID == lPatient.PatientID)
+                if (SessionHandler.PatientFootPrint.SelectedPatientID == lPatient.PatientID && !this.grdPatients.Rows[e.RowIndex].Selected)
                 {
-                    // The row of the last patient acted on is selected again each time a row is
-                    // formatted. This is how the selection survives rebinding, re-sorting and
-                    // reloads. With MultiSelect off, selecting it drops any other selection.
+                    // The row of the last patient acted on is selected again when a row is
+                    // formatted and it is not selected. This is how the selection survives
+                    // rebinding, re-sorting and reloads. With MultiSelect off, selecting it drops
+                    // any other selection. Under Mono each assignment repaints the grid, which
+                    // formats it again, so a selected row is left as it is.
                     this.grdPatients.Rows[e.RowIndex].Selected = true;
                 }
                 // Display archived or deleted patients accordingly
