@@ -188,6 +188,27 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void AdultV2_AMedicationAddedWithTheButton_CanBeClicked_AndShowsOnTheOfficeUseTab()
+        {
+            using (var db = new TestDatabase())
+            {
+                SurveySchedule schedule = NewSchedule(NewPatient(db, new DateTime(1970, 1, 1)), CodeSetConstants.SurveyType.InitialPatient, 2);
+                using (var form = new frmESurveyDetails_v2 { SurveySchedule = schedule, SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient })
+                {
+                    form.Show();
+                    Field<TabControl>(form, "tabControlQuestionnaire").SelectedTab = Field<TabPage>(form, "tabMedicationUse");
+                    DataGridView grid = Field<DataGridView>(form, "grdMedications");
+                    form.GetType().GetMethod("btnAddMedication_Click", Members).Invoke(form, new object[] { null, EventArgs.Empty });
+                    grid.Rows[0].Cells[0].Value = "Paracetamol";
+                    form.GetType().GetMethod("btnAddMedication_Click", Members).Invoke(form, new object[] { null, EventArgs.Empty });
+                    // The office-use grid shares the list and its place in it: clicking the new row moves both.
+                    grid.CurrentCell = grid.Rows[1].Cells[0];
+                    Assert.Equal(2, Field<DataGridView>(form, "grdMedicationOfficeUse").Rows.Count);
+                }
+            }
+        }
+
+        [Fact]
         public void AdultV1_SavesTypedAnswersToItsSchedule_RefillsOnReopen_AndRefusesAnAnswerOutOfRange()
         {
             using (var db = new TestDatabase())

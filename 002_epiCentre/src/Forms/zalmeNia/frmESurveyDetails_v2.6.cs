@@ -190,7 +190,9 @@ namespace epiCentre.Forms.zalmeNia
                 EMedication medication = new EMedication();
                 _medications.Add(medication);
 
-                // The office-use grid is bound to the same list so new rows also show on that tab.
+                // The office-use grid shows the same list. It is reset to null first, as assigning
+                // the same list again would not show the new row on that tab.
+                grdMedicationOfficeUse.DataSource = null;
                 grdMedicationOfficeUse.DataSource = _medications;
                 grdMedications.DataSource = null;
                 grdMedications.DataSource = _medications;
