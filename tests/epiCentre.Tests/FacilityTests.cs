@@ -325,5 +325,19 @@ namespace epiCentre.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void LoggingInToAnotherFacility_ThePatientSearchIsThatFacilitys()
+        {
+            using (var db = new TestDatabase())
+            {
+                SessionHandler.PatientFilter = new ixnoLio.Filters.PatientFilter { SearchString = "Smith" };
+                Facility other = NewFacility("Palliative South", "PALS");
+                SessionHandler.LogOut();
+                SessionHandler.Facility = other;
+                Assert.Equal(other.FacilityID, SessionHandler.PatientFilter.FacilityID);
+                Assert.Equal("", SessionHandler.PatientFilter.SearchString);
+            }
+        }
     }
 }

@@ -395,6 +395,7 @@ namespace ixnoLio.Session
             _userRoles = null;
             _user = null;
             _facility = null;
+            _patientFilter = null; // it holds the facility it was made for
             _pathwayReviewInterval = -1;
             _episodeFollowupInterval = -1;
             _CurrentForm = Page.Intro;
