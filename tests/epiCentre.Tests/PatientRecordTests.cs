@@ -336,13 +336,7 @@ namespace epiCentre.Tests
                 var grid = F<DataGridView>(list, "grdPatients");
                 Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(2, 1));
 
-                // Drawn, then drawn again only while something is left to draw.
-                grid.Refresh();
-                grid.Update();
-                int formatted = 0;
-                grid.CellFormatting += (s, e) => formatted++;
-                for (int i = 0; i < 5; i++) grid.Update();
-                Assert.Equal(0, formatted);
+                Assert.Equal(0, StartTests.FormattingOnceDrawn(grid));
                 Assert.True(grid.Rows[1].Selected);
                 Assert.Equal(System.Drawing.Color.FromArgb(190, 190, 190), grid.Rows[1].DefaultCellStyle.ForeColor);
             }

@@ -308,14 +308,7 @@ namespace epiCentre.Tests
                 foreach (string handler in new[] { "grdQuestFollowUp_CellClick", "grdQuestFollowUp_CellContentClick" })
                     parent.GetType().GetMethod(handler, Members).Invoke(parent, new object[] { grid, new DataGridViewCellEventArgs(0, 0) });
 
-                // Drawn, then drawn again only while something is left to draw (with the fault each
-                // drawing asks for the next, and the message loop never idles).
-                grid.Refresh();
-                grid.Update();
-                int formatted = 0;
-                grid.CellFormatting += (s, e) => formatted++;
-                for (int i = 0; i < 5; i++) grid.Update();
-                Assert.Equal(0, formatted);
+                Assert.Equal(0, FormattingOnceDrawn(grid));
                 Assert.True(grid.Rows[0].Selected);
                 Assert.Equal(true, grid[0, 0].Value);
 
@@ -324,6 +317,21 @@ namespace epiCentre.Tests
                 Assert.Equal(0, grid.RowCount);
                 Close(parent);
             }
+        }
+
+        /// <summary>
+        /// Draws the grid, then counts the formatting calls of five more drawings: none while
+        /// nothing is left to draw (with the fault each drawing asks for the next, and the message
+        /// loop never idles).
+        /// </summary>
+        internal static int FormattingOnceDrawn(DataGridView grid)
+        {
+            grid.Refresh();
+            grid.Update();
+            int formatted = 0;
+            grid.CellFormatting += (s, e) => formatted++;
+            for (int i = 0; i < 5; i++) grid.Update();
+            return formatted;
         }
 
         [Fact]
