@@ -209,6 +209,39 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void AdultV2_DeletingTheLastThenTheFirstMedication_KeepsTheFormOpen_AndSavesTheOneLeft()
+        {
+            using (var db = new TestDatabase())
+            {
+                SurveySchedule schedule = NewSchedule(NewPatient(db, new DateTime(1970, 1, 1)), CodeSetConstants.SurveyType.InitialPatient, 2);
+                using (var form = new frmESurveyDetails_v2 { SurveySchedule = schedule, SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient })
+                {
+                    form.Show();
+                    Field<TabControl>(form, "tabControlQuestionnaire").SelectedTab = Field<TabPage>(form, "tabMedicationUse");
+                    DataGridView grid = Field<DataGridView>(form, "grdMedications"), office = Field<DataGridView>(form, "grdMedicationOfficeUse");
+                    foreach (string name in new[] { "Paracetamol", "Ibuprofen", "Codeine" })
+                    {
+                        form.GetType().GetMethod("btnAddMedication_Click", Members).Invoke(form, new object[] { null, EventArgs.Empty });
+                        grid.Rows[grid.RowCount - 1].Cells[0].Value = name;
+                    }
+                    foreach (int row in new[] { 2, 0 })
+                    {
+                        // A click on the cross makes its cell current, then reaches the handler.
+                        grid.CurrentCell = grid[4, row];
+                        form.GetType().GetMethod("grdMedications_CellContentClick", Members).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(4, row) });
+                    }
+                    foreach (DataGridView shown in new[] { grid, office })
+                        Assert.Equal("Ibuprofen", shown.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+                    SetCompletionDate(form, new DateTime(2024, 3, 4));
+                    Assert.Equal(0, Submit(form));
+                }
+                int surveyID = ESurveyScheduleManager.getByID(schedule.SurveyScheduleID).PatientSurveyID;
+                Assert.Equal("Ibuprofen", EAdultSurveyManager.getByID(surveyID, SystemConstant.EePPOCVersion.Version2).Medications.Single().MedicationName);
+                Assert.Equal(1, Rows("tbl_da_ep_Medication_v2"));
+            }
+        }
+
+        [Fact]
         public void AdultV1_SavesTypedAnswersToItsSchedule_RefillsOnReopen_AndRefusesAnAnswerOutOfRange()
         {
             using (var db = new TestDatabase())
