@@ -246,6 +246,39 @@ namespace epiCentre.Tests
             }
         }
 
+        [Fact]
+        public void AdultV1_MedicationsDeletedWithTheCross_LeaveTheFormOpen_AndTheRemainingOneIsSaved()
+        {
+            using (var db = new TestDatabase())
+            {
+                SurveySchedule schedule = NewSchedule(NewPatient(db, new DateTime(1970, 1, 1)), CodeSetConstants.SurveyType.InitialPatient, 1);
+                using (var form = new frmESurveyDetails_v1 { SurveySchedule = schedule, SurveyTarget = CodeSetConstants.GenericSurveyTarget.Patient })
+                {
+                    form.Show();
+                    SetCompletionDate(form, new DateTime(2024, 3, 4));
+                    Field<TabControl>(form, "tabControlQuestionnaire").SelectedTab = Field<TabPage>(form, "tabMedications");
+                    DataGridView grid = Field<DataGridView>(form, "grdMedications");
+                    foreach (string name in new[] { "Paracetamol", "Ibuprofen", "Codeine" })
+                    {
+                        form.GetType().GetMethod("btnAddMedication_Click", Members).Invoke(form, new object[] { null, EventArgs.Empty });
+                        grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[0];
+                        grid.CurrentCell.Value = name;
+                    }
+                    foreach (int row in new[] { 2, 0 })
+                    {
+                        grid.CurrentCell = grid.Rows[row].Cells[4];
+                        form.GetType().GetMethod("grdMedications_CellContentClick", Members).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(4, row) });
+                    }
+                    Assert.Equal("Ibuprofen", string.Join("|", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value)));
+                    Assert.Equal(0, Submit(form));
+                }
+                int surveyID = ESurveyScheduleManager.getByID(schedule.SurveyScheduleID).PatientSurveyID;
+                var survey = (EAdultSurvey_v1)EAdultSurveyManager.getByID(surveyID, SystemConstant.EePPOCVersion.Version1);
+                Assert.Equal("Ibuprofen", survey.Medications.Single().MedicationName);
+                Assert.Equal(1, Rows("tbl_da_ep_Medication_v1"));
+            }
+        }
+
         private static frmEPedSurveyDetails_v2 PedForm(SurveySchedule schedule, CodeSetConstants.GenericSurveyTarget target)
         {
             var form = new frmEPedSurveyDetails_v2 { SurveySchedule = schedule, SurveyTarget = target };

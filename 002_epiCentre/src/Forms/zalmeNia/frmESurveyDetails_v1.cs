@@ -388,6 +388,7 @@ namespace epiCentre.Forms.zalmeNia
             if (e.RowIndex >= 0 && e.ColumnIndex == 4)
             {
                 grdMedications.Medications.Remove((EMedication)grdMedications.Rows[e.RowIndex].DataBoundItem);
+                ((CurrencyManager)grdMedications.BindingContext[grdMedications.Medications]).Refresh();
                 grdMedications.DataSource = null;
                 grdMedications.DataSource = grdMedications.Medications;
             }
