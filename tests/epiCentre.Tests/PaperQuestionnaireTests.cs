@@ -219,17 +219,7 @@ namespace epiCentre.Tests
                     form.Show();
                     Field<TabControl>(form, "tabControlQuestionnaire").SelectedTab = Field<TabPage>(form, "tabMedicationUse");
                     DataGridView grid = Field<DataGridView>(form, "grdMedications"), office = Field<DataGridView>(form, "grdMedicationOfficeUse");
-                    foreach (string name in new[] { "Paracetamol", "Ibuprofen", "Codeine" })
-                    {
-                        form.GetType().GetMethod("btnAddMedication_Click", Members).Invoke(form, new object[] { null, EventArgs.Empty });
-                        grid.Rows[grid.RowCount - 1].Cells[0].Value = name;
-                    }
-                    foreach (int row in new[] { 2, 0 })
-                    {
-                        // A click on the cross makes its cell current, then reaches the handler.
-                        grid.CurrentCell = grid[4, row];
-                        form.GetType().GetMethod("grdMedications_CellContentClick", Members).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(4, row) });
-                    }
+                    AddThreeMedications_ThenDeleteTheLastAndTheFirst(form, grid);
                     foreach (DataGridView shown in new[] { grid, office })
                         Assert.Equal("Ibuprofen", shown.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
                     SetCompletionDate(form, new DateTime(2024, 3, 4));
@@ -291,17 +281,7 @@ namespace epiCentre.Tests
                     SetCompletionDate(form, new DateTime(2024, 3, 4));
                     Field<TabControl>(form, "tabControlQuestionnaire").SelectedTab = Field<TabPage>(form, "tabMedications");
                     DataGridView grid = Field<DataGridView>(form, "grdMedications");
-                    foreach (string name in new[] { "Paracetamol", "Ibuprofen", "Codeine" })
-                    {
-                        form.GetType().GetMethod("btnAddMedication_Click", Members).Invoke(form, new object[] { null, EventArgs.Empty });
-                        grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[0];
-                        grid.CurrentCell.Value = name;
-                    }
-                    foreach (int row in new[] { 2, 0 })
-                    {
-                        grid.CurrentCell = grid.Rows[row].Cells[4];
-                        form.GetType().GetMethod("grdMedications_CellContentClick", Members).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(4, row) });
-                    }
+                    AddThreeMedications_ThenDeleteTheLastAndTheFirst(form, grid);
                     Assert.Equal("Ibuprofen", string.Join("|", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value)));
                     Assert.Equal(0, Submit(form));
                 }
@@ -309,6 +289,21 @@ namespace epiCentre.Tests
                 var survey = (EAdultSurvey_v1)EAdultSurveyManager.getByID(surveyID, SystemConstant.EePPOCVersion.Version1);
                 Assert.Equal("Ibuprofen", survey.Medications.Single().MedicationName);
                 Assert.Equal(1, Rows("tbl_da_ep_Medication_v1"));
+            }
+        }
+
+        private static void AddThreeMedications_ThenDeleteTheLastAndTheFirst(Form form, DataGridView grid)
+        {
+            foreach (string name in new[] { "Paracetamol", "Ibuprofen", "Codeine" })
+            {
+                form.GetType().GetMethod("btnAddMedication_Click", Members).Invoke(form, new object[] { null, EventArgs.Empty });
+                grid.Rows[grid.RowCount - 1].Cells[0].Value = name;
+            }
+            foreach (int row in new[] { 2, 0 })
+            {
+                // A click on the cross makes its cell current, then reaches the handler.
+                grid.CurrentCell = grid[4, row];
+                form.GetType().GetMethod("grdMedications_CellContentClick", Members).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(4, row) });
             }
         }
 
