@@ -257,6 +257,42 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void Login_HandsOnTheFacilitysSavedSharedFolder_SoTheLetterUsesItsTemplateAndQuestionnaire()
+        {
+            string folder = NewFolder();
+            string template = Path.Combine(folder, "Templates", "adult_zalmeNia_initial_letter.docx");
+            string questionnaire = Path.Combine(folder, "Questionnaires", "v2", "adult zalmeNia initial questionnaire_AU.pdf");
+            Directory.CreateDirectory(Path.GetDirectoryName(template));
+            Directory.CreateDirectory(Path.GetDirectoryName(questionnaire));
+            File.WriteAllText(template, "t");
+            File.WriteAllText(questionnaire, "q");
+            using (var db = new TestDatabase())
+            {
+                try
+                {
+                    db.Facility.SharedFolderPath = folder;
+                    Assert.True(FacilityManager.update(db.Facility));
+                    ParentForm parent = StartMainWindow();
+                    LogInAs(parent, "jsmith", TestDatabase.Password);
+                    Assert.Equal(new[] { template, questionnaire }, new[] { Files.path_shared_initial_letter, Files.PathIntialQuestionnaire_v2 });
+
+                    // A facility without a shared folder does not keep the previous one.
+                    db.Facility.SharedFolderPath = "";
+                    Assert.True(FacilityManager.update(db.Facility));
+                    Click(parent, "logoutToolStripMenuItem_Click");
+                    LogInAs(parent, "jsmith", TestDatabase.Password);
+                    Assert.Equal(Files.path_initial_questionnaire_v2, Files.PathIntialQuestionnaire_v2);
+                    Close(parent);
+                }
+                finally
+                {
+                    Files.SetSharedFolder("");
+                    Directory.Delete(folder, true);
+                }
+            }
+        }
+
+        [Fact]
         public void IdleLock_ComesAfterTheUsersTimeoutInMinutes_AndNeverWithoutOne()
         {
             using (var db = new TestDatabase())

@@ -153,6 +153,7 @@ namespace epiCentre.Forms
             SessionHandler.UserRoles = _userRoles;
             SessionHandler.UserRole = _facilityRoles[pFacilityID];
             SessionHandler.Facility = facility;
+            ixnoLio.Constants.Files.SetSharedFolder(facility.SharedFolderPath);
 
             log.InfoFormat("User '{0}' logged in to facility '{1}'", user.Username, facility.FacilityName);
 
