@@ -188,7 +188,7 @@ namespace epiCentre.Tests
         }
 
         [Fact]
-        public void AdultV2_AMedicationAddedWithTheButton_CanBeClicked_AndShowsOnTheOfficeUseTab()
+        public void AdultV2_AMedicationAddedWithTheButtonOrTab_CanBeClicked_AndShowsOnTheOfficeUseTab()
         {
             using (var db = new TestDatabase())
             {
@@ -204,6 +204,11 @@ namespace epiCentre.Tests
                     // The office-use grid shares the list and its place in it: clicking the new row moves both.
                     grid.CurrentCell = grid.Rows[1].Cells[0];
                     Assert.Equal(2, Field<DataGridView>(form, "grdMedicationOfficeUse").Rows.Count);
+                    // Tab from the last cell of a named last row, not being edited, adds the next row.
+                    grid.Rows[1].Cells[0].Value = "Ibuprofen";
+                    grid.CurrentCell = grid.Rows[1].Cells[3];
+                    grid.GetType().GetMethod("ProcessCmdKey", Members).Invoke(grid, new object[] { new Message(), Keys.Tab });
+                    Assert.Equal(new[] { 2, 3 }, new[] { grid.CurrentCell.RowIndex, Field<DataGridView>(form, "grdMedicationOfficeUse").Rows.Count });
                 }
             }
         }

@@ -93,6 +93,9 @@ namespace epiCentre.Forms.zalmeNia.UserControls
                                 EMedication med = new EMedication();
 
                                 Medications.Add(med);
+                                // Other grids on this list (the office-use grid) are told too,
+                                // or moving to the new row overruns them.
+                                ((CurrencyManager)BindingContext[Medications]).Refresh();
                                 // Rebinding is needed because List<T> raises no change
                                 // notifications, and setting DataSource to the same list again
                                 // does nothing, so the new row would not appear.
