@@ -154,7 +154,9 @@ namespace epiCentre.Forms.zalmeNia
                     case 4: //delete medication
                         EMedication medication = (EMedication)grdMedications.Rows[e.RowIndex].DataBoundItem;
                         _medications.Remove(medication);
-                        ((CurrencyManager)BindingContext[_medications]).Refresh(); // the list raises no change notice: this brings the grids' shared position back within it
+                        // The list raises no change notice: this brings the grids' shared position
+                        // back within it.
+                        ((CurrencyManager)BindingContext[_medications]).Refresh();
 
                         // Resetting to null first forces the grid to rebuild from the list,
                         // because assigning the same list reference again does not refresh it.
