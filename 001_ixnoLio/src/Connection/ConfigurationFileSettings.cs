@@ -340,8 +340,11 @@ namespace ixnoLio.Connection
                         lastRecord = "dbtype";
                         _dbtype = DbTypeEnum.SQLCompact;
 
-                        if (doc.GetElementsByTagName("sqlcepassword").Count == 1) lastRecord = "sqlcepassword";
-                        _sqlcepassword = CryptoUtilities.Decrypt(doc.GetElementsByTagName("sqlcepassword")[0].InnerText);
+                        if (doc.GetElementsByTagName("sqlcepassword").Count == 1)
+                        {
+                            lastRecord = "sqlcepassword";
+                            _sqlcepassword = CryptoUtilities.Decrypt(doc.GetElementsByTagName("sqlcepassword")[0].InnerText);
+                        }
                     }
 
                     lastRecord = "isDbConfigured";
@@ -609,14 +612,15 @@ namespace ixnoLio.Connection
                 // attempt to connect to URL
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(tempURL);
                 req.Proxy = webproxy;
-                System.Net.WebResponse resp = req.GetResponse();
-                System.IO.Stream reponseStream = resp.GetResponseStream();
+                using (System.Net.WebResponse resp = req.GetResponse())
+                using (System.IO.Stream reponseStream = resp.GetResponseStream())
+                {
+                    // connection tested
 
-                // connection tested
-
-                tempFlag = true;
-                SessionHandler.LogHandler.LogAction("DatabaseSettings::TextProxySettings", 
-                    "Completed connection and response.");
+                    tempFlag = true;
+                    SessionHandler.LogHandler.LogAction("DatabaseSettings::TextProxySettings", 
+                        "Completed connection and response.");
+                }
 
             }
             catch (Exception e)
