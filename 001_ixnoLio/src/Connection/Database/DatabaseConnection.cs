@@ -417,8 +417,8 @@ namespace ixnoLio.Connection.Database
 
                 DbCommand command;
 
-                // The command type follows the configured DbType. OleDb falls back to SqlCommand
-                // here.
+                // The command type follows the configured DbType. Unknown values fall back to
+                // SqlCommand here.
                 switch (ConfigurationFileSettings.DbType)
                 {
                     case (int)DbTypeEnum.SQLServer:
@@ -426,6 +426,9 @@ namespace ixnoLio.Connection.Database
                         break;
                     case (int)DbTypeEnum.SQLCompact:
                         command = new SqlCeCommand();
+                        break;
+                    case (int)DbTypeEnum.OleDb:
+                        command = new OleDbCommand();
                         break;
                     default:
                         command = new SqlCommand();
@@ -435,9 +438,10 @@ namespace ixnoLio.Connection.Database
                 openConnection();
 
                 // The script is split at GO separators so each batch runs as its own command.
-                string[] batches = Regex.Split(pQuery, @"^+GO", RegexOptions.Multiline);
+                string[] batches = Regex.Split(pQuery, @"^GO\b", RegexOptions.Multiline);
                 foreach (string sql in batches)
                 {
+                    if (string.IsNullOrWhiteSpace(sql)) continue;
 
                     command.CommandText = sql;
 
@@ -479,6 +483,9 @@ namespace ixnoLio.Connection.Database
                     case (int) DbTypeEnum.SQLCompact:
                         command = new SqlCeCommand();
                         break;
+                    case (int) DbTypeEnum.OleDb:
+                        command = new OleDbCommand();
+                        break;
                     default:
                         command = new SqlCommand();
                         break;
@@ -486,9 +493,10 @@ namespace ixnoLio.Connection.Database
 
                 openConnection();
 
-                string[] batches = Regex.Split(pQuery, @"^+GO", RegexOptions.Multiline);
+                string[] batches = Regex.Split(pQuery, @"^GO\b", RegexOptions.Multiline);
 	            foreach (string sql in batches)
 	            {
+                    if (string.IsNullOrWhiteSpace(sql)) continue;
 
                     command.CommandText = sql;
 
