@@ -450,6 +450,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             PainSource = pEpisode.PainSource;
             PainSourceOtherDetail = pEpisode.PainSourceOtherDetail;
             PainDuration = pEpisode.PainDuration;
+            Flag_CMBloodPressure = pEpisode.Flag_CMBloodPressure;
             Flag_CMDepression = pEpisode.Flag_CMDepression;
             Flag_CMCancer = pEpisode.Flag_CMCancer;
             // The copy starts with the other-comorbidity flag cleared and its text empty, rather
