@@ -379,6 +379,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             PhoneMobile = pPatient.PhoneMobile;
             Email = pPatient.Email;
             CarerEmail = pPatient.CarerEmail;
+            ReferralDate = pPatient.ReferralDate;
           
 #endregion
             Flag_NZ_EthnicityEuropean = pPatient.Flag_NZ_EthnicityEuropean;
