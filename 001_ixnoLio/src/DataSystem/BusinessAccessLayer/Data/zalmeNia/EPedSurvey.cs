@@ -220,8 +220,8 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
 
         #region Nested_Items
         /// <summary>
-        /// Each survey creates its own scale objects here. The copy constructor replaces them with
-        /// the source survey's objects, so copied surveys share them.
+        /// Each survey creates its own scale objects here. The copy constructor copies the source
+        /// survey's values into them.
         /// </summary>
         private BAP BAP = new BAP();
         private PedsQL PedsQL = new PedsQL();
@@ -347,7 +347,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
         public EPedSurvey(EPedSurvey pSurvey)
         {
             // Fields are copied one by one from pSurvey's property getters. The nested scale
-            // objects are not copied but shared, as noted below.
+            // objects are copied value by value, as noted below.
             _PedSurveyID = pSurvey.PedSurveyID;
             _PedSurveyIdentifier = pSurvey.PedSurveyIdentifier;
             _CarerPostCode = pSurvey.CarerPostCode;
@@ -363,12 +363,67 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             _NonCompletedReasonOther = pSurvey.NonCompletedReasonOther;
             _medicationNerve = pSurvey.MedicationNerve;
             _medicationAlternative = pSurvey.MedicationAlternative;
-            // BAP is a class, so this copies the reference and the new survey shares the BAP
-            // object with pSurvey. Setting BAP_Qn or calling deriveItems on either survey changes
-            // what both report. PedsQL and FDI are assigned the same way.
-            BAP = pSurvey.BAP;
-            PedsQL = pSurvey.PedsQL;
-            FDI = pSurvey.FDI;
+            // Each survey keeps its own BAP, PedsQL and FDI objects, so the answers and totals
+            // are copied into them one by one.
+            BAP.BAP_Q1 = pSurvey.BAP.BAP_Q1;
+            BAP.BAP_Q2 = pSurvey.BAP.BAP_Q2;
+            BAP.BAP_Q3 = pSurvey.BAP.BAP_Q3;
+            BAP.BAP_Q4 = pSurvey.BAP.BAP_Q4;
+            BAP.BAP_Q5 = pSurvey.BAP.BAP_Q5;
+            BAP.BAP_Q6 = pSurvey.BAP.BAP_Q6;
+            BAP.BAP_Q7 = pSurvey.BAP.BAP_Q7;
+            BAP.Derived_BAPTotal = pSurvey.BAP.Derived_BAPTotal;
+            BAP.Derived_BAPMissing = pSurvey.BAP.Derived_BAPMissing;
+            PedsQL.PedsQL_Physical_Q1 = pSurvey.PedsQL.PedsQL_Physical_Q1;
+            PedsQL.PedsQL_Physical_Q2 = pSurvey.PedsQL.PedsQL_Physical_Q2;
+            PedsQL.PedsQL_Physical_Q3 = pSurvey.PedsQL.PedsQL_Physical_Q3;
+            PedsQL.PedsQL_Physical_Q4 = pSurvey.PedsQL.PedsQL_Physical_Q4;
+            PedsQL.PedsQL_Physical_Q5 = pSurvey.PedsQL.PedsQL_Physical_Q5;
+            PedsQL.PedsQL_Physical_Q6 = pSurvey.PedsQL.PedsQL_Physical_Q6;
+            PedsQL.PedsQL_Physical_Q7 = pSurvey.PedsQL.PedsQL_Physical_Q7;
+            PedsQL.PedsQL_Physical_Q8 = pSurvey.PedsQL.PedsQL_Physical_Q8;
+            PedsQL.PedsQL_Emotional_Q1 = pSurvey.PedsQL.PedsQL_Emotional_Q1;
+            PedsQL.PedsQL_Emotional_Q2 = pSurvey.PedsQL.PedsQL_Emotional_Q2;
+            PedsQL.PedsQL_Emotional_Q3 = pSurvey.PedsQL.PedsQL_Emotional_Q3;
+            PedsQL.PedsQL_Emotional_Q4 = pSurvey.PedsQL.PedsQL_Emotional_Q4;
+            PedsQL.PedsQL_Emotional_Q5 = pSurvey.PedsQL.PedsQL_Emotional_Q5;
+            PedsQL.PedsQL_Social_Q1 = pSurvey.PedsQL.PedsQL_Social_Q1;
+            PedsQL.PedsQL_Social_Q2 = pSurvey.PedsQL.PedsQL_Social_Q2;
+            PedsQL.PedsQL_Social_Q3 = pSurvey.PedsQL.PedsQL_Social_Q3;
+            PedsQL.PedsQL_Social_Q4 = pSurvey.PedsQL.PedsQL_Social_Q4;
+            PedsQL.PedsQL_Social_Q5 = pSurvey.PedsQL.PedsQL_Social_Q5;
+            PedsQL.PedsQL_School_Q1 = pSurvey.PedsQL.PedsQL_School_Q1;
+            PedsQL.PedsQL_School_Q2 = pSurvey.PedsQL.PedsQL_School_Q2;
+            PedsQL.PedsQL_School_Q3 = pSurvey.PedsQL.PedsQL_School_Q3;
+            PedsQL.PedsQL_School_Q4 = pSurvey.PedsQL.PedsQL_School_Q4;
+            PedsQL.PedsQL_School_Q5 = pSurvey.PedsQL.PedsQL_School_Q5;
+            PedsQL.Derived_PedsQLPhysical_Total = pSurvey.PedsQL.Derived_PedsQLPhysical_Total;
+            PedsQL.Derived_PedsQLPhysical_Missing = pSurvey.PedsQL.Derived_PedsQLPhysical_Missing;
+            PedsQL.Derived_PedsQLEmotional_Total = pSurvey.PedsQL.Derived_PedsQLEmotional_Total;
+            PedsQL.Derived_PedsQLEmotional_Missing = pSurvey.PedsQL.Derived_PedsQLEmotional_Missing;
+            PedsQL.Derived_PedsQLSocial_Total = pSurvey.PedsQL.Derived_PedsQLSocial_Total;
+            PedsQL.Derived_PedsQLSocial_Missing = pSurvey.PedsQL.Derived_PedsQLSocial_Missing;
+            PedsQL.Derived_PedsQLSchool_Total = pSurvey.PedsQL.Derived_PedsQLSchool_Total;
+            PedsQL.Derived_PedsQLSchool_Missing = pSurvey.PedsQL.Derived_PedsQLSchool_Missing;
+            PedsQL.Derived_PedsQLPsychosocial = pSurvey.PedsQL.Derived_PedsQLPsychosocial;
+            PedsQL.Derived_PedsQL_Total = pSurvey.PedsQL.Derived_PedsQL_Total;
+            FDI.FDI_Q1 = pSurvey.FDI.FDI_Q1;
+            FDI.FDI_Q2 = pSurvey.FDI.FDI_Q2;
+            FDI.FDI_Q3 = pSurvey.FDI.FDI_Q3;
+            FDI.FDI_Q4 = pSurvey.FDI.FDI_Q4;
+            FDI.FDI_Q5 = pSurvey.FDI.FDI_Q5;
+            FDI.FDI_Q6 = pSurvey.FDI.FDI_Q6;
+            FDI.FDI_Q7 = pSurvey.FDI.FDI_Q7;
+            FDI.FDI_Q8 = pSurvey.FDI.FDI_Q8;
+            FDI.FDI_Q9 = pSurvey.FDI.FDI_Q9;
+            FDI.FDI_Q10 = pSurvey.FDI.FDI_Q10;
+            FDI.FDI_Q11 = pSurvey.FDI.FDI_Q11;
+            FDI.FDI_Q12 = pSurvey.FDI.FDI_Q12;
+            FDI.FDI_Q13 = pSurvey.FDI.FDI_Q13;
+            FDI.FDI_Q14 = pSurvey.FDI.FDI_Q14;
+            FDI.FDI_Q15 = pSurvey.FDI.FDI_Q15;
+            FDI.Derived_FDIMissing = pSurvey.FDI.Derived_FDIMissing;
+            FDI.Derived_FDITotal = pSurvey.FDI.Derived_FDITotal;
         }
         #endregion
         
@@ -616,8 +671,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             // This is the number of answered items, from 0 to 7, and it is the divisor in the
             // scaling below.
             int validItems = bap.Count - Derived_BAPMissing;
-            // When no item is answered, Derived_BAPTotal is not assigned. It keeps its previous
-            // value, which is -5 on a new object, or the last total if deriveItems ran before.
+            // When no item is answered, Derived_BAPTotal is set to -5, the value of a new object.
             if (validItems > 0)
             {
                 // The sum is scaled to the item count before the whole-number division, so it is
@@ -625,6 +679,10 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
                 // and with 5 answered the total is 12 × 7 / 5 = 16 (16.8 cut to a whole number).
                 // Zeros are left out of the sum, which does not change it.
                 Derived_BAPTotal = bap.Where(x => x > 0).Sum() * bap.Count / validItems;
+            }
+            else
+            {
+                Derived_BAPTotal = -5;
             }
         }
     }
