@@ -189,9 +189,24 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             Flag_PainSiteOther_FootLeft = pSurvey.Flag_PainSiteOther_FootLeft;
             Flag_PainSiteOther_FootRight = pSurvey.Flag_PainSiteOther_FootRight;
 
-            // The four BPI scores and both derived pain severity values come across with this
-            // single assignment; no separate copy of BPIWorst and the others is needed.
-            BPI = pSurvey.BPI;
+            // The four BPI scores, the seven interference items and their derived values are
+            // copied into this survey's own BPI object, so the copy and the prototype each keep
+            // their own values.
+            BPI.BPIWorst = pSurvey.BPIWorst;
+            BPI.BPILeast = pSurvey.BPILeast;
+            BPI.BPIAverage = pSurvey.BPIAverage;
+            BPI.BPINow = pSurvey.BPINow;
+            BPI.Derived_PainSeverityMissing = pSurvey.Derived_PainSeverityMissing;
+            BPI.Derived_PainSeverity = pSurvey.Derived_PainSeverity;
+            BPI.BPIActivity = pSurvey.BPI.BPIActivity;
+            BPI.BPIMood = pSurvey.BPI.BPIMood;
+            BPI.BPIWalking = pSurvey.BPI.BPIWalking;
+            BPI.BPIWork = pSurvey.BPI.BPIWork;
+            BPI.BPIRelations = pSurvey.BPI.BPIRelations;
+            BPI.BPISleep = pSurvey.BPI.BPISleep;
+            BPI.BPIEnjoyment = pSurvey.BPI.BPIEnjoyment;
+            BPI.Derived_PainInterference = pSurvey.BPI.Derived_PainInterference;
+            BPI.Derived_PainInterferenceMissing = pSurvey.BPI.Derived_PainInterferenceMissing;
         }
 
         #endregion
