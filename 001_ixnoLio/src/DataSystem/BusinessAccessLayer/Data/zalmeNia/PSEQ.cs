@@ -131,8 +131,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             // too.
             List<int> psec = new List<int>() { PSEQQ1, PSEQQ2, PSEQQ3, PSEQQ4, PSEQQ5, PSEQQ6, PSEQQ7, PSEQQ8, PSEQQ9, PSEQQ10 };
             Derived_PSEQTotalEmpty = psec.Count(x => x < 0);
-            // With two or more missing items the total is not assigned and keeps its current
-            // value: -2 on a new object, or whatever an earlier call left.
+            // With two or more missing items the total is set to -2, the value of a new object.
             if (Derived_PSEQTotalEmpty <= 1)
             {
                 // size is 9 or 10 here, so the division below never sees zero.
@@ -140,6 +139,10 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
                 // Scaling is pro rata: nine answers summing 45 give 45 × 10/9 = 50. The 10 is cast
                 // to decimal first, because integer 10/9 would be 1 and lose the scaling.
                 Derived_PSEQTotal = (decimal)psec.Where(x => x >= 0).Sum() * ((decimal)10 / size);
+            }
+            else
+            {
+                Derived_PSEQTotal = -2;
             }
         }
 
