@@ -103,6 +103,7 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer
             // Each token is stamped with the new ID and the facility identifier before it is
             // inserted.
             int id = facilityDao.insert(facility, pCloseConnection);
+            if (id <= 0) return false;
 
             //Map the token set
             foreach (FacilityTokenSet item in facility.FacilityTokens)
