@@ -68,7 +68,7 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer
             // Searches by user name alone, passing an empty search string and -1 as the ID.
             // Returns the first match, or null when there are none.
             List<User> itemList = search("", pUserName, -1, pCloseConnection);
-            if (itemList.Count > 0)
+            if (itemList != null && itemList.Count > 0)
             {
                 aUser = itemList[0];
             }
