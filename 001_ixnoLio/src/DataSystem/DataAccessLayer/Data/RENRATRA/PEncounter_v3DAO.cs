@@ -148,11 +148,10 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.RENRATRA
         {
             initializeDatabase(false, false);
 
-            bool firstPredicate = false;
             query.Append("UPDATE ").Append(_tableName);
             query.Append(" SET PatientIdentifier = @PatientIdentifier ");
             query.Append("WHERE PatientID = @PatientID; ");
-            addEqualParameter(pPatient.PatientID, "T1", "PatientID", ref firstPredicate);
+            addParameter(pPatient.PatientID, "PatientID");
 
             addParameter(pPatient.PatientIdentifier, "PatientIdentifier");
 
