@@ -199,8 +199,8 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             List<string> pCustomDataItems,
             GenericSurveyTarget pTarget)
         {
-            List<string> extractDataItems = this._Extract_SurveyScheduleDataItems;            
-            List<string> commonDataItems = this._Extract_CommonDataItems;
+            List<string> extractDataItems = new List<string>(this._Extract_SurveyScheduleDataItems);
+            List<string> commonDataItems = new List<string>(this._Extract_CommonDataItems);
 
             if (pTarget == GenericSurveyTarget.Carer)
             {
