@@ -323,6 +323,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer
         {
             // Each model adds its own statement ending in ";", so the list becomes one command
             // text holding several INSERTs and one shared parameter collection.
+            int modelIndex = 0;
             foreach (Model model in pModelList)
             {
                 query.Append("INSERT INTO ").Append(_tableName).Append(" ( ");
@@ -333,7 +334,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer
 
                 query.Append(" ) VALUES ( ");
 
-                buildParameters(model, false, _isAutonumber && !forceIdentityInsert);
+                buildParameters(model, false, _isAutonumber && !forceIdentityInsert, modelIndex++);
 
                 query.Append(");");
             }
