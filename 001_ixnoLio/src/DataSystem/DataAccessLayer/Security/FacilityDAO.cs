@@ -341,8 +341,8 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Security
         // With an ID filter present, the two LIKE conditions are wrapped in parentheses. The OR
         // then binds only between them, giving ID AND (identifier OR name).
         var hadFilterParameters = hasFilterParameters;
-        if (hadFilterParameters) this.query.Append("(");
-        this.addLikeParameter(searchString, "f", "FacilityIdentifier", ref hasFilterParameters, SystemConstant.Logic.And, null);
+        if (hadFilterParameters) this.query.Append(" AND (1=0");
+        this.addLikeParameter(searchString, "f", "FacilityIdentifier", ref hasFilterParameters, hadFilterParameters ? SystemConstant.Logic.Or : SystemConstant.Logic.And, null);
         this.addLikeParameter(searchString, "f", "FacilityName", ref hasFilterParameters, SystemConstant.Logic.Or, null);
         if (hadFilterParameters) this.query.Append(")");
       }
