@@ -116,17 +116,21 @@ namespace ixnoLio.DataSystem.Helper
                     }
                     catch (Exception)
                     {
+                        if (File.Exists(Path.Combine(Files.path_shared_attachments, d.GUID)))
+                        {
+                            log.ErrorFormat("Unable to move attachment: {0}", Path.Combine(Files.path_shared_attachments, d.GUID));
+                            lb = false;
+                            continue;
+                        }
                         log.ErrorFormat("Attachment not found: {0}", Path.Combine(Files.path_shared_attachments, d.GUID));
-                        // Any failure copying or deleting an attachment also deletes its document
-                        // record.
+                        // A missing attachment also deletes its document record.
                         DocumentManager.delete(d.DocumentID);
                     }
                 }
                 
-                if (Directory.Exists(Files.path_shared_attachments))
+                if (Directory.Exists(Files.path_shared_attachments) && Directory.GetFileSystemEntries(Files.path_shared_attachments).Length == 0)
                 {
-                    // The non-recursive delete throws if any file is still left in the old
-                    // attachments folder.
+                    // The old attachments folder is removed only when nothing is left in it.
                     Directory.Delete(Files.path_shared_attachments);
                 }
             }
