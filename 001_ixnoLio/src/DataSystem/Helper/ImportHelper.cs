@@ -134,12 +134,12 @@ namespace ixnoLio.DataSystem.Helper
                 PPhaseManager.RegenerateEpisodePhaseData(lEpisode.EpisodeID, lFacility.FacilityID, false);
 
                 // Despite its name, this list holds the patients to keep visible. A patient is
-                // kept only if some episode has an end date within the last six months and an end
+                // kept if some episode is still open, or has an end date within the last six months and an end
                 // mode other than 22 or 13 (13 is set on death). An episode that ended five months
                 // ago keeps the patient; one that ended seven months ago does not. An episode with
-                // no end date does not count.
-                if (lEpisode.EpisodeEndDate != DateTime.MinValue
-                   && (lEpisode.EpisodeEndDate.AddMonths(6) >= DateTime.Today && lEpisode.EpisodeEndMode != 22 && lEpisode.EpisodeEndMode != 13))
+                // no end date is still open and keeps the patient.
+                if (lEpisode.EpisodeEndDate == DateTime.MinValue
+                   || (lEpisode.EpisodeEndDate.AddMonths(6) >= DateTime.Today && lEpisode.EpisodeEndMode != 22 && lEpisode.EpisodeEndMode != 13))
                 {
                     if (!lPatientsToDeactivate.Contains(lPatient.PatientID))
                         lPatientsToDeactivate.Add(lPatient.PatientID);
