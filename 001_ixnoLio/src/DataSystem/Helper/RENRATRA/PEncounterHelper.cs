@@ -33,10 +33,10 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
 
 
             List<PEpisode_v3> lse = PEpisodeManager.search(new PEpisodeFilter() { PatientID = pEncounter.PatientID }, false, true);
-            // Both bounds are inclusive. An episode whose end date is DateTime.MinValue never
-            // matches here.
+            // Both bounds are inclusive. An episode whose end date is DateTime.MinValue is
+            // ongoing and has no upper bound.
             List<PEpisode_v3> lse2 = (from x in lse
-                                      where x.EpisodeStartDate <= pEncounter.EncounterDate && x.EpisodeEndDate >= pEncounter.EncounterDate
+                                      where x.EpisodeStartDate <= pEncounter.EncounterDate && (x.EpisodeEndDate >= pEncounter.EncounterDate || x.EpisodeEndDate == System.DateTime.MinValue)
                                       select x).ToList();
 
 
