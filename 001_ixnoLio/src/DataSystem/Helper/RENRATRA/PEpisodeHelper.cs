@@ -44,8 +44,9 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
             }
 
             // Comparisons are strict, so a date that falls exactly on another episode's bound is
-            // not counted as an overlap.
+            // not counted as an overlap, except that two episodes starting on the same date overlap.
             bool mBoundError = EpisodesList.Count(x =>
+                                                   x.EpisodeStartDate == pEpisode.EpisodeStartDate ||
                                                    (x.EpisodeStartDate < pEpisode.EpisodeStartDate && x.MaxAvailableDate() > pEpisode.EpisodeStartDate) ||
                                                    (x.MinAvailableDate() < pEpisode.EpisodeEndDate && x.MaxAvailableDate() > pEpisode.EpisodeEndDate)
                                                  ) > 0;
