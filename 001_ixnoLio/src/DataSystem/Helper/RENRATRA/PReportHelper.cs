@@ -183,35 +183,34 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
                 bypassScoreCheck_PainAbsent2 = true;
             }
 
-            // Scores are skipped only when all eleven categories are unfiltered. Narrowing a
-            // single category turns on the score check for every category.
+            // Scores are skipped only when all eleven categories are unfiltered. Otherwise each
+            // category is checked unless its own bypass flag is set.
             bool bypassScoreCheck = bypassScoreCheck_PainAbsent & bypassScoreCheck_OtherAbsent & bypassScoreCheck_PsychologicalAbsent & bypassScoreCheck_FamilyAbsent & bypassScoreCheck_SleepingAbsent &
                                      bypassScoreCheck_AppetiteAbsent & bypassScoreCheck_NauseaAbsent & bypassScoreCheck_BowelsAbsent & bypassScoreCheck_BreathingAbsent & bypassScoreCheck_FatigueAbsent &
                                      bypassScoreCheck_PainAbsent2;
 
 
 
-            // Score categories are combined with OR: a row passes if any one category's list holds
-            // its value. An empty list matches nothing. A category with every band ticked matches
-            // any in-range value, so it admits such rows whatever the other categories ask. A
-            // value outside 0-3 (PSS) or 0-10 (SAS) matches no list, so that category never admits
-            // the row. A TeamID of zero or less drops the team filter.
+            // Score categories are combined with AND: a row passes only if every category either
+            // has its bypass flag set or has a list holding its value. A category with no band or
+            // every band ticked admits any value. A value outside 0-3 (PSS) or 0-10 (SAS) fails
+            // any narrowed category. A TeamID of zero or less drops the team filter.
             return lPPhaseReportList.FindAll(x =>
                                                 lAllowedPhaseType.Contains(x.PhaseType) &&
                                                 (
                                                      (
-                                                       lAllowedPSSPain.Contains(x.PSSPain) ||
-                                                       lAllowedPSSOther.Contains(x.PSSOtherSymptoms) ||
-                                                       lAllowedPSSFamily.Contains(x.PSSFamily) ||
-                                                       lAllowedPSSPsychological.Contains(x.PSSPsychological) ||
+                                                       (bypassScoreCheck_PainAbsent || lAllowedPSSPain.Contains(x.PSSPain)) &&
+                                                       (bypassScoreCheck_OtherAbsent || lAllowedPSSOther.Contains(x.PSSOtherSymptoms)) &&
+                                                       (bypassScoreCheck_FamilyAbsent || lAllowedPSSFamily.Contains(x.PSSFamily)) &&
+                                                       (bypassScoreCheck_PsychologicalAbsent || lAllowedPSSPsychological.Contains(x.PSSPsychological)) &&
 
-                                                       lAllowedSASSleeping.Contains(x.SASInsomnia) ||
-                                                       lAllowedSASAppetite.Contains(x.SASAppetite) ||
-                                                       lAllowedSASNausea.Contains(x.SASNausea) ||
-                                                       lAllowedSASBowels.Contains(x.SASBowels) ||
-                                                       lAllowedSASBreathing.Contains(x.SASBreathing) ||
-                                                       lAllowedSASFatigue.Contains(x.SASFatigue) ||
-                                                       lAllowedSASPain.Contains(x.SASPain)
+                                                       (bypassScoreCheck_SleepingAbsent || lAllowedSASSleeping.Contains(x.SASInsomnia)) &&
+                                                       (bypassScoreCheck_AppetiteAbsent || lAllowedSASAppetite.Contains(x.SASAppetite)) &&
+                                                       (bypassScoreCheck_NauseaAbsent || lAllowedSASNausea.Contains(x.SASNausea)) &&
+                                                       (bypassScoreCheck_BowelsAbsent || lAllowedSASBowels.Contains(x.SASBowels)) &&
+                                                       (bypassScoreCheck_BreathingAbsent || lAllowedSASBreathing.Contains(x.SASBreathing)) &&
+                                                       (bypassScoreCheck_FatigueAbsent || lAllowedSASFatigue.Contains(x.SASFatigue)) &&
+                                                       (bypassScoreCheck_PainAbsent2 || lAllowedSASPain.Contains(x.SASPain))
                                                      )
                                                      ||
                                                      bypassScoreCheck
