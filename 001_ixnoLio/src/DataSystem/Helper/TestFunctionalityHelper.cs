@@ -64,10 +64,10 @@ namespace ixnoLio.DataSystem.Helper
                 PPatientManager.insert(ref lp, false);
 
 
-                PEpisode_v3 pep = new PEpisode_v3();
+                PEpisode_v3 pep = new PEpisode_v3(lp);
 
-                // The identifier is generated from the episode before any of its other fields are
-                // filled in.
+                // The identifier is generated from the episode before any of its other fields,
+                // apart from the patient and facility, are filled in.
                 pep.EpisodeIdentifier = PEpisodeManager.generateEpisodeIdentifier(pep, false);
 
                 pep.TeamID = CodeSetConstants.Default.INVALID_KEY;
@@ -90,7 +90,7 @@ namespace ixnoLio.DataSystem.Helper
                 pep.EpisodeEndAccomodation = FieldMaps._errorMissingField;
                 PEpisodeManager.insert(ref pep, true);
 
-                PAssessment_v3 p = new PAssessment_v3();
+                PAssessment_v3 p = new PAssessment_v3(pep);
                 // Two minutes ago falls after the episode start of five minutes ago, so the
                 // assessment lies inside the episode.
                 p.AssessmentDate = DateTime.Now.AddMinutes(-2);
@@ -125,7 +125,7 @@ namespace ixnoLio.DataSystem.Helper
 
                 // The second and third assessments repeat the first: same time, same phase type
                 // and same undefined values.
-                PAssessment_v3 p2 = new PAssessment_v3();
+                PAssessment_v3 p2 = new PAssessment_v3(pep);
                 p2.AssessmentDate = DateTime.Now.AddMinutes(-2);
                 p2.PhaseType = 1;
                 p2.RUGEating = FieldMaps._codeSetIsNotValid;
@@ -151,7 +151,7 @@ namespace ixnoLio.DataSystem.Helper
 
                 PPhaseHelper.insertNewAssessment(ref p2, false);
 
-                PAssessment_v3 p3 = new PAssessment_v3();
+                PAssessment_v3 p3 = new PAssessment_v3(pep);
                 p3.AssessmentDate = DateTime.Now.AddMinutes(-2);
                 p3.PhaseType = 1;
                 p3.RUGEating = FieldMaps._codeSetIsNotValid;
