@@ -277,7 +277,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.EpisodeStart;
                     reminder.CreationDate = pNewEpisode.EpisodeStartDate.AddDays(remindAboutInterval);
 
-                    if (reminder.ReminderID >= 0)
+                    if (reminder.ReminderID > 0)
                     { result &= ReminderManager.update(reminder); }
                     else
                     { result &= ReminderManager.insert(ref reminder); }
@@ -325,10 +325,10 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 return false;
             }
 
-            // A ReminderID of zero or more is updated and a negative one is inserted. The reminder
+            // A positive ReminderID is updated and zero or less is inserted. The reminder
             // is written before the episode. Because &= evaluates both sides, the episode update
             // still runs when the reminder write fails, and the method then returns false.
-            if (reminder.ReminderID >= 0)
+            if (reminder.ReminderID > 0)
             { result &= ReminderManager.update(reminder); }
             else
             { result &= ReminderManager.insert(ref reminder); }
