@@ -297,7 +297,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.EpisodeStart;
                     reminder.CreationDate = pNewEpisode.EpisodeStartDate.AddDays(remindAboutInterval);
 
-                    if (reminder.ReminderID >= 0)
+                    if (reminder.ReminderID > 0)
                     { result &= ReminderManager.update(reminder); }
                     else
                     { result &= ReminderManager.insert(ref reminder); }
@@ -340,9 +340,9 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 return false;
             }
 
-            // Zero or more is updated and negative is inserted. &= still runs the episode update
+            // Above zero is updated and zero or less is inserted. &= still runs the episode update
             // after a failed reminder write.
-            if (reminder.ReminderID >= 0)
+            if (reminder.ReminderID > 0)
             { result &= ReminderManager.update(reminder); }
             else
             { result &= ReminderManager.insert(ref reminder); }
