@@ -887,7 +887,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                         CreateSurveyResponse response = (CreateSurveyResponse)REDCapManager
                             .createSurvey(surveyEmail, selectedFacility, _surveySchedule,
                             (CodeSetConstants.SurveyType)_surveySchedule.SurveyTypeID,
-                            CodeSetConstants.GenericSurveyTarget.CarerImpact);
+                            CodeSetConstants.GenericSurveyTarget.Patient);
 
                         if (response != null)
                         {
@@ -1323,8 +1323,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 expiredSurvey.Derived_CompletedStatusID = 4;
             }
 
-            if (expiredSurvey.CarerSurveySentStatusID == 3 && (expiredSurvey.CarerSurveyCompletedStatusID == 3 ||
-                expiredSurvey.CarerSurveyCompletedStatusID == 2))
+            if (expiredSurvey.CarerSurveySentStatusID == 3 && (expiredSurvey.CarerSurveyCompletedStatusID == 1 ||
+                expiredSurvey.CarerSurveyCompletedStatusID == 3 || expiredSurvey.CarerSurveyCompletedStatusID == 2))
             {
                 expiredSurvey.CarerSurveyCompletedStatusID = 4;
                 if (expiredSurvey.PatientSurveySentStatusID != 3)
