@@ -111,7 +111,7 @@ namespace ixnoLio.RedCapConnector.RedCapSurveys.Paediatric
         /// selection gives 0 everywhere.
         /// </summary>
         public override short Flag_PainSiteOther_Head { get { return ((this.pain_site_other.IndexOf(1) >= 0)) ? (short)1 : (short)0; } }
-        public override short Flag_PainSiteOther_Face { get { return (this.pain_site_other.IndexOf(1) >= 0) ? (short)1 : (short)0; } }
+        public override short Flag_PainSiteOther_Face { get { return (this.pain_site_other.IndexOf(2) >= 0) ? (short)1 : (short)0; } }
         public override short Flag_PainSiteOther_Neck { get { return (this.pain_site_other.IndexOf(3) >= 0) ? (short)1 : (short)0; } }
         public override short Flag_PainSiteOther_Chest { get { return (this.pain_site_other.IndexOf(5) >= 0) ? (short)1 : (short)0; } }
         public override short Flag_PainSiteOther_Abdomen { get { return (this.pain_site_other.IndexOf(11) >= 0) ? (short)1 : (short)0; } }
