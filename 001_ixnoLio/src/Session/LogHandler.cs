@@ -137,15 +137,7 @@ namespace ixnoLio.Session
 
         public void HandleLog4Net(LogEntry pLogEntry)
         {
-            if (_logDepth > 0)
-            {
-                foreach (LogEntry logEntry in _logEntryList)
-                    WriteLog4Net(logEntry);
-            }
-            else
-            {
-                WriteLog4Net(pLogEntry);
-            }
+            WriteLog4Net(pLogEntry);
         }
 
         public void WriteLog4Net(LogEntry pLogEntry)
