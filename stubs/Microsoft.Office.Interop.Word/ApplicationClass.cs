@@ -82,6 +82,16 @@ namespace Microsoft.Office.Interop.Word
             get { return _dialogs; }
         }
 
+        /// <summary>
+        /// Word closes its documents without writing them out again.
+        /// </summary>
+        public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
+        {
+            _documents.Items.Clear();
+            _activeDocument = null;
+            _visible = false;
+        }
+
         internal void Activate(DocumentClass pDocument)
         {
             _activeDocument = pDocument;

@@ -117,8 +117,8 @@ namespace epiCentre.Class
 
         public void GenerateDocument()
         {
-            // With a null or empty list, no rows are added, Word stays hidden and no print dialog
-            // appears.
+            // With a null or empty list, no rows are added, no print dialog appears and the hidden
+            // Word instance is closed without saving.
             if (SurveyScheduleList != null && SurveyScheduleList.Count > 0)
             {
                 foreach(SurveySchedule lSurveySchedule in SurveyScheduleList)
@@ -133,7 +133,13 @@ namespace epiCentre.Class
                 _application.NormalTemplate.Saved = true;
 
                 Print();
-            }        
+            }
+            else
+            {
+                object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+                object oMissing = Type.Missing;
+                ((Word._Application)_application).Quit(ref doNotSave, ref oMissing, ref oMissing);
+            }
         }
 
         public void Print()
