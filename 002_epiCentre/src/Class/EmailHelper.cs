@@ -63,11 +63,10 @@ namespace epiCentre.Class {
                     if (AttachmetFile.Exists) {
                         // The temporary path already ends in a directory separator, so
                         // concatenation yields a full file path. Path.Combine receives only one
-                        // argument and adds nothing. CopyTo does not overwrite, so a file of the
-                        // same name already in the temp folder throws. The catch below then ends
-                        // the method without showing the draft.
+                        // argument and adds nothing. CopyTo overwrites any file of the same name
+                        // already in the temp folder.
                         string TemAttachmentPath = Path.Combine(strTempPath + Attachment.FileName);
-                        AttachmetFile.CopyTo(TemAttachmentPath);
+                        AttachmetFile.CopyTo(TemAttachmentPath, true);
 
                         var oAttachs = mailItem.Attachments;
                         int oAttachss = mailItem.Body.Length + 1;
