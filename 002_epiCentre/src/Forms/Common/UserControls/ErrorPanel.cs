@@ -25,6 +25,8 @@ namespace epiCentre.Forms.Common.UserControls
 
         #region _properties
         private EDisplayMode _displayMode;
+        // The panel's own visibility setting, which Visible does not report while the parent is hidden.
+        private bool _shown = true;
         private Label lblErrorTextTitle;
         private Label lblErrorClose;
         private Label lblErrorText;
@@ -101,7 +103,7 @@ namespace epiCentre.Forms.Common.UserControls
         {
             // Acting only on a real change stops repeated calls from growing or shrinking the
             // parent more than once.
-            if (this.Visible != pShow)
+            if (_shown != pShow)
             {
                 this.Visible = pShow;
                 //If Dock is set then set the parents height so that any controls below this panel get pushed down.
@@ -119,6 +121,12 @@ namespace epiCentre.Forms.Common.UserControls
                     }
                 }
             }
+        }
+
+        protected override void SetVisibleCore(bool value)
+        {
+            _shown = value;
+            base.SetVisibleCore(value);
         }
 
 
