@@ -129,7 +129,7 @@ namespace epiCentre.Forms.Common.UserControls
                 if(_tempCodeSetValue != null)
                 {
                     this.Text = _tempCodeSetValue.Description;
-                    this.SelectedText = _tempCodeSetValue.Description.Remove(_UserText.Length - 1);
+                    this.Select(_UserText.Length, _tempCodeSetValue.Description.Length - _UserText.Length);
                 }
                 else
                 {
@@ -193,7 +193,7 @@ namespace epiCentre.Forms.Common.UserControls
             {
                 // Post-increment shows the current match and moves on, so the next press shows the
                 // following one.
-                if (_TemporaryItemID < _TemporaryCodeSetValueList.Count)
+                if (_TemporaryCodeSetValueList != null && _TemporaryItemID < _TemporaryCodeSetValueList.Count)
                 {
                     _TemporaryCodeSetValue = _TemporaryCodeSetValueList[_TemporaryItemID++];
                 }
@@ -201,17 +201,17 @@ namespace epiCentre.Forms.Common.UserControls
             //If up arrow key is clicked
             else if (e.KeyValue == (int)Keys.Up)
             {
-                if (_TemporaryItemID > 0)
+                if (_TemporaryItemID > 1)
                 {
-                    _TemporaryCodeSetValue = _TemporaryCodeSetValueList[_TemporaryItemID--];
+                    _TemporaryCodeSetValue = _TemporaryCodeSetValueList[--_TemporaryItemID - 1];
                 }
             }
             //A=65 to Z=90, space = 32
             else if ((e.KeyValue >= 65 && e.KeyValue <= 90) || e.KeyValue == (int)Keys.Space)
             {
                 KeysConverter converter = new KeysConverter();
-                // Gives the key's name, so letters arrive upper case: 65 becomes "A".
-                string keyChar = converter.ConvertToString(e.KeyValue);
+                // Letters give the key's name, so they arrive upper case: 65 becomes "A".
+                string keyChar = e.KeyValue == (int)Keys.Space ? " " : converter.ConvertToString(e.KeyValue);
                 _UserText += keyChar;
             }
         }
