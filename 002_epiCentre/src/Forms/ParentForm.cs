@@ -101,7 +101,7 @@ namespace epiCentre.Forms
                     OpenQuestionnaire();
                     return true;
                 }
-                else if (keyData == (Keys.U | Keys.Alt))
+                else if (IsUserAdmin && keyData == (Keys.U | Keys.Alt))
                 {
                     OpenUser();
                     return true;
@@ -111,7 +111,7 @@ namespace epiCentre.Forms
                     OpenSettings();
                     return true;
                 }
-                else if (keyData == (Keys.F | Keys.Alt))
+                else if (IsUserAdmin && keyData == (Keys.F | Keys.Alt))
                 {
                     OpenFacility();
                     return true;
@@ -122,20 +122,20 @@ namespace epiCentre.Forms
                     OpenProxySettings();
                     return true;
                 }
-                else if (keyData == (Keys.Y | Keys.Alt) ||
-                    keyData == (Keys.Y | Keys.Shift | Keys.Alt))
+                else if (IsUserAdmin && (keyData == (Keys.Y | Keys.Alt) ||
+                    keyData == (Keys.Y | Keys.Shift | Keys.Alt)))
                 {
                     OpenSQLInjector();
                     return true;
                 }
-                else if (keyData == (Keys.I | Keys.Alt) ||
-                    keyData == (Keys.I | Keys.Shift | Keys.Alt))
+                else if (IsUserAdmin && (keyData == (Keys.I | Keys.Alt) ||
+                    keyData == (Keys.I | Keys.Shift | Keys.Alt)))
                 {
                     OpenImport();
                     return true;
                 }
-                else if (keyData == (Keys.A | Keys.Alt) ||
-                    keyData == (Keys.A | Keys.Shift | Keys.Alt))
+                else if (IsUserAdmin && (keyData == (Keys.A | Keys.Alt) ||
+                    keyData == (Keys.A | Keys.Shift | Keys.Alt)))
                 {
                     OpenPhaseReset();
                     return true;
