@@ -78,7 +78,9 @@ namespace epiCentre.Forms.RENRATRA.UserControls
         void
         DataBind()
         {
+            List<Control> lOldControls = this.Controls.Cast<Control>().ToList();
             this.Controls.Clear();
+            foreach (Control lOldControl in lOldControls) lOldControl.Dispose();
 
             // Every rebind drops all ListChanged handlers. The event raised in UpdateBinding
             // therefore reaches only handlers attached while the new layouts were being built.
