@@ -115,7 +115,7 @@ namespace epiCentre.Forms.RENRATRA.UserControls
             txtDate.Text = _Assessment.AssessmentDate == DateTime.MinValue ? "" : _Assessment.AssessmentDate.ToString("dd/MM/yyyy");
 
             lblTime.Text = _Assessment.AssessmentDate.ToString("HH:mm");
-            txtTime.Value = _Assessment.AssessmentDate;
+            txtTime.Value = _Assessment.AssessmentDate < txtTime.MinDate ? txtTime.MinDate : _Assessment.AssessmentDate;
 
             // Every PhaseType above zero must exist in the label list passed to the constructor.
             // First throws if the code is missing. Zero or a negative value shows an empty label
