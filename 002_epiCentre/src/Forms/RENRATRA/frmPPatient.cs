@@ -568,6 +568,8 @@ namespace epiCentre.Forms.RENRATRA
         /// </summary>
         private void grdPatients_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // The first of the two double-click events may already have closed this form.
+            if (this.IsDisposed || !this.Visible) return;
             if (e.RowIndex != -1)
             {
                 Patient tmpPatient = (Patient)grdPatients.Rows[e.RowIndex].DataBoundItem;
