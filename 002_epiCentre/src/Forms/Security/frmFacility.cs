@@ -223,6 +223,8 @@ namespace epiCentre.Forms.Security
 
         private void grdFacilities_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             Facility rowEntry = (Facility)grdFacilities.Rows[e.RowIndex].DataBoundItem;
             Facility currentFacility = SessionHandler.Facility;
             FacilityGridColumns column = (FacilityGridColumns)e.ColumnIndex;
