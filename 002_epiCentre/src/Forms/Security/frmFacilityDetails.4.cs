@@ -378,6 +378,11 @@ namespace epiCentre.Forms.Security
         }
         private void grdTeams_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+
             // Teams with Flag_Active other than 1 are drawn in gray across the whole row.
             bool lIsEnabled = ((ixnoLio.DataSystem.BusinessAccessLayer.Security.Team)grdTeams.Rows[e.RowIndex].DataBoundItem).Flag_Active == 1;
 
@@ -394,6 +399,11 @@ namespace epiCentre.Forms.Security
 
         private void grdTeams_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+
             ixnoLio.DataSystem.BusinessAccessLayer.Security.Team selectedTeam = (ixnoLio.DataSystem.BusinessAccessLayer.Security.Team)grdTeams.Rows[e.RowIndex].DataBoundItem;
 
             bool Refresh_grid = false;
@@ -570,9 +580,9 @@ namespace epiCentre.Forms.Security
         /// <summary>
         /// Rolls every detailed service event of each episode in the session facility into summed
         /// events, split by telehealth flag (1 or 0). Originals of an episode are deleted only when
-        /// isSuccess is still true. isSuccess is never reset between episodes, so after the first
-        /// failed insert no later episode has its originals deleted either. Returns false if any
-        /// insert failed.
+        /// all inserts for that episode succeeded. Each episode is judged on its own inserts, so a
+        /// failure in one episode does not stop later episodes being cleaned up. Returns false if
+        /// any insert failed.
         /// </summary>
         private bool MigrateServiceEvents()
         {
@@ -585,6 +595,9 @@ namespace epiCentre.Forms.Security
 
             foreach (var lEpisode in lEpisodes)
             {
+                bool lPreviousSuccess = isSuccess;
+                isSuccess = true;
+
                 int lVirt_Duration = 0;
                 int lFace_Duration = 0;
 
@@ -712,6 +725,8 @@ namespace epiCentre.Forms.Security
                         ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia.EServiceEventManager.delete(lService.ServiceEventID);
                     }
                 }
+
+                isSuccess &= lPreviousSuccess;
 
 
             }
