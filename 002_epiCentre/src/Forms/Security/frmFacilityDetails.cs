@@ -22,7 +22,7 @@ namespace epiCentre.Forms.Security
     {
         /// <summary>
         /// Maps each communication type to the attachment panel for its email. The adult or
-        /// paediatric panel is chosen once, in the constructor.
+        /// paediatric panel is chosen in the constructor and chosen again when the facility loads.
         /// </summary>
         Dictionary<CodeSetConstants.CommunicationType, Panel> DicoAttachmentPanel;
 
@@ -45,8 +45,8 @@ namespace epiCentre.Forms.Security
         
         /// <summary>
         /// The paediatric choice here reads the session's facility, SessionHandler.Facility. It
-        /// does not read the facility set through FacilityID, and later changes to FacilityID do
-        /// not rebuild this map.
+        /// does not read the facility set through FacilityID. LoadFacility rebuilds this map from
+        /// the loaded facility's flag.
         /// </summary>
         public frmFacilityDetails()
         {
@@ -139,6 +139,12 @@ namespace epiCentre.Forms.Security
                 tblePPOCDetail.Show();
                 chkFlag_IsPediatrics.Checked = (_currentFacility.Flag_IsPediatrics == 1);
                 cmbCountry.SelectedValue = _currentFacility.CountryCode;
+                // The attachment panels follow the loaded facility's paediatric flag.
+                bool IsPaeds = (_currentFacility.Flag_IsPediatrics == 1);
+                DicoAttachmentPanel[CommunicationType.InitialEmail] = IsPaeds ? pnlPedInitialEmailAttachment : pnlInitialEmailAttachment;
+                DicoAttachmentPanel[CommunicationType.FollowupEmail] = IsPaeds ? pnlPedFollowupEmailAttachment : pnlFollowupEmailAttachments;
+                DicoAttachmentPanel[CommunicationType.EpisodeEndEmail] = IsPaeds ? pnlPedEpisodeEndEmailAttachment : pnlEpisodeEndEmailAttachment;
+                DicoAttachmentPanel[CommunicationType.LastEmail] = IsPaeds ? pnlPedLastEmailAttachment : pnlLastEmailAttachment;
 
                 // A paediatric facility keeps only the Ped email tabs. The token tabs stay, but
                 // their adult panels are hidden, so only the paediatric tokens show.
