@@ -156,6 +156,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting
             this.DateToday = pCarerImpactSurvey.DateToday;
             this.CarerSex = pCarerImpactSurvey.CarerSex;
             this.CarerRelationship = pCarerImpactSurvey.CarerRelationship;
+            this.CarerRelationshipOther = pCarerImpactSurvey.CarerRelationshipOther;
             this.BAPPIQ_S1_Q1 = pCarerImpactSurvey.BAPPIQ_S1_Q1;
             this.BAPPIQ_S1_Q2 = pCarerImpactSurvey.BAPPIQ_S1_Q2;
             this.BAPPIQ_S1_Q3 = pCarerImpactSurvey.BAPPIQ_S1_Q3;
