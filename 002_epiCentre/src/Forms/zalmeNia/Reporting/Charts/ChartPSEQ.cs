@@ -264,9 +264,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             // assigned first.
             dialog.FileName = Patient.PatientIdentifier + "-PSEQ-"
                + DateTime.Today.ToString("yyyyMMdd");
-            dialog.ShowDialog();
-
-            if (dialog.FileName != "")
+            if (dialog.ShowDialog() == DialogResult.OK && dialog.FileName != "")
             {
                 // Saves the Image in the appropriate ImageFormat based upon the
                 // File type selected in the dialog box.
