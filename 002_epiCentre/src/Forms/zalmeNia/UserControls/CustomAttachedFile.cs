@@ -107,6 +107,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
             }
 
             bmpFore = new Bitmap(bmpBack.Width, bmpBack.Height);
+            this.Controls.Remove(pbox);
             // Snapshot of the live controls, taken before startFade adds the overlay on top.
             this.DrawToBitmap(bmpFore, ClientRectangle);
         }
