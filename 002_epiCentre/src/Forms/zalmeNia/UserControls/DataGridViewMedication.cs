@@ -102,7 +102,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
                                 this.DataSource = null;
                                 this.DataSource = Medications;
                                 this.FirstDisplayedScrollingRowIndex = this.RowCount - 1;
-                                this.CurrentCell = this[0, CurrentCell.RowIndex + 1];
+                                this.CurrentCell = this[0, Medications.Count - 1];
                             }
                         }
                         
