@@ -602,7 +602,7 @@ namespace epiCentre.Forms.zalmeNia
 
                     valid = false;
                 }
-                else if ((int)cmbPathwayEndEpisodeEndMode.SelectedValue == 9)
+                else if ((int)cmbPathwayEndEpisodeEndMode.SelectedValue == 9 && string.IsNullOrEmpty(txtPathwayEndEpisodeEndModeOther.Text))
                 {
                     cmbPathwayEndEpisodeEndMode.BackColor = InterfaceUtilities.color_error_background;
                     txtPathwayEndEpisodeEndModeOther.BackColor = InterfaceUtilities.color_error_background;
