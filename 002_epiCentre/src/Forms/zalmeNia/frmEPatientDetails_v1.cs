@@ -263,7 +263,8 @@ namespace epiCentre.Forms.zalmeNia
             _Patient.Urgency = (int)cmbUrgency.SelectedValue;
             _Patient.AddressStreet = txtStreet.Text;
             _Patient.AddressSuburb = txtCity.Text;
-            _Patient.StateOrProvince = ((CodeSetValue)cmbState.SelectedItem).Code;
+            if (cmbState.SelectedItem != null)
+                _Patient.StateOrProvince = ((CodeSetValue)cmbState.SelectedItem).Code;
             _Patient.Postcode = txtPostCode.Text;
             _Patient.PhoneHome = txtHomePhone.Text;
             _Patient.PhoneWork = txtWorkPhone.Text;
