@@ -431,7 +431,7 @@ namespace epiCentre.Forms.zalmeNia
 
         private void lnkCopyPatientEmailAddress_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Clipboard.SetText(lblEmailAddress.Text);
+            Clipboard.SetText(lblCarerEmail.Text);
         }
 
         /// <summary>
