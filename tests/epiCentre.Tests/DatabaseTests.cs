@@ -16,6 +16,7 @@ using ixnoLio.DataSystem.Helper;
 using ixnoLio.DataSystem.Helper.RENRATRA;
 using ixnoLio.DataSystem.Helper.zalmeNia;
 using ixnoLio.Filters;
+using ixnoLio.Session;
 using Xunit;
 
 namespace epiCentre.Tests
@@ -274,6 +275,33 @@ namespace epiCentre.Tests
                 Assert.Equal(new[] { 21, 14, 10, 28 }, new[] { SettingsManager.PathwayReviewInterval, SettingsManager.FollowupInterval,
                     SettingsManager.PaedsFollowupInterval, SettingsManager.PaedsPathwayReviewInterval });
                 Assert.True(SettingsManager.ShowOtherFeatures);
+            }
+        }
+
+        [Fact]
+        public void LogHandler_WritesEachEntryOfALogBlockOnceToTheLogFile()
+        {
+            var memory = new log4net.Appender.MemoryAppender();
+            var repository = (log4net.Repository.Hierarchy.Hierarchy)log4net.LogManager.GetRepository();
+            bool configured = repository.Configured;
+            repository.Root.AddAppender(memory);
+            repository.Configured = true;
+            try
+            {
+                // As a screen's save logs its steps between BeginLog and EndLog.
+                var handler = new LogHandler();
+                handler.BeginLog();
+                handler.LogAction("Save", "saving the facility");
+                handler.LogAction("Save", "saving its tokens");
+                handler.LogError("Save", "the name is missing");
+                handler.EndLog();
+                Assert.Equal(new[] { "Action, Save, saving the facility", "Action, Save, saving its tokens", "Error, Save, the name is missing" },
+                    memory.GetEvents().Select(e => e.RenderedMessage).Where(m => m.Contains(", Save, ")));
+            }
+            finally
+            {
+                repository.Root.RemoveAppender(memory);
+                repository.Configured = configured;
             }
         }
 
