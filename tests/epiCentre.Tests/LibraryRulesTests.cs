@@ -7,9 +7,11 @@ using ixnoLio.Connection.Database;
 using ixnoLio.Connection.File;
 using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
+using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using ixnoLio.DataSystem.Helper;
 using ixnoLio.RedCapConnector.RedCapSurveys.Adult;
+using ixnoLio.RedCapConnector.RedCapSurveys.Paediatric;
 using ixnoLio.REDCapConnector.CreateSurvey;
 using ixnoLio.REDCapConnector.Engine;
 using ixnoLio.Session;
@@ -151,6 +153,28 @@ namespace epiCentre.Tests
                 Assert.True(REDCapManager.isValidToken("TOKEN-ADULT"));
                 Assert.False(REDCapManager.isValidToken("WRONG"));
             }
+        }
+
+        [Fact]
+        public void PSEQ_DerivedAgainWithTwoItemsCleared_LosesItsEarlierTotal()
+        {
+            var pseq = new PSEQ { PSEQQ1 = 3, PSEQQ2 = 3, PSEQQ3 = 3, PSEQQ4 = 3, PSEQQ5 = 3, PSEQQ6 = 3, PSEQQ7 = 3, PSEQQ8 = 3, PSEQQ9 = 3, PSEQQ10 = 3 };
+            pseq.deriveItems();
+            Assert.Equal(30m, pseq.Derived_PSEQTotal);
+            pseq.PSEQQ1 = pseq.PSEQQ2 = -1;
+            pseq.deriveItems();
+            Assert.Equal(-2m, pseq.Derived_PSEQTotal);
+        }
+
+        [Fact]
+        public void PaediatricSurveyV1_0_FlagsTheOtherPainSiteItsCodeNames()
+        {
+            var headOnly = new PedREDCapSurvey_v1_0();
+            headOnly.pain_site_other.Add((int)REDCapConstants.REDCapSurveyConstants.PEDBodyParts.Head);
+            var faceOnly = new PedREDCapSurvey_v1_0();
+            faceOnly.pain_site_other.Add((int)REDCapConstants.REDCapSurveyConstants.PEDBodyParts.Face);
+            Assert.Equal(new short[] { 1, 0, 0, 1 }, new[] { headOnly.Flag_PainSiteOther_Head, headOnly.Flag_PainSiteOther_Face,
+                faceOnly.Flag_PainSiteOther_Head, faceOnly.Flag_PainSiteOther_Face });
         }
 
         [Fact]
