@@ -689,6 +689,23 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void ExpiryRefresh_ExpiresACarerQuestionnaireStillAwaitingItsAnswer()
+        {
+            using (var db = new TestDatabase())
+            {
+                Configure(1);
+                DateTime yesterday = DateTime.Today.AddDays(-1);
+                SurveySchedule schedule = Stored(NewPatient(db, "MRN970"), CodeSetConstants.SurveyCategories.PathwayStart, 3, 5, yesterday.AddDays(-14), yesterday);
+                schedule.CarerSurveySentStatusID = 3;
+                schedule.CarerSurveyCompletedStatusID = 1;
+                Assert.True(ESurveyScheduleManager.update(schedule));
+
+                SurveyHelper.refreshExpireSurveys(SessionHandler.Facility);
+                Assert.Equal(4, ESurveyScheduleManager.getByID(schedule.SurveyScheduleID).CarerSurveyCompletedStatusID);
+            }
+        }
+
+        [Fact]
         public void Refresh_MakesAnEpisodeFollowUpWithTheFacilitysIdentifier_WhoseAnswersTheNextRefreshBringsBack()
         {
             using (var db = new TestDatabase())
