@@ -709,6 +709,8 @@ namespace epiCentre.Forms.zalmeNia
         /// <param name="e"></param>
         private void grdPatients_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // The first of the two double-click events may already have closed this form.
+            if (this.IsDisposed || !this.Visible) return;
             if (e.RowIndex != -1)
             {
                 EPatient lPatient = (EPatient)this.grdPatients.Rows[e.RowIndex].DataBoundItem;
