@@ -672,7 +672,7 @@ namespace epiCentre.Tests
                 Assert.Equal(new[] { "MRN-1" }, report(Bands("Flag_PSSPainSevere")));
                 Assert.Equal(new[] { "MRN-2" }, report(Bands("Flag_SASFatigueModerate")));
                 Assert.Empty(report(Bands("Flag_SASFatigueMild", "Flag_SASFatigueSevere")));
-                Assert.Equal(new[] { "MRN-1", "MRN-2" }, report(Bands("Flag_PSSPainSevere", "Flag_SASFatigueModerate")));
+                Assert.Empty(report(Bands("Flag_PSSPainSevere", "Flag_SASFatigueModerate")));
                 Assert.Equal(new[] { "MRN-2" }, report(new PPhaseReportFilter { TeamID = 8 }));
             }
         }
