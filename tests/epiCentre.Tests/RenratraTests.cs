@@ -603,6 +603,9 @@ namespace epiCentre.Tests
                 Assert.Equal(new[] { 4 }, errors(added, new DateTime(2024, 1, 20), new DateTime(2024, 2, 10)));
                 Assert.Equal(new[] { 4 }, errors(added, new DateTime(2024, 1, 1), new DateTime(2024, 1, 12)));
                 Assert.Equal(new[] { 4 }, errors(added, new DateTime(2024, 1, 1), new DateTime(2024, 2, 20)));
+                Assert.Equal(new[] { 4 }, errors(added, new DateTime(2024, 1, 10), new DateTime(2024, 1, 31)));
+                // An encounter after the start of the open episode falls inside it.
+                Assert.Single(PEncounterHelper.validateEncounterDates(new PEncounter_v3(patient) { EncounterDate = new DateTime(2024, 4, 1) }));
                 Assert.Empty(errors(added, new DateTime(2024, 1, 31), new DateTime(2024, 2, 10)));
 
                 PEpisode_v3 edited = PEpisodeManager.getByID(january.EpisodeID);
