@@ -674,6 +674,7 @@ namespace epiCentre.Tests
                 Assert.Empty(report(new PPhaseReportFilter { Flag_PhaseTypeStable = false, Flag_PhaseTypeUnstable = false, Flag_PhaseTypeDeteriorating = false }));
                 Assert.Equal(new[] { "MRN-1" }, report(Bands("Flag_PSSPainSevere")));
                 Assert.Equal(new[] { "MRN-2" }, report(Bands("Flag_SASFatigueModerate")));
+                Assert.Equal(new[] { "MRN-1" }, report(new PPhaseReportFilter { Flag_PSSPainAbsent = false, Flag_PSSPainMild = false, Flag_PSSPainModerate = false }));
                 Assert.Empty(report(Bands("Flag_SASFatigueMild", "Flag_SASFatigueSevere")));
                 Assert.Empty(report(Bands("Flag_PSSPainSevere", "Flag_SASFatigueModerate")));
                 Assert.Equal(new[] { "MRN-2" }, report(new PPhaseReportFilter { TeamID = 8 }));
