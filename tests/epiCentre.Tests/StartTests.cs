@@ -257,6 +257,21 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void AltShortcuts_OfTheAdministratorsPages_DoNothingForAUser()
+        {
+            using (var db = new TestDatabase())
+            {
+                ParentForm parent = StartMainWindow();
+                LogInAs(parent, "jsmith", TestDatabase.Password);
+                // Users and facilities are left out of a user's menu; their keys open nothing either.
+                foreach (Keys key in new[] { Keys.U | Keys.Alt, Keys.F | Keys.Alt })
+                    parent.GetType().GetMethod("ProcessCmdKey", Members).Invoke(parent, new object[] { new Message(), key });
+                Assert.IsType<frmIntro>(parent.MdiChildren.Single(f => !f.IsDisposed));
+                Close(parent);
+            }
+        }
+
+        [Fact]
         public void Login_HandsOnTheFacilitysSavedSharedFolder_SoTheLetterUsesItsTemplateAndQuestionnaire()
         {
             string folder = NewFolder();
