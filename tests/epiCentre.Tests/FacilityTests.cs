@@ -47,9 +47,9 @@ namespace epiCentre.Tests
             SessionHandler.UserRole = role;
         }
 
-        private static Facility NewFacility(string pName, string pIdentifier)
+        private static Facility NewFacility(string pName, string pIdentifier, short pPaediatric = 0)
         {
-            var facility = new Facility { FacilityName = pName, FacilityIdentifier = pIdentifier, CountryCode = CodeSetConstants.CountryCode.Australia, DataSystemID = 3,
+            var facility = new Facility { FacilityName = pName, FacilityIdentifier = pIdentifier, CountryCode = CodeSetConstants.CountryCode.Australia, DataSystemID = 3, Flag_IsPediatrics = pPaediatric,
                 TimeQuestionnaireExpired = 28, TimeQuestionnaireFollowupRequired = 14, TimePostDischargeQuestionnaire = 90, TimePathwayReviewQuestionnaire = 90, TimeOutsidePathwayReview = 90 };
             Assert.True(FacilityManager.insert(ref facility));
             return facility;
@@ -197,6 +197,37 @@ namespace epiCentre.Tests
 
                     frmFacilityDetails again = Details(other.FacilityID);
                     Assert.Equal(document.GUID, F<Panel>(again, "pnlInitialEmailAttachment").Controls.OfType<CustomAttachmentPanel>().Single().Document.GUID);
+                    again.Close();
+                }
+                finally
+                {
+                    Files.SetSharedFolder("");
+                    Directory.Delete(folder, true);
+                }
+            }
+        }
+
+        [Fact]
+        public void Attachment_OfAPaediatricFacilityEditedFromAnAdultOne_ShowsOnItsPaediatricTab()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ec-shared-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "leaflet.pdf");
+            File.WriteAllText(file, "leaflet");
+            using (var db = new TestDatabase())
+            {
+                try
+                {
+                    Facility children = NewFacility("Children's Clinic", "CC1", 1);
+                    Files.SetSharedFolder(folder);
+                    frmFacilityDetails form = Details(children.FacilityID);
+                    F<OpenFileDialog>(form, "openFileDialog").FileName = file;
+                    Call(form, "SaveFileDialog_FileOk", CodeSetConstants.CommunicationType.InitialEmail);
+                    form.Close();
+
+                    // The session's facility is adult; the edited one keeps only its Ped email tabs.
+                    frmFacilityDetails again = Details(children.FacilityID);
+                    Assert.Equal("leaflet.pdf", F<Panel>(again, "pnlPedInitialEmailAttachment").Controls.OfType<CustomAttachmentPanel>().Single().Document.FileName);
                     again.Close();
                 }
                 finally
