@@ -256,6 +256,24 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void PatientDetailsV1_SavesANewPatient_AtAFacilityWithNoStateList()
+        {
+            using (var db = new TestDatabase())
+            {
+                // England: only Australia and New Zealand get a state or region list.
+                db.Facility.CountryCode = 2102;
+                using (var f = new frmEPatientDetails_v1 { Facility = db.Facility })
+                {
+                    f.Show();
+                    TypePatient(f, "MRN-7", "ann", "lee", new DateTime(1990, 2, 3));
+                    Click(f, "btnUpdate");
+                    Assert.Equal(epiCentre.Constants.Enum.EnumPatientDetailsFormResult.Done, f.PatientDetailFormResult);
+                    Assert.Equal("MRN-7", EPatientManager.getByID(db.Facility.FacilityID, f.PatientID, SystemConstant.EePPOCVersion.Version1).PatientIdentifier);
+                }
+            }
+        }
+
+        [Fact]
         public void DuplicatePatient_OffersSameBirthDateAndFamilyName_AndBringsTheChosenOneBack()
         {
             using (var db = new TestDatabase())
