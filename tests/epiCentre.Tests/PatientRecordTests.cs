@@ -537,6 +537,32 @@ namespace epiCentre.Tests
             }
         }
 
+        [Fact]
+        public void EndingAPathway_CanEndTheEpisodeWithTheOtherModeAndItsText()
+        {
+            using (var db = new TestDatabase())
+            using (ParentForm main = MainWindow())
+            {
+                SettingsManager.ShowOtherFeatures = true;
+                try
+                {
+                    EPatient_v2 mary = NewPatient(db, "MRN-1", "mary", "robson", Born);
+                    EEpisode episode = StartedEpisode(mary, new DateTime(2024, 3, 1), new DateTime(2024, 3, 5));
+                    var record = OpenRecord(main, mary);
+                    StartPathway(record, new DateTime(2024, 3, 10), (int)CodeSetConstants.PathwayType.Individual);
+                    Click(record, "btnEndPathwayGlobal");
+                    F<DatePickerWithDateTimeMinValue>(record, "dtpPathwayEndDate").Value = new DateTime(2024, 3, 25);
+                    F<CheckBox>(record, "chkPathwayEndEpisodeEnd").Checked = true;
+                    F<ComboBox>(record, "cmbPathwayEndEpisodeEndMode").SelectedValue = 9;
+                    F<TextBox>(record, "txtPathwayEndEpisodeEndModeOther").Text = "moved interstate";
+                    Assert.Equal(new[] { "frmESurveyScheduler" }, Answering(() => Click(record, "btnEndPathwayDetails"), Dismiss));
+                    EEpisode ended = EEpisodeManager.getByID(episode.EpisodeID);
+                    Assert.Equal(new object[] { 3, 9, "moved interstate" }, new object[] { ended.EpisodeStatusID, ended.EpisodeEndMode, ended.EpisodeEndModeOther });
+                }
+                finally { SettingsManager.ShowOtherFeatures = false; }
+            }
+        }
+
         private static void Reminded(Reminder pReminder, int pPathwayID, DateTime pLastAction)
         {
             Assert.Equal(new object[] { pPathwayID, pLastAction, pLastAction.AddDays(30) }, new object[] { pReminder.PathwayID, pReminder.LastActionDate, pReminder.CreationDate });
