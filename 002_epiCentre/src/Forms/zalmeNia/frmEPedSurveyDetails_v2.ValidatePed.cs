@@ -6,12 +6,12 @@ namespace epiCentre.Forms.zalmeNia
     {
         private bool validatePed()
         {
-            bool validSQL = true;
+            bool isValid = true;
             int intValue = 0;
             if (dtpQuestionnaireCompletionDate.Value < new DateTime(2013, 01, 01))  {
                 dtpQuestionnaireCompletionDate.BackColor = Constants.InterfaceUtilities.color_error_background;
                 System.Windows.Forms.MessageBox.Show("Please enter the date the questionnaire was completed by the patient. This date should be after 1 January 2013", "Completion date invalid", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPedHeight.Text) &&
                 ((!int.TryParse(txtPedHeight.Text, out intValue)) || (intValue < 1 || intValue > 300)))
@@ -20,7 +20,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedHeight, "This field must be a number between 1 and 300");
                 tabControlQuestionnaire.SelectedTab = tabPedParentChildInformation;
                 tabPedParentChildInformation.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
 
             if (!string.IsNullOrEmpty(txtPedWeight.Text) &&
@@ -30,7 +30,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedWeight, "This field must be a number between 1 and 300");
                 tabControlQuestionnaire.SelectedTab = tabPedParentChildInformation;
                 tabPedParentChildInformation.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             decimal schoolDaysMissed = -1;
             if (!string.IsNullOrEmpty(txtPedSchoolDaysMissed.Text) &&
@@ -40,7 +40,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedSchoolDaysMissed, "This field must be a number between 0 and 20");
                 tabControlQuestionnaire.SelectedTab = tabPedParentChildInformation;
                 tabPedParentChildInformation.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             txtPedDisabilitiesOther.Text = txtPedDisabilitiesOther.Text.Replace(Environment.NewLine, " ");
             if (!string.IsNullOrEmpty(txtPedDisabilitiesOther.Text) &&
@@ -50,7 +50,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedDisabilitiesOther, "This field must be less than 1000 characters long");
                 tabControlQuestionnaire.SelectedTab = tabPedParentChildInformation;
                 tabPedParentChildInformation.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
 
             //Check Health Care visits - Between 0-60, whole numbers
@@ -61,7 +61,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedHealthCareGP, "This field must be a number between 0 and 60");
                 tabControlQuestionnaire.SelectedTab = tabPedHealthCare;
                 tabPedHealthCare.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPedHealthCareSpecialist.Text) &&
                 ((!int.TryParse(txtPedHealthCareSpecialist.Text, out intValue)) || (intValue < 0 || intValue > 60)))
@@ -70,7 +70,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedHealthCareSpecialist, "This field must be a number between 0 and 60");
                 tabControlQuestionnaire.SelectedTab = tabPedHealthCare;
                 tabPedHealthCare.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPedHealthCareAlliedHealth.Text) &&
                 ((!int.TryParse(txtPedHealthCareAlliedHealth.Text, out intValue)) || (intValue < 0 || intValue > 60)))
@@ -79,7 +79,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedHealthCareAlliedHealth, "This field must be a number between 0 and 60");
                 tabControlQuestionnaire.SelectedTab = tabPedHealthCare;
                 tabPedHealthCare.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPedHealthCareTherapists.Text) &&
                 ((!int.TryParse(txtPedHealthCareTherapists.Text, out intValue)) || (intValue < 0 || intValue > 60)))
@@ -88,7 +88,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedHealthCareTherapists, "This field must be a number between 0 and 60");
                 tabControlQuestionnaire.SelectedTab = tabPedHealthCare;
                 tabPedHealthCare.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPedHealthCareED.Text) &&
                 ((!int.TryParse(txtPedHealthCareED.Text, out intValue)) || (intValue < 0 || intValue > 60)))
@@ -97,7 +97,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedHealthCareED, "This field must be a number between 0 and 60");
                 tabControlQuestionnaire.SelectedTab = tabPedHealthCare;
                 tabPedHealthCare.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPedHealthCareHospital.Text) &&
                 ((!int.TryParse(txtPedHealthCareHospital.Text, out intValue)) || (intValue < 0 || intValue > 60)))
@@ -106,7 +106,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedHealthCareHospital, "This field must be a number between 0 and 60");
                 tabControlQuestionnaire.SelectedTab = tabPedHealthCare;
                 tabPedHealthCare.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPedHealthCareDiagnosticTests.Text) &&
                 ((!int.TryParse(txtPedHealthCareDiagnosticTests.Text, out intValue)) || (intValue < 0 || intValue > 60)))
@@ -115,7 +115,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPedHealthCareDiagnosticTests, "This field must be a number between 0 and 60");
                 tabControlQuestionnaire.SelectedTab = tabPedHealthCare;
                 tabPedHealthCare.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
 
             if(!string.IsNullOrEmpty(txtPainSeverityWorst.Text) &&
@@ -125,7 +125,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPainSeverityWorst, "This field must be a number between 0 and 10");
                 tabControlQuestionnaire.SelectedTab = tabPedPainSiteSeverity;
                 tabPedPainSiteSeverity.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPainSeverityAverage.Text) &&
                 ((!int.TryParse(txtPainSeverityAverage.Text, out intValue)) || (intValue < 0 || intValue > 10)))
@@ -134,7 +134,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPainSeverityAverage, "This field must be a number between 0 and 10");
                 tabControlQuestionnaire.SelectedTab = tabPedPainSiteSeverity;
                 tabPedPainSiteSeverity.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPainSeverityLeast.Text) &&
                 ((!int.TryParse(txtPainSeverityLeast.Text, out intValue)) || (intValue < 0 || intValue > 10)))
@@ -143,7 +143,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPainSeverityLeast, "This field must be a number between 0 and 10");
                 tabControlQuestionnaire.SelectedTab = tabPedPainSiteSeverity;
                 tabPedPainSiteSeverity.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtPainSeverityNow.Text) &&
                 ((!int.TryParse(txtPainSeverityNow.Text, out intValue)) || (intValue < 0 || intValue > 10)))
@@ -152,21 +152,21 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtPainSeverityNow, "This field must be a number between 0 and 10");
                 tabControlQuestionnaire.SelectedTab = tabPedPainSiteSeverity;
                 tabPedPainSiteSeverity.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
 
             if (tabControlQuestionnaire.TabPages.Contains(tabPedFDI))
             {
-                validSQL = validateIntegerTextBoxes("txtPedFDI", 1, 15, 0, 4, tabPedFDI) && validSQL;
+                isValid = validateIntegerTextBoxes("txtPedFDI", 1, 15, 0, 4, tabPedFDI) && isValid;
             }
-            validSQL = validateIntegerTextBoxes("txtPedsQLPhysical", 1, 8, 0, 4, tabPedsQL) && validSQL;
-            validSQL = validateIntegerTextBoxes("txtPedsQLEmotional", 1, 5, 0, 4, tabPedsQL) && validSQL;
-            validSQL = validateIntegerTextBoxes("txtPedsQLSocial", 1, 5, 0, 4, tabPedsQL) && validSQL;
-            validSQL = validateIntegerTextBoxes("txtPedsQLSchool", 1, 5, 0, 4, tabPedsQL) && validSQL;
+            isValid = validateIntegerTextBoxes("txtPedsQLPhysical", 1, 8, 0, 4, tabPedsQL) && isValid;
+            isValid = validateIntegerTextBoxes("txtPedsQLEmotional", 1, 5, 0, 4, tabPedsQL) && isValid;
+            isValid = validateIntegerTextBoxes("txtPedsQLSocial", 1, 5, 0, 4, tabPedsQL) && isValid;
+            isValid = validateIntegerTextBoxes("txtPedsQLSchool", 1, 5, 0, 4, tabPedsQL) && isValid;
 
             if (tabControlQuestionnaire.TabPages.Contains(tabPedBAPQ5))
             {
-                validSQL = validateIntegerTextBoxes("txtPedBAP", 1, 7, 0, 4, tabPedBAPQ5) && validSQL;
+                isValid = validateIntegerTextBoxes("txtPedBAP", 1, 7, 0, 4, tabPedBAPQ5) && isValid;
             }
             // WPAI number of hours missed or worked can be null or from 0 it's a decimal
             decimal decimalTestValue = -5;
@@ -177,7 +177,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtWPAINumberHoursMissed, "This field must be a number positive or null less than 100.");
                 tabControlQuestionnaire.SelectedTab = tabWPAI;
                 tabWPAI.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             if (!string.IsNullOrEmpty(txtWPAINumberHoursWorked.Text) &&
                 ((!decimal.TryParse(txtWPAINumberHoursWorked.Text, out decimalTestValue)) || (decimalTestValue < 0 || decimalTestValue > 100)))
@@ -186,7 +186,7 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtWPAINumberHoursWorked, "This field must be a number positive or null less than 100.");
                 tabControlQuestionnaire.SelectedTab = tabWPAI;
                 tabWPAI.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
             // WPAI number of Productivity Loss can be null or from 0 ... integers
             if (!string.IsNullOrEmpty(txtWPAIProductivityLoss.Text) &&
@@ -196,10 +196,10 @@ namespace epiCentre.Forms.zalmeNia
                 InfoTooltip.SetToolTip(txtWPAIProductivityLoss, "This field must be a whole number positive or null less than 10.");
                 tabControlQuestionnaire.SelectedTab = tabWPAI;
                 tabWPAI.BackColor = Constants.InterfaceUtilities.color_error_background;
-                validSQL = false;
+                isValid = false;
             }
 
-            return validSQL;
+            return isValid;
         }
     }
 }
