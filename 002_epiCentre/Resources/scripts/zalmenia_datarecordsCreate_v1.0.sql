@@ -292,17 +292,17 @@ INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription)
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (90, 3, N'Face to face and telehealth', N'Mixed');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (90, 9, N'Unknown', N'Unknown');
 
-/* 200 - Yes / No, paediatric questionnaires (SCD.YesNo) */
+/* 200 - Yes / No, paediatric questionnaires (PedCodeSetID.YesNo) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (200, 0, N'No', N'No');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (200, 1, N'Yes', N'Yes');
 
-/* 202 - Carer gender (SCD.Gender) */
+/* 202 - Carer gender (PedCodeSetID.Gender) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (202, 1, N'Male', N'Male');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (202, 2, N'Female', N'Female');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (202, 3, N'Other', N'Other');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (202, 9, N'Not stated', N'Not stated');
 
-/* 203 - Relationship to the child (SCD.Relationship, Other = 9) */
+/* 203 - Relationship to the child (PedCodeSetID.Relationship, Other = 9) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (203, 1, N'Mother', N'Mother');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (203, 2, N'Father', N'Father');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (203, 3, N'Grandparent', N'Grandparent');
@@ -311,12 +311,12 @@ INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription)
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (203, 6, N'Legal guardian', N'Guardian');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (203, 9, N'Other', N'Other');
 
-/* 204 - Country of birth, paediatric questionnaires (SCD.PainCountry, Other = 9) */
+/* 204 - Country of birth, paediatric questionnaires (PedCodeSetID.PainCountry, Other = 9) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (204, 1, N'Australia', N'Australia');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (204, 2, N'New Zealand', N'New Zealand');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (204, 9, N'Other', N'Other');
 
-/* 205 - School level (SCD.PainSchoolLevel, Other = 9) */
+/* 205 - School level (PedCodeSetID.PainSchoolLevel, Other = 9) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (205, 1, N'Not at school', N'Not at school');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (205, 2, N'Preschool or kindergarten', N'Preschool');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (205, 3, N'Primary school', N'Primary');
@@ -324,67 +324,67 @@ INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription)
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (205, 5, N'Tertiary education', N'Tertiary');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (205, 9, N'Other', N'Other');
 
-/* 206 - Paediatric pain cause (SCD.PainCause, Other = 9) */
+/* 206 - Paediatric pain cause (PedCodeSetID.PainCause, Other = 9) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (206, 1, N'Injury', N'Injury');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (206, 2, N'Surgery', N'Surgery');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (206, 3, N'Medical condition', N'Medical condition');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (206, 4, N'No known cause', N'No known cause');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (206, 9, N'Other', N'Other');
 
-/* 207 - Paediatric pain duration (SCD.PainDuration) */
+/* 207 - Paediatric pain duration (PedCodeSetID.PainDuration) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (207, 1, N'Less than 3 months', N'< 3 months');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (207, 2, N'3 to 6 months', N'3 to 6 months');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (207, 3, N'6 to 12 months', N'6 to 12 months');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (207, 4, N'1 to 2 years', N'1 to 2 years');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (207, 5, N'More than 2 years', N'> 2 years');
 
-/* 208 - Pain frequency, child answering (SCD.PainDescriptionLine4) */
+/* 208 - Pain frequency, child answering (PedCodeSetID.PainDescriptionLine4) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (208, 1, N'Never', N'Never');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (208, 2, N'Rarely', N'Rarely');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (208, 3, N'Sometimes', N'Sometimes');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (208, 4, N'Often', N'Often');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (208, 5, N'Always', N'Always');
 
-/* 209 - Pain frequency, carer answering (SCD.PainDescriptionLine4Carer) */
+/* 209 - Pain frequency, carer answering (PedCodeSetID.PainDescriptionLine4Carer) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (209, 1, N'My child never has pain', N'Never');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (209, 2, N'My child rarely has pain', N'Rarely');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (209, 3, N'My child sometimes has pain', N'Sometimes');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (209, 4, N'My child often has pain', N'Often');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (209, 5, N'My child always has pain', N'Always');
 
-/* 210 - Pain frequency in the last month, child answering (SCD.ChildPainDescriptionLine4) */
+/* 210 - Pain frequency in the last month, child answering (PedCodeSetID.ChildPainDescriptionLine4) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (210, 1, N'Never in the last month', N'Never');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (210, 2, N'Rarely in the last month', N'Rarely');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (210, 3, N'Sometimes in the last month', N'Sometimes');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (210, 4, N'Often in the last month', N'Often');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (210, 5, N'Always in the last month', N'Always');
 
-/* 211 - Pain frequency in the last month, carer answering (SCD.ChildPainDescriptionLine4Carer) */
+/* 211 - Pain frequency in the last month, carer answering (PedCodeSetID.ChildPainDescriptionLine4Carer) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (211, 1, N'My child had no pain in the last month', N'Never');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (211, 2, N'My child rarely had pain in the last month', N'Rarely');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (211, 3, N'My child sometimes had pain in the last month', N'Sometimes');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (211, 4, N'My child often had pain in the last month', N'Often');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (211, 5, N'My child always had pain in the last month', N'Always');
 
-/* 212 - Yes / No for the medication questions (SCD.YesNoSelect) */
+/* 212 - Yes / No for the medication questions (PedCodeSetID.YesNoSelect) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (212, 0, N'No', N'No');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (212, 1, N'Yes', N'Yes');
 
-/* 213 - Reason the child did not complete the questionnaire (SCD.PainCommunication, Other = 9) */
+/* 213 - Reason the child did not complete the questionnaire (PedCodeSetID.PainCommunication, Other = 9) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (213, 1, N'Too young', N'Too young');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (213, 2, N'Too unwell', N'Too unwell');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (213, 3, N'Unable to communicate', N'Unable to communicate');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (213, 4, N'Declined', N'Declined');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (213, 9, N'Other', N'Other');
 
-/* 214 - Reason not at work, young person answering (SCD.PainNotAtWorkPreventionYou) */
+/* 214 - Reason not at work, young person answering (PedCodeSetID.PainNotAtWorkPreventionYou) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (214, 1, N'Because of my pain', N'Pain');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (214, 2, N'Other health reason', N'Health');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (214, 3, N'Studying', N'Studying');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (214, 4, N'Looking for work', N'Unemployed');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (214, 9, N'Other', N'Other');
 
-/* 215 - Reason not at work, carer answering (SCD.PainNotAtWorkPreventionCarer) */
+/* 215 - Reason not at work, carer answering (PedCodeSetID.PainNotAtWorkPreventionCarer) */
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (215, 1, N'Caring for my child with pain', N'Child pain');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (215, 2, N'My own health', N'Health');
 INSERT INTO tbl_cs_CodeSetValue (CodeSetID, Code, Description, ShortDescription) VALUES (215, 3, N'Caring for other family members', N'Family');

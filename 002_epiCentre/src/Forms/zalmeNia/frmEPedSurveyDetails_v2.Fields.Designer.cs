@@ -7,7 +7,7 @@ namespace epiCentre.Forms.zalmeNia
         /// <summary>
         /// Code set ids (CodeSetID of tbl_cs_CodeSetValue) of the lists the combo boxes load.
         /// </summary>
-        private enum SCD
+        private enum PedCodeSetID
         {
             YesNo = 200,
             Gender = 202,

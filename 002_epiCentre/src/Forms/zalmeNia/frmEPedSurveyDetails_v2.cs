@@ -261,7 +261,7 @@ namespace epiCentre.Forms.zalmeNia
 
         private void fillComboBoxes()
         {
-            List<CodeSetValue> codeSetValuesNoYes = CodeSetValueManager.getByID((int)SCD.YesNo, true);
+            List<CodeSetValue> codeSetValuesNoYes = CodeSetValueManager.getByID((int)PedCodeSetID.YesNo, true);
             // Each combo gets its own list. Combos bound to the same list object share one binding
             // position, so changing one would change the others. Copying the list also keeps the
             // "Select" row out of codeSetValuesNoYes, so the next copy starts clean.
@@ -292,32 +292,32 @@ namespace epiCentre.Forms.zalmeNia
             cmbPedFlag_ChildCompleted.DataSource = yesNoCodeSetValuesSelect4;
             cmbPedFlag_ChildCompleted.SelectedValue = -2;
 
-            List<CodeSetValue> codeSetValuesGender = CodeSetValueManager.getByID((int)SCD.Gender, true);
+            List<CodeSetValue> codeSetValuesGender = CodeSetValueManager.getByID((int)PedCodeSetID.Gender, true);
             codeSetValuesGender.Insert(0, new CodeSetValue() { Code = -2, Description = "Select" });
             cmbCarerGender.DataSource = codeSetValuesGender;
             cmbCarerGender.SelectedValue = -2;
 
-            List<CodeSetValue> codeSetValueRelationship = CodeSetValueManager.getByID((int)SCD.Relationship, true);
+            List<CodeSetValue> codeSetValueRelationship = CodeSetValueManager.getByID((int)PedCodeSetID.Relationship, true);
             codeSetValueRelationship.Insert(0, new CodeSetValue() { Code = -2, Description = "Select" });
             cmbRelationshipChild.DataSource = codeSetValueRelationship;
             cmbRelationshipChild.SelectedValue = -2;
 
-            List<CodeSetValue> codeSetValuesPainCountry = CodeSetValueManager.getByID((int)SCD.PainCountry, true);
+            List<CodeSetValue> codeSetValuesPainCountry = CodeSetValueManager.getByID((int)PedCodeSetID.PainCountry, true);
             codeSetValuesPainCountry.Insert(0, new CodeSetValue() { Code = -5, Description = "Select" });
             cmbPedCountryOfBirth.DataSource = codeSetValuesPainCountry;
             cmbPedCountryOfBirth.SelectedValue = -5;
 
-            List<CodeSetValue> codeSetValuesPainSchoolLevel = CodeSetValueManager.getByID((int)SCD.PainSchoolLevel, true);
+            List<CodeSetValue> codeSetValuesPainSchoolLevel = CodeSetValueManager.getByID((int)PedCodeSetID.PainSchoolLevel, true);
             codeSetValuesPainSchoolLevel.Insert(0, new CodeSetValue() { Code = -2, Description = "Select" });
             cmbPedSchoolLevel.DataSource = codeSetValuesPainSchoolLevel;
             cmbPedSchoolLevel.SelectedValue = -2;
 
-            List<CodeSetValue> codeSetValuesPainCause = CodeSetValueManager.getByID((int)SCD.PainCause, true);
+            List<CodeSetValue> codeSetValuesPainCause = CodeSetValueManager.getByID((int)PedCodeSetID.PainCause, true);
             codeSetValuesPainCause.Insert(0, new CodeSetValue() { Code = -2, Description = "Select" });
             cmbPedPainCause.DataSource = codeSetValuesPainCause;
             cmbPedPainCause.SelectedValue = -2;
 
-            List<CodeSetValue> codeSetValuesPainDuration = CodeSetValueManager.getByID((int)SCD.PainDuration, true);
+            List<CodeSetValue> codeSetValuesPainDuration = CodeSetValueManager.getByID((int)PedCodeSetID.PainDuration, true);
             codeSetValuesPainDuration.Insert(0, new CodeSetValue() { Code = -2, Description = "Select" });
             cmbPedPainDuration.DataSource = codeSetValuesPainDuration;
             cmbPedPainDuration.SelectedValue = -2;
@@ -332,11 +332,11 @@ namespace epiCentre.Forms.zalmeNia
                 if ((SurveyTarget == GenericSurveyTarget.Carer)
                     || (_surveySchedule.SurveyTypeID == 7))
                 {
-                    codeSetValuesPainDescriptionLine4 = CodeSetValueManager.getByID((int)SCD.PainDescriptionLine4Carer, true);
+                    codeSetValuesPainDescriptionLine4 = CodeSetValueManager.getByID((int)PedCodeSetID.PainDescriptionLine4Carer, true);
                 }
                 else
                 {
-                    codeSetValuesPainDescriptionLine4 = CodeSetValueManager.getByID((int)SCD.PainDescriptionLine4, true);
+                    codeSetValuesPainDescriptionLine4 = CodeSetValueManager.getByID((int)PedCodeSetID.PainDescriptionLine4, true);
                 }
             }
             else
@@ -345,11 +345,11 @@ namespace epiCentre.Forms.zalmeNia
                     || (_surveySchedule.SurveyTypeID == 8))
                 {
                     codeSetValuesPainDescriptionLine4 =
-                        CodeSetValueManager.getByID((int)SCD.ChildPainDescriptionLine4Carer, true);
+                        CodeSetValueManager.getByID((int)PedCodeSetID.ChildPainDescriptionLine4Carer, true);
                 }
                 else
                 {
-                    codeSetValuesPainDescriptionLine4 = CodeSetValueManager.getByID((int)SCD.ChildPainDescriptionLine4, true);
+                    codeSetValuesPainDescriptionLine4 = CodeSetValueManager.getByID((int)PedCodeSetID.ChildPainDescriptionLine4, true);
                 }
             }
 
@@ -361,7 +361,7 @@ namespace epiCentre.Forms.zalmeNia
             cmbPedPainDescriptionChildAdo.DataSource = new List<CodeSetValue>(codeSetValuesPainDescriptionLine4);
             cmbPedPainDescriptionChildAdo.SelectedValue = -5;
 
-            List<CodeSetValue> codeSetValuesYesNoSelect = CodeSetValueManager.getByID((int)SCD.YesNoSelect, true);
+            List<CodeSetValue> codeSetValuesYesNoSelect = CodeSetValueManager.getByID((int)PedCodeSetID.YesNoSelect, true);
             codeSetValuesYesNoSelect.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
             // This one list gets a "Select" row and is then copied once per medication combo. That
             // way all seven start on -5 without sharing a selection.
@@ -381,7 +381,7 @@ namespace epiCentre.Forms.zalmeNia
             cmbPedMedicationNerve.SelectedValue = -5;
 
             List<CodeSetValue> codeSetValuesPainCommunication =
-                CodeSetValueManager.getByID((int)SCD.PainCommunication, true);
+                CodeSetValueManager.getByID((int)PedCodeSetID.PainCommunication, true);
 
             codeSetValuesPainCommunication.Insert(0, new CodeSetValue() { Code = -2, Description = "Select" });
             cmbPedChildNotCompletedReason.DataSource = codeSetValuesPainCommunication;
@@ -399,12 +399,12 @@ namespace epiCentre.Forms.zalmeNia
 
             if (SurveyTarget == GenericSurveyTarget.Patient)
             {
-                codeSetValuesPainNotAtWork = CodeSetValueManager.getByID((int)SCD.PainNotAtWorkPreventionYou, true);
+                codeSetValuesPainNotAtWork = CodeSetValueManager.getByID((int)PedCodeSetID.PainNotAtWorkPreventionYou, true);
             }
             else
             {
                 codeSetValuesPainNotAtWork = CodeSetValueManager
-                    .getByID((int)SCD.PainNotAtWorkPreventionCarer, true);
+                    .getByID((int)PedCodeSetID.PainNotAtWorkPreventionCarer, true);
             }
 
             codeSetValuesPainNotAtWork.Insert(0, new CodeSetValue() { Code = -5, Description = "Select" });
