@@ -331,22 +331,20 @@ namespace epiCentre.Forms.zalmeNia
 
         private void btnChangeCategory_Click(object sender, EventArgs e)
         {
-            // oldCategory holds the category chosen in the category box. newCategory holds the
-            // selected episode ID, not a category.
-            int oldCategory = (int)cmbSurveyCategory.SelectedValue;
-            int newCategory = (int)cmbEpisodeID.SelectedValue;
+            int newCategoryID = (int)cmbSurveyCategory.SelectedValue;
+            int newEpisodeID = (int)cmbEpisodeID.SelectedValue;
                      
             // The episode is fetched so its identifier can be stored next to its ID.
-            EEpisode episode = EEpisodeManager.getByID(Convert.ToInt32(newCategory), SystemConstant.EePPOCVersion.Version2);
+            EEpisode episode = EEpisodeManager.getByID(Convert.ToInt32(newEpisodeID), SystemConstant.EePPOCVersion.Version2);
 
-            SurveySchedule.SurveyCategoryID = oldCategory;
-            SurveySchedule.EpisodeID = newCategory;
+            SurveySchedule.SurveyCategoryID = newCategoryID;
+            SurveySchedule.EpisodeID = newEpisodeID;
             SurveySchedule.EpisodeIdentifier = episode.EpisodeIdentifier;
 
             // For the three enhanced categories the pathway is left as it was. This matches the
             // pathway box being disabled for them.
-            if (!(oldCategory == (int)CodeSetConstants.SurveyCategories.EpisodeReferral || oldCategory == (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp ||
-                oldCategory == (int)CodeSetConstants.SurveyCategories.AdHoc))
+            if (!(newCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeReferral || newCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp ||
+                newCategoryID == (int)CodeSetConstants.SurveyCategories.AdHoc))
             {
                 // With no pathway selected, the current PathwayID and PathwayIdentifier are kept.
                 if (cmbPathwayID.SelectedValue != null)
