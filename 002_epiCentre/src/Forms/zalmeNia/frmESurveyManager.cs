@@ -335,7 +335,7 @@ namespace epiCentre.Forms.zalmeNia
             int newEpisodeID = (int)cmbEpisodeID.SelectedValue;
                      
             // The episode is fetched so its identifier can be stored next to its ID.
-            EEpisode episode = EEpisodeManager.getByID(Convert.ToInt32(newEpisodeID), SystemConstant.EePPOCVersion.Version2);
+            EEpisode episode = EEpisodeManager.getByID(newEpisodeID, SystemConstant.EePPOCVersion.Version2);
 
             SurveySchedule.SurveyCategoryID = newCategoryID;
             SurveySchedule.EpisodeID = newEpisodeID;
