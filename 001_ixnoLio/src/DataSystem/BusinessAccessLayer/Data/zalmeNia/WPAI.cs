@@ -145,23 +145,22 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
 
         public void deriveItems()
         {
-            // Despite its name, this holds total hours (missed plus worked). It is -4 when either
-            // input is negative or both are zero, which keeps the divisions below from dividing by
-            // zero.
-            var numberHoursMissed = (WPAINumberHoursMissed >= 0 && WPAINumberHoursWorked >= 0 && (WPAINumberHoursMissed + WPAINumberHoursWorked) > 0) ?
+            // Total hours, missed plus worked. It is -4 when either input is negative or both are
+            // zero, which keeps the divisions below from dividing by zero.
+            var totalHours = (WPAINumberHoursMissed >= 0 && WPAINumberHoursWorked >= 0 && (WPAINumberHoursMissed + WPAINumberHoursWorked) > 0) ?
                 WPAINumberHoursMissed + WPAINumberHoursWorked : -4;
 
-            decimal decProportionMissing = -4;
+            decimal decProportionWorked = -4;
 
-            if (numberHoursMissed >= 0)
+            if (totalHours >= 0)
             {
                 // This is the share of total hours missed. Example: 8 missed and 32 worked give
                 // 8/40 = 0.2.
-                this.Derived_WPAIWorkTimeMissedRatio = WPAINumberHoursMissed / numberHoursMissed;
+                this.Derived_WPAIWorkTimeMissedRatio = WPAINumberHoursMissed / totalHours;
 
                 // This is the share of total hours worked. With the same numbers, 32/40 = 0.8. It
                 // stays -4 only when the ratio above is also -4.
-                decProportionMissing = WPAINumberHoursWorked / numberHoursMissed;
+                decProportionWorked = WPAINumberHoursWorked / totalHours;
             }
             else
             {
@@ -181,13 +180,13 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             }
 
             // This depends on the ratio being set in both branches above. The ratio is -4 whenever
-            // decProportionMissing is -4, so that -4 never enters the product below.
+            // decProportionWorked is -4, so that -4 never enters the product below.
             if (this.Derived_WPAIWorkTimeMissedRatio >= 0 &&
                 this.Derived_WPAIPainAffectedProductivity >= 0)
             {
                 // Example: a ratio of 0.2, a worked share of 0.8 and a response of 50 (rescaled to
                 // 5) give 0.2 + 0.8 × 5 = 4.2.
-                this.Derived_WPAIOverallWorkImpairement = Derived_WPAIWorkTimeMissedRatio + (decProportionMissing * Derived_WPAIPainAffectedProductivity);
+                this.Derived_WPAIOverallWorkImpairement = Derived_WPAIWorkTimeMissedRatio + (decProportionWorked * Derived_WPAIPainAffectedProductivity);
             }
             else
             {
