@@ -89,7 +89,7 @@ namespace ixnoLio.DataSystem.Helper
             List<PAccEpisode_v3> lPAccEpisodeList = PAccEpisode_v3Manager.search(_ConnectionString, lFacility.FacilityIdentifier, false);
             _numberOfEpisodes = lPAccEpisodeList.Count;
 
-            List<int> lPatientsToDeactivate = new List<int>();
+            List<int> lPatientsToKeepActive = new List<int>();
             List<int> lPatientToImport = new List<int>();
 
             CurrentStep = CurrentStepEnum.ImportingEpisodes;
@@ -133,16 +133,16 @@ namespace ixnoLio.DataSystem.Helper
                 importPhase(lPAccPhaseList, lPatient, lEpisode, lFacility, false);
                 PPhaseManager.RegenerateEpisodePhaseData(lEpisode.EpisodeID, lFacility.FacilityID, false);
 
-                // Despite its name, this list holds the patients to keep visible. A patient is
-                // kept if some episode is still open, or has an end date within the last six months and an end
-                // mode other than 22 or 13 (13 is set on death). An episode that ended five months
-                // ago keeps the patient; one that ended seven months ago does not. An episode with
-                // no end date is still open and keeps the patient.
+                // This list holds the patients to keep visible. A patient is kept if some episode is
+                // still open, or has an end date within the last six months and an end mode other
+                // than 22 or 13 (13 is set on death). An episode that ended five months ago keeps the
+                // patient; one that ended seven months ago does not. An episode with no end date is
+                // still open and keeps the patient.
                 if (lEpisode.EpisodeEndDate == DateTime.MinValue
                    || (lEpisode.EpisodeEndDate.AddMonths(6) >= DateTime.Today && lEpisode.EpisodeEndMode != 22 && lEpisode.EpisodeEndMode != 13))
                 {
-                    if (!lPatientsToDeactivate.Contains(lPatient.PatientID))
-                        lPatientsToDeactivate.Add(lPatient.PatientID);
+                    if (!lPatientsToKeepActive.Contains(lPatient.PatientID))
+                        lPatientsToKeepActive.Add(lPatient.PatientID);
                 }
                 if (!lPatientToImport.Contains(lPatient.PatientID))
                     lPatientToImport.Add(lPatient.PatientID);
@@ -157,12 +157,12 @@ namespace ixnoLio.DataSystem.Helper
 
             // This count is never negative, because every kept patient was also added to
             // lPatientToImport in the same pass.
-            _numberOfPatientsToArchive = lPatientToImport.Count - lPatientsToDeactivate.Count;
+            _numberOfPatientsToArchive = lPatientToImport.Count - lPatientsToKeepActive.Count;
 
             CurrentStepString = "Archiving inactive patients...";
             foreach (int lPatientId in lPatientToImport)
             {
-                if (!lPatientsToDeactivate.Contains(lPatientId))
+                if (!lPatientsToKeepActive.Contains(lPatientId))
                 {
                     _numberOfPatientsArchived++;
                     // Every imported patient not in the keep list is passed to hideShow.
