@@ -204,7 +204,7 @@ namespace epiCentre.Forms.zalmeNia
         }
 	}
 
-	private void cmbInjurySource_SelectedIndexChanged(object sender, EventArgs e)
+	private void cmbPainSource_SelectedIndexChanged(object sender, EventArgs e)
 	{
         if ((int)this.cmbPainSource.SelectedValue == (int)epiCentre.Constants.Constant.ePainInjurySource.Other)
         {

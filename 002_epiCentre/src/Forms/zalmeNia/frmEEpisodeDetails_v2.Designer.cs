@@ -1563,7 +1563,7 @@ namespace epiCentre.Forms.zalmeNia
             this.cmbPainSource.Size = new System.Drawing.Size(144, 24);
             this.cmbPainSource.TabIndex = 1;
             this.cmbPainSource.ValueMember = "Code";
-            this.cmbPainSource.SelectedIndexChanged += new System.EventHandler(this.cmbInjurySource_SelectedIndexChanged);
+            this.cmbPainSource.SelectedIndexChanged += new System.EventHandler(this.cmbPainSource_SelectedIndexChanged);
             // 
             // txtPainSourceOtherDetails
             // 

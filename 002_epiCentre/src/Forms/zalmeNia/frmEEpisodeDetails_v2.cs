@@ -227,9 +227,8 @@ namespace epiCentre.Forms.zalmeNia
 
         }
 
-        private void cmbInjurySource_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbPainSource_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // This handler is named for an injury source but reads cmbPainSource.
             if ((int)this.cmbPainSource.SelectedValue == 99) // "Other" - user needs to give details
             {
                 this.txtPainSourceOtherDetails.Enabled = true;
