@@ -134,14 +134,14 @@ namespace ixnoLio.Connection.Database
                     DBType);
             }
 
-            var ecld = Enum.GetValues(typeof (EDatabaseUser));
-            var ecld2 = Enum.GetValues(typeof (EDatabase));
+            var databaseUsers = Enum.GetValues(typeof (EDatabaseUser));
+            var databases = Enum.GetValues(typeof (EDatabase));
 
             // Slot index is the user value minus one: owner is 0, writer is 1 and reader is 2.
             // EDatabase has only zalmenia, so each slot is written once. The array size of 3 must
             // match the number of EDatabaseUser values.
-            foreach (EDatabaseUser eDUser in ecld)
-                foreach (EDatabase eDB in ecld2)
+            foreach (EDatabaseUser eDUser in databaseUsers)
+                foreach (EDatabase eDB in databases)
                 {
                     int a = (int) eDUser - 1;
                     int b = (int) eDB - 1;
