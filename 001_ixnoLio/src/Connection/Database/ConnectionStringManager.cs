@@ -144,7 +144,6 @@ namespace ixnoLio.Connection.Database
                 foreach (EDatabase eDB in databases)
                 {
                     int a = (int) eDUser - 1;
-                    int b = (int) eDB - 1;
 
                     _dbConnectionStrings[a] = prepareConnectionString(eDUser, eDB);
                 }
