@@ -133,88 +133,88 @@ namespace epiCentre.Forms.zalmeNia
         /// </summary>
         private void bindLists()
         {
-            List<CodeSetValue> source1 = CodeSetValueManager.getByID(82, true);
-            source1.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbReferralSource.DataSource = source1;
+            List<CodeSetValue> referralSourceList = CodeSetValueManager.getByID(82, true);
+            referralSourceList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbReferralSource.DataSource = referralSourceList;
             cmbReferralSource.SelectedValue = -5;
 
 
-            List<CodeSetValue> source2 = CodeSetValueManager.getByID(61, true);
-            cmbEpisodeStartModeLegacy.DataSource = source2;
+            List<CodeSetValue> episodeStartModeLegacyList = CodeSetValueManager.getByID(61, true);
+            cmbEpisodeStartModeLegacy.DataSource = episodeStartModeLegacyList;
             cmbEpisodeStartModeLegacy.Enabled = false;
 
-            List<CodeSetValue> source3 = CodeSetValueManager.getByID(79, true);
-            source3.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            List<CodeSetValue> episodeStartModeList = CodeSetValueManager.getByID(79, true);
+            episodeStartModeList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
             // The "Other" item (code 9) is added when the setting is on or when the stored episode
             // already uses 9. This lets a stored 9 still be selected when the episode loads.
             if (SettingsManager.ShowOtherFeatures || ((EEpisode)_InputEpisode).EpisodeStartMode == 9)
             {
-                source3.Add(new CodeSetValue { Code = 9, Description = "Other" });
+                episodeStartModeList.Add(new CodeSetValue { Code = 9, Description = "Other" });
             }
-            cmbEpisodeStartMode.DataSource = source3;
+            cmbEpisodeStartMode.DataSource = episodeStartModeList;
             cmbEpisodeStartMode.SelectedValue = -5;
 
 
-            List<CodeSetValue> source4 = CodeSetValueManager.getByID(80, true);
-            source4.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            List<CodeSetValue> episodeEndModeList = CodeSetValueManager.getByID(80, true);
+            episodeEndModeList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
             // The same rule applies to the end mode: code 9 is added when the setting is on or the
             // stored end mode is already 9.
             if (SettingsManager.ShowOtherFeatures || ((EEpisode)_InputEpisode).EpisodeEndMode == 9)
             {
-                source4.Add(new CodeSetValue { Code = 9, Description = "Other" });
+                episodeEndModeList.Add(new CodeSetValue { Code = 9, Description = "Other" });
             }
-            cmbEpisodeEndMode.DataSource = source4;
+            cmbEpisodeEndMode.DataSource = episodeEndModeList;
             cmbEpisodeEndMode.SelectedValue = -5;
 
-            List<CodeSetValue> source5 = CodeSetValueManager.getByID(56, true);
-            source5.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbCompensationCase.DataSource = source5;
+            List<CodeSetValue> compensationCaseList = CodeSetValueManager.getByID(56, true);
+            compensationCaseList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbCompensationCase.DataSource = compensationCaseList;
             cmbCompensationCase.SelectedValue = -5;
 
-            List<CodeSetValue> source6 = CodeSetValueManager.getByID(56, true);
-            source6.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbNZFundedACC.DataSource = source6;
+            List<CodeSetValue> nzFundedACCList = CodeSetValueManager.getByID(56, true);
+            nzFundedACCList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbNZFundedACC.DataSource = nzFundedACCList;
             cmbNZFundedACC.SelectedValue = -5;
 
-            List<CodeSetValue> source7 = CodeSetValueManager.getByID(89, true);
-            source7.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbCompensationCaseType.DataSource = source7;
+            List<CodeSetValue> compensationCaseTypeList = CodeSetValueManager.getByID(89, true);
+            compensationCaseTypeList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbCompensationCaseType.DataSource = compensationCaseTypeList;
             cmbCompensationCaseType.SelectedValue = -5;
 
-            List<CodeSetValue> source8 = CodeSetValueManager.getByID(83, true);
-            source8.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbPainSource.DataSource = source8;
+            List<CodeSetValue> painSourceList = CodeSetValueManager.getByID(83, true);
+            painSourceList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbPainSource.DataSource = painSourceList;
             cmbPainSource.SelectedValue = -5;
 
-            List<CodeSetValue> source9 = CodeSetValueManager.getByID(65, true);
-            source9.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbPainDuration.DataSource = source9;
+            List<CodeSetValue> painDurationList = CodeSetValueManager.getByID(65, true);
+            painDurationList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbPainDuration.DataSource = painDurationList;
             cmbPainDuration.SelectedValue = -5;
 
 
-            List<CodeSetValue> source10 = CodeSetValueManager.getByID(206, true);
-            source10.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbPedPainCause.DataSource = source10;
+            List<CodeSetValue> pedPainCauseList = CodeSetValueManager.getByID(206, true);
+            pedPainCauseList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbPedPainCause.DataSource = pedPainCauseList;
             cmbPedPainCause.SelectedValue = -5;
 
-            List<CodeSetValue> source11 = CodeSetValueManager.getByID(207, true);
-            source11.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbPedPainDuration.DataSource = source11;
+            List<CodeSetValue> pedPainDurationList = CodeSetValueManager.getByID(207, true);
+            pedPainDurationList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbPedPainDuration.DataSource = pedPainDurationList;
             cmbPedPainDuration.SelectedValue = -5;
 
-            List<CodeSetValue> source12 = CodeSetValueManager.getByID(56, true);
-            source12.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbPedPreviouslyAttended.DataSource = source12;
+            List<CodeSetValue> pedPreviouslyAttendedList = CodeSetValueManager.getByID(56, true);
+            pedPreviouslyAttendedList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbPedPreviouslyAttended.DataSource = pedPreviouslyAttendedList;
             cmbPedPainDuration.SelectedValue = -5;
 
-            List<CodeSetValue> source13 = CodeSetValueManager.getByID(56, true);
-            source13.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbDVAClient.DataSource = source13;
+            List<CodeSetValue> dvaClientList = CodeSetValueManager.getByID(56, true);
+            dvaClientList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbDVAClient.DataSource = dvaClientList;
             cmbDVAClient.SelectedValue = -5;
 
-            List<CodeSetValue> source14 = CodeSetValueManager.getByID(56, true);
-            source14.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
-            cmbDVAPreviouslyServing.DataSource = source14;
+            List<CodeSetValue> dvaPreviouslyServingList = CodeSetValueManager.getByID(56, true);
+            dvaPreviouslyServingList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
+            cmbDVAPreviouslyServing.DataSource = dvaPreviouslyServingList;
             cmbDVAPreviouslyServing.SelectedValue = -5;
 
         }
