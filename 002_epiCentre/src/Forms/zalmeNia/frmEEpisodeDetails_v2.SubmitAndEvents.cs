@@ -76,8 +76,7 @@ namespace epiCentre.Forms.zalmeNia {
                 _OutputEpisode.EpisodeStatusID = 1;
             }
 
-            bool _flag= EEpisodeHelper_v2.UpdateEpisode(_OutputEpisode, _InputEpisode);
-            return _flag;
+            return EEpisodeHelper_v2.UpdateEpisode(_OutputEpisode, _InputEpisode);
         }
 
         /// <summary>
