@@ -396,7 +396,7 @@ namespace epiCentre.Forms.Reporting {
         #endregion SetupDataSource v2
         #endregion
 
-        //Export: Added for Backlog82 - moved from SurveyReportHandler
+        //Export: moved from SurveyReportHandler
         #region Export
         private void ExportReport(String pFileName, ExportFormatType exportFormat)
         {
@@ -438,7 +438,7 @@ namespace epiCentre.Forms.Reporting {
         }
         #endregion Export
 
-        //Export: Added for Backlog82 - take action of SaveToDisk() button click event
+        //Export: take action of SaveToDisk() button click event
         internal void SaveReport(int pSurveyID, EReportName pReportName, string pFilename, ExportFormatType pExportFormat)
         {
             // The ID is used as a survey schedule ID, just as in PrepareReportDocument. The report
