@@ -18,7 +18,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
     /// </summary>
     internal class EAdultSurvey_v1DAO : EAdultSurveyDAO
     {
-        #region Implementation of DandyDao
+        #region Implementation of ModelDAO
 
         protected override String _tableName
         {

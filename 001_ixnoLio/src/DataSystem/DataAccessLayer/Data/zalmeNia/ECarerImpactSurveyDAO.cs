@@ -24,7 +24,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
         /// </summary>
         protected abstract String _PatientDatatableName { get; }
         
-        #region Implementation of DandyDao
+        #region Implementation of ModelDAO
         protected override String _tableName
         {
             get { return DatatableNames.ECarerImpactSurvey_v1Datatable; }

@@ -17,7 +17,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
     /// </summary>
     internal class EEpisode_v2DAO : EEpisodeDAO
     {
-        #region Implementation of DandyDao
+        #region Implementation of ModelDAO
 
         protected override String _tableName
         {

@@ -15,7 +15,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
         #endregion
 
-        #region Implementation of DandyDao
+        #region Implementation of ModelDAO
 
         protected override string _tableName
         {

@@ -51,7 +51,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             get { return DatatableNames.EEpisode_v2Datatable; }
         }
 
-        #region Implementation of DandyDao
+        #region Implementation of ModelDAO
 
         protected override String _tableName
         {

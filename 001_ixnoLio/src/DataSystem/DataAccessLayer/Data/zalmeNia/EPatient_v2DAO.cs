@@ -48,7 +48,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
             get { return DatatableNames.EMedicationDatatable_v2; }
         }
 
-        #region Implementation of DandyDao
+        #region Implementation of ModelDAO
 
         protected override String _tableName
         {

@@ -17,7 +17,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
     /// </summary>
     internal class EPedSurvey_v2DAO : EPedSurveyDAO
     {
-        #region Implementation of DandyDao
+        #region Implementation of ModelDAO
 
         protected override String _tableName
         {

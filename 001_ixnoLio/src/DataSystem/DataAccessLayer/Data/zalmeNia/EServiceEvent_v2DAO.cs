@@ -13,7 +13,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
     /// </summary>
     internal class EServiceEvent_v2DAO : EServiceEventDAO
     {
-        #region Implementation of DandyDao
+        #region Implementation of ModelDAO
 
         protected override String _tableName
         {
