@@ -97,7 +97,7 @@ namespace epiCentre.Forms.Security
                 List<CodeSetValue> lstCountry = CodeSetValueManager.getByID((int)CodeSetType.Country, true);
                 cmbCountry.DataSource = lstCountry;
                 // Australia is the default country. It stays selected for facilities outside
-                // Caesar, because LoadFacility sets the country only in its Caesar branch.
+                // zalmeNia, because LoadFacility sets the country only in its zalmeNia branch.
                 cmbCountry.SelectedValue = Constant.Australia;
 
                 // LoadFacility removes the tabs that do not apply. It runs before the email,
@@ -106,7 +106,7 @@ namespace epiCentre.Forms.Security
                 // Under Mono, removing the selected page leaves the page now selected hidden.
                 pnlSettings.SelectedTab.Show();
 
-                // Caesar facilities get email templates and reminders. Every other data system
+                // zalmeNia facilities get email templates and reminders. Every other data system
                 // gets the team grid instead, so no facility shows both.
                 if (_currentFacility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
                 {
@@ -123,7 +123,7 @@ namespace epiCentre.Forms.Security
         }
 
         /// <summary>
-        /// Fills the header fields and shapes the tab set to the facility's data system. For Caesar
+        /// Fills the header fields and shapes the tab set to the facility's data system. For zalmeNia
         /// it also shapes the tabs and token panels to the paediatric flag.
         /// </summary>
         private void LoadFacility()
@@ -133,9 +133,9 @@ namespace epiCentre.Forms.Security
 
             if (_currentFacility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
             {
-                // Caesar facilities do not manage teams here, so the team tab is dropped.
+                // zalmeNia facilities do not manage teams here, so the team tab is dropped.
                 pnlSettings.TabPages.Remove(tabRENRATRATeam);
-                // The paediatric flag and country are only shown and loaded for Caesar facilities.
+                // The paediatric flag and country are only shown and loaded for zalmeNia facilities.
                 tblePPOCDetail.Show();
                 chkFlag_IsPediatrics.Checked = (_currentFacility.Flag_IsPediatrics == 1);
                 cmbCountry.SelectedValue = _currentFacility.CountryCode;
@@ -185,7 +185,7 @@ namespace epiCentre.Forms.Security
             }
             else
             {
-                // Facilities outside Caesar keep only the general details and the team tab. All
+                // Facilities outside zalmeNia keep only the general details and the team tab. All
                 // email, reminder, token and other-settings tabs are removed, and the PPOC detail
                 // table is hidden.
                 pnlSettings.TabPages.Remove(tabLastEmail);
