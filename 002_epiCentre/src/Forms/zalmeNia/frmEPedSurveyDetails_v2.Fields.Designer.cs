@@ -1,5 +1,5 @@
-// Declarations of frmEPedSurveyDetails_v2: the controls InitializeComponent (Designer.cs) creates,
-// typed by their creation, and the data the form works on. Generated from its creation list.
+// Declarations of frmEPedSurveyDetails_v2: the controls InitializeComponent creates and the data
+// the form works on.
 namespace epiCentre.Forms.zalmeNia
 {
     partial class frmEPedSurveyDetails_v2

@@ -1,4 +1,4 @@
-// Layout of frmEPedSurveyDetails_v2, called from InitializeComponent (Designer.cs) before Part5.
+// Layout of frmEPedSurveyDetails_v2, called from InitializeComponent before Part5.
 namespace epiCentre.Forms.zalmeNia
 {
     partial class frmEPedSurveyDetails_v2

@@ -1,4 +1,4 @@
-// Layout of frmEPedSurveyDetails_v2, called from InitializeComponent (Designer.cs) after Part6.
+// Layout of frmEPedSurveyDetails_v2, called from InitializeComponent after Part6.
 namespace epiCentre.Forms.zalmeNia
 {
     partial class frmEPedSurveyDetails_v2
