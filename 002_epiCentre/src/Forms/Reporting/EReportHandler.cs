@@ -53,8 +53,8 @@ namespace epiCentre.Forms.Reporting {
             {
                 case EReportName.AdultSurveyReport:
                 {
-                    // Only version e_0 selects the v1 layout and loaders. Every other version
-                    // value, e_1 or anything else, falls through to the v2 pair.
+                    // Only Version1 selects the v1 layout and loaders. Every other version
+                    // value, Version2 or anything else, falls through to the v2 pair.
                     if (lSurveySchedule.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version1)
                     {
                         fReport = new crptFullSurvey_v1();
@@ -186,7 +186,7 @@ namespace epiCentre.Forms.Reporting {
                 // three collected schedules get 1, 2 and 3.
                 lCollectionNumber = lCollectionNumber + 1;
                 // Each earlier collection loads by its own questionnaire version, not the version
-                // of the schedule being reported. Only e_1 loads a v2 survey, and any other value
+                // of the schedule being reported. Only Version2 loads a v2 survey, and any other value
                 // loads v1.
                 AdultReport lar;
                 if(lss.QuestionnaireVersion == (int)SystemConstant.EePPOCVersion.Version2)
@@ -364,8 +364,8 @@ namespace epiCentre.Forms.Reporting {
         }
 
         /// <summary>
-        /// The surveys, patient and episode below are loaded with different version arguments (None
-        /// or e_1), but each result is cast to its v2 type.
+        /// The surveys, patient and episode below are loaded with different version arguments (NotDefined
+        /// or Version2), but each result is cast to its v2 type.
         /// </summary>
         private void SetupPedReportDataSource_v2(SurveySchedule psurveySchedule, CodeSetConstants.GenericSurveyTarget pSurveyTarget)
         {
