@@ -362,7 +362,7 @@ namespace ixnoLio.epiCentreSystem
                         // This is saved only by the update calls below, not in the delete branch.
                         LastPhase.PhaseEndDate = Ep.EpisodeEndDate;
 
-                        // A dead patient's last phase ends with PatientOutcome and has no end
+                        // A dead patient's last phase ends with Death and has no end
                         // assessment linked.
                         if (PEpisodeHelper.isPatientDead(Ep))
                         {
@@ -385,7 +385,7 @@ namespace ixnoLio.epiCentreSystem
 
                                     // The assessment is linked only if it falls on the episode end
                                     // date; otherwise -2 is stored. Both cases end as
-                                    // PhaseCompleted.
+                                    // Discharge.
                                     if (lastAssessment.AssessmentDate.Date == Ep.EpisodeEndDate)
                                     {
                                         LastPhase.AssessmentEndID = lastAssessment.AssessmentID;

@@ -158,10 +158,9 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer
         public DateTime EpisodeEndDate { get { return this._episodeEndDate; } set { this._episodeEndDate = value; } }
 
         /// <summary>
-        /// Moves every status equal to QUESTIONNAIRE_COMPLETED to QUESTIONNAIRE_FOLLOWUP_REQUIRED,
-        /// leaves all other values as they are, then saves. For example, patient COMPLETED and
-        /// carer -5 give patient FOLLOWUP_REQUIRED and carer -5. The update runs even when nothing
-        /// changed.
+        /// Moves every status equal to RequireFollowup to FollowedUp, leaves all other values as
+        /// they are, then saves. For example, patient RequireFollowup and carer -5 give patient
+        /// FollowedUp and carer -5. The update runs even when nothing changed.
         /// </summary>
         public void Followup()
         {

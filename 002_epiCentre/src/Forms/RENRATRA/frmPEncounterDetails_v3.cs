@@ -773,7 +773,7 @@ namespace epiCentre.Forms.RENRATRA
 
             #region Overlapping check
 
-            // Only Concurrent_Episode is recognised; any other error ID adds a generic line. Any
+            // Only CONCURRENT_EPISODE is recognised; any other error ID adds a generic line. Any
             // error at all blocks saving.
             List<Error> encounterErrors = PEncounterHelper.validateEncounterDates(_Encounter);
 

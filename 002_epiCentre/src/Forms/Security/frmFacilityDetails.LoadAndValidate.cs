@@ -261,8 +261,8 @@ namespace epiCentre.Forms.Security
                 {
                     // Version 2 ignores QuestionnaireIteration: every iteration writes to the same
                     // "20" box, so with several iterations only the last one in the list is shown.
-                    // Version 2 adds follow-up types for the patient roles, so here PED_CHILD,
-                    // PED_ADOLESCENT and PED_YOUNG_CHILD fill only the initial boxes.
+                    // Version 2 adds follow-up types for the patient roles, so here Child,
+                    // Adolescent and YoungChild fill only the initial boxes.
                     switch (f.QuestionnaireTokenType)
                     {
                         case QuestionnaireTokenType.Adolescent:

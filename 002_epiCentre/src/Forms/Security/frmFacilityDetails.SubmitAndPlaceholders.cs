@@ -242,7 +242,7 @@ namespace epiCentre.Forms.Security {
         }
 
         // Carer impact tokens have no follow-up type. All three version and iteration pairs use
-        // PED_Carer_Impact.
+        // CarerImpact.
         if(!string.IsNullOrEmpty(txtPedCarerImpactToken10.Text)) {
           facilityTokens.Add(generateToken(txtPedCarerImpactToken10.Text, CodeSetConstants.QuestionnaireTokenType.CarerImpact, 1, 0));
         }

@@ -293,7 +293,7 @@ namespace epiCentre.Forms.zalmeNia
         }
 
         /// <summary>
-        /// The questionnaire uses the BeginningGroupProgram category and is opened only after the
+        /// The questionnaire uses the GroupProgramStart category and is opened only after the
         /// group program has been recorded on the pathway.
         /// </summary>
         private void StartGroup()
@@ -751,7 +751,7 @@ namespace epiCentre.Forms.zalmeNia
         
         /// <summary>
         /// Maps a generic survey kind to the concrete survey type for this facility and patient.
-        /// Only Questionnaire_Baseline gives a baseline type; any other value gives the follow-up
+        /// Only Initial gives a baseline type; any other value gives the follow-up
         /// type. Pediatric facilities (flag 1) pick by the patient's age on today's date, and every
         /// other flag value gives the adult types. The callers choose the scheduler form by testing
         /// the flag against 0, so the two choices agree only while the flag holds 0 or 1.

@@ -606,9 +606,10 @@ namespace epiCentre.Forms.zalmeNia
                     }
                     else
                     {
-                        // A group pathway moves between Active and GroupActive. While GroupActive,
-                        // only End group is offered, so the pathway cannot be ended until its
-                        // group session has ended. Any other status offers End pathway alone.
+                        // A group pathway moves between Started and GroupProgramStarted. While
+                        // GroupProgramStarted, only End group is offered, so the pathway cannot be
+                        // ended until its group session has ended. Any other status offers End
+                        // pathway alone.
                         if (pathway.PathwayStatusID == (int) CodeSetConstants.PathwayStatus.Started)
                         {
                             btnStartGroupGlobal.Enabled = true;

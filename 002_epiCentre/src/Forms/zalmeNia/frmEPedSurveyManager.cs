@@ -549,7 +549,7 @@ namespace epiCentre.Forms.zalmeNia
 
         /// <summary>
         /// Rules per target. With no survey key, report, offline and online are disabled and the QR
-        /// is hidden. With a COMPLETED or COMPLETED_BUT_REASONED status, report is on, online is
+        /// is hidden. With a Completed or Received status, report is on, online is
         /// off and the QR is hidden. Otherwise report is off, online is on and the QR is shown.
         /// Offline is never set when a key exists, so it keeps its current state. Called again
         /// after each reissue so the panels match the saved statuses.
@@ -597,8 +597,8 @@ namespace epiCentre.Forms.zalmeNia
                     pctQRCodePatient.Show();
                 }
 
-                // Only for the patient target, TICSHEET and EXIT surveys never offer the online
-                // link or QR, whatever their status.
+                // Only for the patient target, InitialYoungChild and FollowupYoungChild surveys
+                // never offer the online link or QR, whatever their status.
                 switch (SurveySchedule.SurveyTypeID )
                 {
                     case (int)CodeSetConstants.SurveyType.InitialYoungChild:
@@ -708,7 +708,7 @@ namespace epiCentre.Forms.zalmeNia
         }
 
         /// <summary>
-        /// A pathway applies only outside INPATIENT, EPIC_OUTPATIENT and CLINIC. btnChangeCategory
+        /// A pathway applies only outside EpisodeReferral, EpisodeFollowUp and AdHoc. btnChangeCategory
         /// uses the same three cases to decide whether to save a pathway, so both switches must
         /// list the same categories.
         /// </summary>

@@ -340,7 +340,7 @@ namespace epiCentre.Forms.zalmeNia
         void FillQuestoinnaireType()
         {
             chkPedCarerSurvey.Checked = true;
-            // Only the TRUE intellectual disability flag unticks the patient questionnaire. Any
+            // Only the True intellectual disability flag unticks the patient questionnaire. Any
             // other flag value leaves it ticked.
             chkPedPatientSurvey.Checked = (Patient.Flag_PedIntellectualDisability == (int)SystemConstant.Is.True) ? false : true;
 
@@ -349,7 +349,7 @@ namespace epiCentre.Forms.zalmeNia
             // Carer impact is ticked when no answered carer impact survey exists, or when the last
             // one was completed on or before this day one year ago. For example, a completion 366
             // days ago ticks it. A completion 200 days ago ticks it only if the schedule being
-            // edited already has carer impact SENT or SCHEDULED.
+            // edited already has carer impact Sent or DoItLater.
             chkPedCarerImpactSurvey.Checked = (lastSurvey == null || lastSurvey.CarerImpactSurveyCompletionDate <= DateTime.Today.AddYears(-1)) ? true : (_surveySchedule != null && (_surveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent || _surveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.DoItLater));
         }
 
@@ -379,8 +379,8 @@ namespace epiCentre.Forms.zalmeNia
                 isValid = false;
             }
 
-            // A pathway is required for every category except EPISODE_REFERRAL, OTHER and
-            // EPISODE_FOLLOW_UP. The earlier check does not return, so both messages can appear
+            // A pathway is required for every category except EpisodeReferral, AdHoc and
+            // EpisodeFollowUp. The earlier check does not return, so both messages can appear
             // for one click.
             if (ActivePathway == null && SurveyCategory != CodeSetConstants.SurveyCategories.EpisodeReferral && SurveyCategory != CodeSetConstants.SurveyCategories.AdHoc && SurveyCategory != CodeSetConstants.SurveyCategories.EpisodeFollowUp)
             {
@@ -396,8 +396,8 @@ namespace epiCentre.Forms.zalmeNia
         #region form button management
         private void btnNeverCreate_Click(object sender, EventArgs e)
         {
-            // An ad-hoc OTHER questionnaire with no existing record is closed without saving.
-            // Every other case stores DO_NOT_ADD, creating a new record if none exists.
+            // An AdHoc questionnaire with no existing record is closed without saving.
+            // Every other case stores NotSent, creating a new record if none exists.
             if ((SurveyCategory != CodeSetConstants.SurveyCategories.AdHoc) || (this._surveySchedule != null))
             {
                 createSurvey(CodeSetConstants.SurveySentStatus.NotSent);
@@ -480,13 +480,13 @@ namespace epiCentre.Forms.zalmeNia
                     this._surveySchedule.PathwayType = ActivePathway.PathwayType;
                 }
                 this._surveySchedule.SurveyCategoryID = (int)SurveyCategory;
-                // Description only for OTHER surveys
+                // Description only for AdHoc surveys
                 if (SurveyCategory == CodeSetConstants.SurveyCategories.AdHoc)
                 {
                     this._surveySchedule.SurveyDescription = this.SurveyDescription;
                     this._surveySchedule.SurveyCategoryOtherID = (int)SurveyCategoryOther;
                 }
-                // Flag Episode End only for PATHWAY_END
+                // Flag Episode End only for PathwayEnd
                 else if (SurveyCategory == CodeSetConstants.SurveyCategories.PathwayEnd)
                 {
                     this._surveySchedule.Flag_EpisodeEndQuestionnaire = Flag_EpisodeEndQuestionnaire;

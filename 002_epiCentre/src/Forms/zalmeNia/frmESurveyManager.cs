@@ -76,8 +76,8 @@ namespace epiCentre.Forms.zalmeNia
 
         private void btnOnlineQuestionnaire_Click(object sender, EventArgs e)
         {
-            // The browser opens only when the survey has a key and is neither Successful nor
-            // Successful_Draft. In every other case the click does nothing.
+            // The browser opens only when the survey has a key and is neither Completed nor
+            // Received. In every other case the click does nothing.
             if (String.IsNullOrEmpty(SurveySchedule.PatientSurveyKey) == false)
             {
                 if (!((SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed) || (SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)))
@@ -295,7 +295,7 @@ namespace epiCentre.Forms.zalmeNia
 
         private void PaintQuestionnaireTable()
         {
-            // Successful and Successful_Draft both count as completed. The report is then
+            // Completed and Received both count as completed. The report is then
             // available, and the online link and QR code are withdrawn.
             if ((SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
                 || (SurveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received))

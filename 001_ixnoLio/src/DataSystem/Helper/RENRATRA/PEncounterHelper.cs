@@ -27,7 +27,7 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
         /// </returns>
         public static List<Error> validateEncounterDates(PEncounter_v3 pEncounter)
         {
-            // Returns an OVERLAPPING_EPISODE error when the encounter date falls inside any
+            // Returns a CONCURRENT_EPISODE error when the encounter date falls inside any
             // episode of the same patient. Otherwise the list is empty.
             List<Error> lret = new List<Error>();
 

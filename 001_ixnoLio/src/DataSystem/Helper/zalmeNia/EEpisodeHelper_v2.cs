@@ -109,7 +109,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             episode.EpisodeStartModeOther = pEpisodeStartModeOther;
             episode.EpisodeStatusID = 2;
 
-            // This is reset on every start. Outside NZ, or when the flag is negative, NotSpecified
+            // This is reset on every start. Outside NZ, or when the flag is negative, MISSING
             // is stored rather than an earlier value.
             episode.Flag_NZ_FundedACC = RedCapConnector.RedCapTransformations.transforms.BinaryConstants.MISSING;
             //New Data Variable Element

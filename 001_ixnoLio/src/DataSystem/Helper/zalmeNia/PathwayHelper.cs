@@ -177,7 +177,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
             // Update data
             vCurrentPathway.GroupProgramStartDate = pStartGroupDate;
-            // Starting a group program moves the pathway to GroupAttendance.
+            // Starting a group program moves the pathway to GroupProgramStarted.
             vCurrentPathway.PathwayStatusID = (int)CodeSetConstants.PathwayStatus.GroupProgramStarted;
 
             // Commit to data object
@@ -200,7 +200,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
             // Update data
             vCurrentPathway.GroupProgramEndDate = pEndGroupDate;
-            // Ending a group program moves the pathway back to ClinicalAttendance.
+            // Ending a group program moves the pathway to GroupProgramEnded.
             vCurrentPathway.PathwayStatusID = (int)CodeSetConstants.PathwayStatus.GroupProgramEnded;
 
             // Commit to data object

@@ -119,7 +119,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls {
         }
 
         /// <summary>
-        /// The button is shown only for RequiresFollowup; Reload repaints from whatever status
+        /// The button is shown only for RequireFollowup; Reload repaints from whatever status
         /// Followup leaves.
         /// </summary>
         private void btnFollowUp_Click(object sender, EventArgs e) {
