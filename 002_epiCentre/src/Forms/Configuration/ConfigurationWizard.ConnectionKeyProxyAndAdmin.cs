@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using epiCentre.Constants;
 using ixnoLio.Connection;
 using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
@@ -15,11 +16,6 @@ namespace epiCentre.Forms.Configuration
 {
     public partial class ConfigurationWizard : Form
     {
-        /// <summary>
-        /// Code set holding the countries a facility can be in.
-        /// </summary>
-        private const int COUNTRY_CODESET = 5;
-
         #region Methods - Database Type
 
         /// <summary>
@@ -601,7 +597,7 @@ namespace epiCentre.Forms.Configuration
 
             if (cmbCountry.DataSource == null)
             {
-                List<CodeSetValue> lstCountry = CodeSetValueManager.getByID(COUNTRY_CODESET, true);
+                List<CodeSetValue> lstCountry = CodeSetValueManager.getByID((int)CodeSetType.Country, true);
                 cmbCountry.DataSource = lstCountry ?? new List<CodeSetValue>();
             }
             cmbCountry.SelectedValue = facilityCountry;

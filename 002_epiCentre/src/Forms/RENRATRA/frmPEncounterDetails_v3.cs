@@ -11,6 +11,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using epiCentre.Constants;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
@@ -266,7 +267,7 @@ namespace epiCentre.Forms.RENRATRA
             cmbCountryOfBirth.DataSource = CountryOfBirth;
             cmbCountryOfBirth.SelectedValue = -5;
 
-            var txtCountryOfBirthOtherSource = CodeSetValueManager.getByID(5, true);
+            var txtCountryOfBirthOtherSource = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.CountryOfBirth, true);
             // Codes already offered directly in cmbCountryOfBirth are removed, so the "Other"
             // autocomplete list does not repeat them.
             txtCountryOfBirthOtherSource.RemoveAll(x => x.Code == 1101 || x.Code == 9998 || x.Code == 9999);
@@ -286,7 +287,7 @@ namespace epiCentre.Forms.RENRATRA
             cmbPreferredLanguage.DataSource = PreferredLanguage;
             cmbPreferredLanguage.SelectedValue = -5;
 
-            var txtPreferredLanguageOtherSource = CodeSetValueManager.getByID(1000, true);
+            var txtPreferredLanguageOtherSource = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PreferredLanguage, true);
             // The English code is removed for the same reason as the country list above.
             txtPreferredLanguageOtherSource.RemoveAll(x => x.Code == 1201);
             txtPreferredLanguageOther.CodeSetValueList = txtPreferredLanguageOtherSource;
@@ -295,7 +296,7 @@ namespace epiCentre.Forms.RENRATRA
 
             #region IndigenousStatus
 
-            var IndigenousStatus = CodeSetValueManager.getByID(31, true);
+            var IndigenousStatus = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.IndigenousStatus, true);
             IndigenousStatus.Insert(0, new CodeSetValue() { Code = -5, Description = "Select" });
 
             cmbIndigenousStatus.DataSource = IndigenousStatus;
@@ -305,7 +306,7 @@ namespace epiCentre.Forms.RENRATRA
 
             #region Diagnosis
 
-            var cmbDiagnosisSource = CodeSetValueManager.getByID(32, true);
+            var cmbDiagnosisSource = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Diagnosis, true);
             cmbDiagnosisSource.Insert(0, new CodeSetValue() { Code = -5, Description = "Select" });
 
             cmbDiagnosis.DataSource = cmbDiagnosisSource;

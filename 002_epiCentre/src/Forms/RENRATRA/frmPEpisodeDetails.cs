@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using ixnoLio.Constants;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
@@ -123,13 +124,13 @@ namespace epiCentre.Forms.RENRATRA
             cmbTeam.DataSource = listOfTeams;
             cmbTeam.SelectedValue = -5;
 
-            bindList(cmbEpisodeType, CodeSetValueManager.getByID(25, true));
-            bindList(cmbReferralSource, CodeSetValueManager.getByID(24, true));
+            bindList(cmbEpisodeType, CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.EpisodeType, true));
+            bindList(cmbReferralSource, CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.ReferralSource, true));
             bindList(cmbEpisodeStartMode, new List<CodeSetValue>(StartMode));
-            bindList(cmbEpisodeStartAccomodation, CodeSetValueManager.getByID(27, true));
+            bindList(cmbEpisodeStartAccomodation, CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Accomodation, true));
             bindList(cmbEpisodeEndMode, new List<CodeSetValue>(EndMode));
-            bindList(cmbEpisodeEndAccomodation, CodeSetValueManager.getByID(27, true));
-            bindList(cmbPlaceOfDeath, CodeSetValueManager.getByID(33, true));
+            bindList(cmbEpisodeEndAccomodation, CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Accomodation, true));
+            bindList(cmbPlaceOfDeath, CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PlaceOfDeath, true));
         }
 
         private void bindList(ComboBox pComboBox, List<CodeSetValue> pValues)

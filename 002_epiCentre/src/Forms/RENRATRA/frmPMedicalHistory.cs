@@ -7,6 +7,7 @@ using CrystalDecisions.Shared;
 using epiCentre.Forms.Partial;
 using epiCentre.Forms.RENRATRA.Reporting;
 using ixnoLio.Constants;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer;
@@ -66,8 +67,8 @@ namespace epiCentre.Forms.RENRATRA
 
         private void frmPMedicalHistory_Load(object sender, EventArgs e)
         {
-            _PhaseType = CodeSetValueManager.getByID(16, true);
-            _EpisodeType = CodeSetValueManager.getByID(25, true);
+            _PhaseType = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PhaseType, true);
+            _EpisodeType = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.EpisodeType, true);
             _EncounterLocation = CodeSetValueManager.getByID(1004, true);
             _EncounterOutcome = CodeSetValueManager.getByID(1006, true);
 

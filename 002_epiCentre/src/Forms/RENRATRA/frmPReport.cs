@@ -8,6 +8,7 @@ using CrystalDecisions.Shared;
 using epiCentre.Constants;
 using epiCentre.Forms.Partial;
 using epiCentre.Forms.RENRATRA.Reporting;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA.Reports;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
@@ -56,8 +57,8 @@ namespace epiCentre.Forms.RENRATRA
 
         private void frmPReport_Load(object sender, EventArgs e)
         {
-            _Diagnosis = CodeSetValueManager.getByID(32, true);
-            _PhaseType = CodeSetValueManager.getByID(16, true);
+            _Diagnosis = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Diagnosis, true);
+            _PhaseType = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PhaseType, true);
 
             initialiseGrid();
             bindTeams();

@@ -133,7 +133,7 @@ namespace epiCentre.Forms.zalmeNia
         /// </summary>
         private void bindLists()
         {
-            List<CodeSetValue> referralSourceList = CodeSetValueManager.getByID(82, true);
+            List<CodeSetValue> referralSourceList = CodeSetValueManager.getByID(CodeSetValue.ECodeSetIDs.Referral_Source, true);
             referralSourceList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
             cmbReferralSource.DataSource = referralSourceList;
             cmbReferralSource.SelectedValue = -5;
@@ -143,7 +143,7 @@ namespace epiCentre.Forms.zalmeNia
             cmbEpisodeStartModeLegacy.DataSource = episodeStartModeLegacyList;
             cmbEpisodeStartModeLegacy.Enabled = false;
 
-            List<CodeSetValue> episodeStartModeList = CodeSetValueManager.getByID(79, true);
+            List<CodeSetValue> episodeStartModeList = CodeSetValueManager.getByID(CodeSetValue.ECodeSetIDs.Episode_Start_Mode, true);
             episodeStartModeList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
             // The "Other" item (code 9) is added when the setting is on or when the stored episode
             // already uses 9. This lets a stored 9 still be selected when the episode loads.
@@ -155,7 +155,7 @@ namespace epiCentre.Forms.zalmeNia
             cmbEpisodeStartMode.SelectedValue = -5;
 
 
-            List<CodeSetValue> episodeEndModeList = CodeSetValueManager.getByID(80, true);
+            List<CodeSetValue> episodeEndModeList = CodeSetValueManager.getByID(CodeSetValue.ECodeSetIDs.Episode_End_Mode, true);
             episodeEndModeList.Insert(0, new CodeSetValue { Code = -5, Description = "Select" });
             // The same rule applies to the end mode: code 9 is added when the setting is on or the
             // stored end mode is already 9.

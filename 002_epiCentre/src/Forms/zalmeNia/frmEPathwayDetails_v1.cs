@@ -158,7 +158,7 @@ namespace epiCentre.Forms.zalmeNia
 
         private void bindLists()
         {
-            List<ixnoLio.DataSystem.BusinessAccessLayer.CodeSetValue> _PathwayTypeSource = CodeSetValueManager.getByID(67, true);
+            List<ixnoLio.DataSystem.BusinessAccessLayer.CodeSetValue> _PathwayTypeSource = CodeSetValueManager.getByID(CodeSetValue.ECodeSetIDs.Pathway_Type, true);
             // The placeholder code must stay negative, because validate rejects any negative type
             // as "not selected".
             _PathwayTypeSource.Insert(0, new ixnoLio.DataSystem.BusinessAccessLayer.CodeSetValue()

@@ -3,6 +3,7 @@ using CrystalDecisions.Shared;
 using epiCentre.Forms.RENRATRA.Reporting.Charts;
 using epiCentre.Forms.RENRATRA.Reporting.CrystalReports;
 using epiCentre.Forms.RENRATRA.Reporting.Data;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA.Reports;
@@ -199,7 +200,7 @@ namespace epiCentre.Forms.RENRATRA.Reporting
                 pPatient.CountryOfBirth != 9998 && 
                 pPatient.CountryOfBirth != 1101)
             {
-                List<CodeSetValue> countryOfBirthCS = CodeSetValueManager.getByID(5, true);
+                List<CodeSetValue> countryOfBirthCS = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.CountryOfBirth, true);
                 CodeSetValue csv = countryOfBirthCS.First(x => x.Code == pPatient.CountryOfBirth);
                 this.CountryOfBirth_Other = csv.Description;
             }
@@ -215,7 +216,7 @@ namespace epiCentre.Forms.RENRATRA.Reporting
                 pPatient.PreferredLanguage != 9999 && 
                 pPatient.PreferredLanguage != 1201)
             {
-                List<CodeSetValue> preferredLanguageCS = CodeSetValueManager.getByID(1000, true);
+                List<CodeSetValue> preferredLanguageCS = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PreferredLanguage, true);
                 CodeSetValue plcs = preferredLanguageCS.First(x => x.Code == pPatient.PreferredLanguage);
                 this.PreferredLanguage_Other = plcs.Description;
             }
@@ -223,7 +224,7 @@ namespace epiCentre.Forms.RENRATRA.Reporting
             this.IndigenousStatus = pPatient.IndigenousStatus;
 
             this.EpisodeReferralDate = pEpisode.ReferralDate;
-            List<CodeSetValue> referralSourceCS = CodeSetValueManager.getByID(24, true);
+            List<CodeSetValue> referralSourceCS = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.ReferralSource, true);
             // A code of zero or below gives an empty string, while a positive code missing from
             // the list makes First throw. The start mode, accommodation, type and end mode lookups
             // below behave the same way.
@@ -236,11 +237,11 @@ namespace epiCentre.Forms.RENRATRA.Reporting
                 StartMode.First(x => x.Code == pEpisode.EpisodeStartMode).Description : "");
             this.EpisodeStartDate = pEpisode.EpisodeStartDate;
 
-            List<CodeSetValue> startAccomodationCS = CodeSetValueManager.getByID(27, true);
+            List<CodeSetValue> startAccomodationCS = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Accomodation, true);
             this.EpisodeStartAccomodation = (pEpisode.EpisodeStartAccomodation > 0 ? 
                 startAccomodationCS.First(x => x.Code == pEpisode.EpisodeStartAccomodation).Description : "");
                 
-            List<CodeSetValue> episodeTypeCS = CodeSetValueManager.getByID(25, true);
+            List<CodeSetValue> episodeTypeCS = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.EpisodeType, true);
             this.EpisodeType = (pEpisode.EpisodeType > 0 ? 
                 episodeTypeCS.First(x => x.Code == pEpisode.EpisodeType).Description : "");
             
@@ -248,7 +249,7 @@ namespace epiCentre.Forms.RENRATRA.Reporting
             this.EpisodeEndDate = pEpisode.EpisodeEndDate;
             this.EpisodeEndMode = (pEpisode.EpisodeEndMode > 0 ? 
                 EndMode.First(x => x.Code == pEpisode.EpisodeEndMode).Description : "");
-            List<CodeSetValue> endAccomdationCS = CodeSetValueManager.getByID(27, true);
+            List<CodeSetValue> endAccomdationCS = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Accomodation, true);
             this.EpisodeEndAccomodation = (pEpisode.EpisodeEndAccomodation > 0 ? 
                 endAccomdationCS.First(x => x.Code == pEpisode.EpisodeEndAccomodation).Description : "");
 

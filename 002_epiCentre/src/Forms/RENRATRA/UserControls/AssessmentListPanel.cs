@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 using epiCentre;
 
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
@@ -85,7 +86,7 @@ namespace epiCentre.Forms.RENRATRA.UserControls
             // Every rebind drops all ListChanged handlers. The event raised in UpdateBinding
             // therefore reaches only handlers attached while the new layouts were being built.
             ListChanged = null;
-            List<CodeSetValue> organisationList = CodeSetValueManager.getByID(16, true);
+            List<CodeSetValue> organisationList = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PhaseType, true);
             List<CodeSetValue> nonscoreList = CodeSetValueManager.getByID(1001, true);
             // pssProxyScores is a copy, so inserting "Select" leaves organisationList, which is
             // also passed to the layouts, without that entry.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 
 namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
@@ -330,7 +331,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             List<int> lRugADLCodesEating = new List<int>() { 1, 2, 3, 9 };
 
             // Grab all of the approved phases by code
-            List<CodeSetValue> lPhases = BusinessLogicLayer.CodeSetValueManager.getByID(16, true);
+            List<CodeSetValue> lPhases = BusinessLogicLayer.CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PhaseType, true);
 
             // Set the assessment date to the start date of the phase
             this.AssessmentDate = lAccPhase.PhsDate;
@@ -425,7 +426,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             List<int> lRugADLCodesEating = new List<int>() { 1, 2, 3, 9 };
 
             // Grab all of the approved phases by code
-            List<CodeSetValue> lPhases = BusinessLogicLayer.CodeSetValueManager.getByID(16, true);
+            List<CodeSetValue> lPhases = BusinessLogicLayer.CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PhaseType, true);
 
             // Set the assessment date to the end date of the phase
             this.AssessmentDate = lAccPhase.PhsEnd;

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer;
@@ -70,7 +71,7 @@ namespace epiCentre.Forms.RENRATRA.Reporting.Charts
             }
         }
 
-        private List<CodeSetValue> _phaseType = CodeSetValueManager.getByID(16, true);
+        private List<CodeSetValue> _phaseType = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PhaseType, true);
 
         public ChartRUGADL()
         {

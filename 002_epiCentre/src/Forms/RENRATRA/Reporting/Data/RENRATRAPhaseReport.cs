@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA.Reports;
 using ixnoLio.DataSystem.BusinessLogicLayer;
@@ -87,8 +88,8 @@ namespace epiCentre.Forms.RENRATRA.Reporting.Data
             this.TeamName = pTeamName;
             this.ReportDate = DateTime.Today;
 
-            List<CodeSetValue> diagnosisCS = CodeSetValueManager.getByID(32, true);
-            List<CodeSetValue> phaseTypeCS = CodeSetValueManager.getByID(16, true);
+            List<CodeSetValue> diagnosisCS = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.Diagnosis, true);
+            List<CodeSetValue> phaseTypeCS = CodeSetValueManager.getByID((int)PCodeSetID_v3Enum.PhaseType, true);
 
             foreach (PPhaseReport_v3 item in pPhaseReport)
             {
