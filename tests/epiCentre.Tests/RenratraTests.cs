@@ -11,6 +11,7 @@ using epiCentre.Forms;
 using epiCentre.Forms.Common.UserControls;
 using epiCentre.Forms.RENRATRA;
 using epiCentre.Forms.RENRATRA.UserControls;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
@@ -221,7 +222,7 @@ namespace epiCentre.Tests
                 Assert.Equal(3, PPatientManager.search(new PatientFilter()).Count);
 
                 // A reader gets a message and nothing changes.
-                SessionHandler.UserRole.RoleID = 4;
+                SessionHandler.UserRole.RoleID = (int)CodeSetConstants.ERole.Reader;
                 F<TextBox>(list, "txtSearch").Text = "";
                 Call(list, "btnSearch_Click");
                 Dialogs(() => Call(list, "grdPatients_CellContentClick", new DataGridViewCellEventArgs(6, 0)), Ok);

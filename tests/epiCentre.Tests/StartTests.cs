@@ -493,7 +493,7 @@ namespace epiCentre.Tests
                 Assert.False(Field<Button>(injector, "btnRun").Enabled);
                 injector.Close();
 
-                SessionHandler.UserRole.RoleID = 1;
+                SessionHandler.UserRole.RoleID = (int)CodeSetConstants.ERole.Administrator;
                 injector = new frmSQLInjector();
                 injector.Show();
                 Field<TextBox>(injector, "txtScript").Text = "UPDATE tbl_da_ep_Facility SET FacilityName = 'Renamed' WHERE FacilityID = " + db.Facility.FacilityID;

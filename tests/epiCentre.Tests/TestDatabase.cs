@@ -56,7 +56,7 @@ namespace epiCentre.Tests
 
             User user = new User { Username = "jsmith", FirstName = "Jane", LastName = "Smith", Email = "jane@example.org", Password = Password };
             Check(UserManager.insert(ref user), "user insert");
-            UserRole role = new UserRole { UserID = user.UserID, RoleID = 3, FacilityID = facility.FacilityID };
+            UserRole role = new UserRole { UserID = user.UserID, RoleID = (int)CodeSetConstants.ERole.User, FacilityID = facility.FacilityID };
             Check(UserRoleManager.insert(ref role), "user role insert");
 
             // As frmLogin.logIn fills the session.

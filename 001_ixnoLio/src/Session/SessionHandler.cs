@@ -66,19 +66,19 @@ namespace ixnoLio.Session
                     switch (value.RoleID)
                     {
                         // admin, zalmenia_owner
-                        case 1:
+                        case (int)CodeSetConstants.ERole.Administrator:
                             DatabaseConnection.EUser = ConnectionStringManager.EDatabaseUser.zalmenia_owner;
                             break;
                         // remote_admin, zalmenia_owner
-                        case 2:
+                        case (int)CodeSetConstants.ERole.Manager:
                             DatabaseConnection.EUser = ConnectionStringManager.EDatabaseUser.zalmenia_owner;
                             break;
                         // data_entry, zalmenia_writer
-                        case 3:
+                        case (int)CodeSetConstants.ERole.User:
                             DatabaseConnection.EUser = ConnectionStringManager.EDatabaseUser.zalmenia_writer;
                             break;
                         // illegal, zalmenia_reader
-                        case 4:
+                        case (int)CodeSetConstants.ERole.Reader:
                             DatabaseConnection.EUser = ConnectionStringManager.EDatabaseUser.zalmenia_reader;
                             break;
                     }

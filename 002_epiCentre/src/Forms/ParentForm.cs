@@ -1785,7 +1785,7 @@ namespace epiCentre.Forms
 
             IsUserLoggedIn = true;
 
-            IsUserAdmin = SessionHandler.UserRole.RoleID == 1 || SessionHandler.UserRole.RoleID == 2;
+            IsUserAdmin = SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Administrator || SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Manager;
 
             LoadCodeSets(new List<int> { 25, 55, 56, 57, 59, 61, 63, 64, 65, 66, 67, 68, 73, 76, 77, 77, 78, 79, 80, 81,
                 82, 83, 84, 85, 86, 88, 89, 90, 200, 202, 203, 204, 205, 206, 207, 208, 209, 210, 211, 212, 213, 214, 215, 216}, false);
@@ -1820,7 +1820,7 @@ namespace epiCentre.Forms
             Icon = SessionHandler.FormIcon;
             IsUserLoggedIn = true;
 
-            IsUserAdmin = SessionHandler.UserRole.RoleID == 1 || SessionHandler.UserRole.RoleID == 2;
+            IsUserAdmin = SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Administrator || SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Manager;
 
             //Load Code Sets
             LoadCodeSets(new List<int> { 5, 16, 24, 25, 27, 29, 30, 31, 32, 33, 77, 1000, 1001, 1002, 1003, 1004, 1005, 1006 }, false);

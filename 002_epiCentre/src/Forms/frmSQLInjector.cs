@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using ixnoLio.Constants;
 using ixnoLio.Connection.Database;
 using ixnoLio.Session;
 
@@ -21,7 +22,7 @@ namespace epiCentre.Forms
         {
             lblResult.Text = "";
             // Only an administrator may change the database by hand.
-            if (SessionHandler.UserRole == null || SessionHandler.UserRole.RoleID != 1)
+            if (SessionHandler.UserRole == null || SessionHandler.UserRole.RoleID != (int)CodeSetConstants.ERole.Administrator)
             {
                 txtScript.Enabled = false;
                 btnOpen.Enabled = false;

@@ -4,6 +4,7 @@ using System.Drawing;
 using epiCentre.Constants;
 using System.Data.Common;
 using System.Data.SqlClient;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
 using System.ComponentModel;
 using ixnoLio.Connection;
@@ -272,7 +273,7 @@ namespace epiCentre.Forms.Configuration
             new ixnoLio.DataSystem.BusinessAccessLayer.Security.UserRole()
             {
                 FacilityID = -1,
-                RoleID = 1
+                RoleID = (int)CodeSetConstants.ERole.Administrator
             };
         #endregion
 

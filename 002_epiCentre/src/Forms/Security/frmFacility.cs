@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using epiCentre.Forms.Common.UserControls;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessLogicLayer;
 using ixnoLio.Session;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
@@ -244,8 +245,8 @@ namespace epiCentre.Forms.Security
         #region "Add/Update/Delete Facilities "
         private bool createFacility()
         {
-            // Only RoleID 1 may create. Any higher role is refused before the dialog opens.
-            if (SessionHandler.UserRole.RoleID > 1)
+            // Only an Administrator may create. Any higher role is refused before the dialog opens.
+            if (SessionHandler.UserRole.RoleID > (int)CodeSetConstants.ERole.Administrator)
             {
                 MessageBox.Show("You must be an Administrator to create a new Facility.");
                 return false;
@@ -262,10 +263,10 @@ namespace epiCentre.Forms.Security
 
         private bool updateFacility(int pFacilityID)
         {
-            // RoleID 1 may edit any facility. RoleID 2 may edit only the facility they are logged
-            // into. Every other role is refused.
-            if (SessionHandler.UserRole.RoleID == 1 ||
-                (SessionHandler.UserRole.RoleID == 2 && SessionHandler.Facility.FacilityID == pFacilityID));
+            // An Administrator may edit any facility. A Manager may edit only the facility they are
+            // logged into. Every other role is refused.
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Administrator ||
+                (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Manager && SessionHandler.Facility.FacilityID == pFacilityID));
             else
             {
                 MessageBox.Show("You do not have permission to edit this Facility.", "Edit Facility");
@@ -285,7 +286,7 @@ namespace epiCentre.Forms.Security
 
         private bool deleteFacility(Facility pFacility)
         {
-            if (SessionHandler.UserRole.RoleID > 1)
+            if (SessionHandler.UserRole.RoleID > (int)CodeSetConstants.ERole.Administrator)
             {
                 MessageBox.Show("You must be an Administrator to delete a Facility.", "Delete Facility");
                 return false;

@@ -1,4 +1,5 @@
 using epiCentre.Constants;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data;
@@ -52,7 +53,7 @@ namespace epiCentre.Forms.zalmeNia
         {
             // Role 4 is turned away before any lookup or field highlighting, so nothing on the
             // panel changes for that role.
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 System.Windows.Forms.MessageBox.Show("You must be a User to End an Episode.", "End Episode");
                 return false;
@@ -568,7 +569,7 @@ namespace epiCentre.Forms.zalmeNia
         {
             // Role 4 is blocked before the dialog opens, and false tells the caller there is
             // nothing to refresh.
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 System.Windows.Forms.MessageBox.Show("You must be a User to update a Pathway.", "Update Pathway");
                 return false;
@@ -591,7 +592,7 @@ namespace epiCentre.Forms.zalmeNia
         // This method shows a form to allow the user to delete the pathway
         private bool deletePathway(EPathway pPathway)
         {
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 System.Windows.Forms.MessageBox.Show("You must be a User to delete a Pathway.", "Delete Pathway");
                 return false;

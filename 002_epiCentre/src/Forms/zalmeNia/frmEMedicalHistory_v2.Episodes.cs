@@ -415,7 +415,7 @@ namespace epiCentre.Forms.zalmeNia
         {
             // Role 4 may not change episodes. The same guard appears before view-only-free
             // actions: update, delete, start and create.
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to update an Episode.", "Update Episode");
                 return false;
@@ -437,7 +437,7 @@ namespace epiCentre.Forms.zalmeNia
 
         private bool deleteEpisode(EEpisode pEpisode)
         {
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to delete an Episode.", "Delete Episode");
                 return false;
@@ -493,7 +493,7 @@ namespace epiCentre.Forms.zalmeNia
         }
         private bool validateEpisodeStart()
         {
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to Start an Episode.", "Start Episode");
                 return false;
@@ -607,7 +607,7 @@ namespace epiCentre.Forms.zalmeNia
         }
         private bool validateEpisodeCreation()
         {
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to Create an Episode.", "Create Episode");
                 return false;

@@ -9,6 +9,7 @@ using System.Text;
 using System.Windows.Forms;
 using epiCentre.Constants;
 using epiCentre.Forms.zalmeNia.UserControls;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessLogicLayer;
@@ -368,7 +369,7 @@ namespace epiCentre.Forms.zalmeNia
         {
             // Users with role 4 are refused here, before the dialog opens. The same check guards
             // update and delete.
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to create a new Service.", "Create Service");
                 return false;
@@ -409,7 +410,7 @@ namespace epiCentre.Forms.zalmeNia
         /// <returns>a boolean value</returns>
         private bool updateService(int pServiceID)
         {
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to update a Service.", "Update Service");
                 return false;
@@ -433,7 +434,7 @@ namespace epiCentre.Forms.zalmeNia
         /// <returns></returns>
         private bool deleteService(EServiceEvent pService)
         {
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to delete a Service.", "Delete Service");
                 return false;

@@ -49,8 +49,6 @@ namespace epiCentre.Forms.zalmeNia
             PATIENT_ARCHIVE
         }
 
-        // Role ID of users with visualisation rights only
-        private const int USER_VISUALISATION_ROLE_ID = 4;
         // Code set holding the urgency levels
         private const int URGENCY_LEVEL_CODE_SET = 78;
 
@@ -888,7 +886,7 @@ namespace epiCentre.Forms.zalmeNia
         private bool createPatient()
         {
             // If the user visualisation role is selected for a nurse etc., display an error
-            if (SessionHandler.UserRole.RoleID == USER_VISUALISATION_ROLE_ID)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 // Read-only users get a message and false, so no reload follows.
                 MessageBox.Show("You must be a User to create a new Patient.", "Create Patient");
@@ -929,7 +927,7 @@ namespace epiCentre.Forms.zalmeNia
         private bool updatePatient(int pPatientID)
         {
             // If the user visualisation role is selected for a nurse etc., display an error
-            if (SessionHandler.UserRole.RoleID == USER_VISUALISATION_ROLE_ID)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to update a Patient.", "Update Patient");
                 return false;
@@ -1019,7 +1017,7 @@ namespace epiCentre.Forms.zalmeNia
         private bool deletePatient(EPatient pPatient)
         {
             // If the user visualisation role is selected for a nurse etc., display an error
-            if (SessionHandler.UserRole.RoleID == USER_VISUALISATION_ROLE_ID)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to delete a Patient.", "Delete Patient");
                 return false;
@@ -1092,7 +1090,7 @@ namespace epiCentre.Forms.zalmeNia
             SessionHandler.PatientFootPrint.SelectedPatientID = pPatient.PatientID;
             
             // If the user visualisation role is selected for a nurse etc., display an error
-            if (SessionHandler.UserRole.RoleID == USER_VISUALISATION_ROLE_ID)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must have edit rights to change a Patient's archive status.", "Archive /  Restore patient");
                 return false;
@@ -1152,7 +1150,7 @@ namespace epiCentre.Forms.zalmeNia
         /// <param name="pPatient"></param>
         private bool changePatientUrgency(EPatient pPatient)
         {
-            if (SessionHandler.UserRole.RoleID == USER_VISUALISATION_ROLE_ID)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must have edit rights to change a Patient's urgency status.", "Patient's urgency");
                 return false;

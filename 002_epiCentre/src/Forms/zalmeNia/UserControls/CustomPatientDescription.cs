@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.Session;
 
@@ -40,7 +41,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
                 lblName.Text = value.GivenNames + " " + (value.FamilyNames ?? "").ToUpper();
                 lblDetails.Text = "Patient ID: " + value.PatientIdentifier + "     Date of birth: " +
                                   (value.DateOfBirth == DateTime.MinValue ? "" : value.DateOfBirth.ToString("dd'/'MM'/'yyyy"));
-                btnDeletePatient.Visible = value.IsDeletable && SessionHandler.UserRole.RoleID != 4;
+                btnDeletePatient.Visible = value.IsDeletable && SessionHandler.UserRole.RoleID != (int)CodeSetConstants.ERole.Reader;
             }
         }
 

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using epiCentre.Constants;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessLogicLayer;
@@ -46,7 +47,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
         {
             if (_patient == null) return;
 
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to create a new Service.", "Create Service");
                 return;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 using ixnoLio.Filters;
@@ -121,7 +122,7 @@ namespace epiCentre.Forms.zalmeNia.UserControls
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (SessionHandler.UserRole.RoleID == 4)
+            if (SessionHandler.UserRole.RoleID == (int)CodeSetConstants.ERole.Reader)
             {
                 MessageBox.Show("You must be a User to update a Service.", "Update Service");
                 return;
