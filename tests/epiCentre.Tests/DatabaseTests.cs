@@ -106,7 +106,7 @@ namespace epiCentre.Tests
             EEpisode episode = EEpisodeManager.getActiveEpisode(patient.PatientID);
             var schedule = new SurveySchedule
             {
-                DataSystemID = 3,
+                DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia,
                 FacilityID = patient.FacilityID,
                 FacilityIdentifier = patient.FacilityIdentifier,
                 PatientID = patient.PatientID,

@@ -49,7 +49,7 @@ namespace epiCentre.Tests
 
         private static Facility NewFacility(string pName, string pIdentifier, short pPaediatric = 0)
         {
-            var facility = new Facility { FacilityName = pName, FacilityIdentifier = pIdentifier, CountryCode = CodeSetConstants.CountryCode.Australia, DataSystemID = 3, Flag_IsPediatrics = pPaediatric,
+            var facility = new Facility { FacilityName = pName, FacilityIdentifier = pIdentifier, CountryCode = CodeSetConstants.CountryCode.Australia, DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia, Flag_IsPediatrics = pPaediatric,
                 TimeQuestionnaireExpired = 28, TimeQuestionnaireFollowupRequired = 14, TimePostDischargeQuestionnaire = 90, TimePathwayReviewQuestionnaire = 90, TimeOutsidePathwayReview = 90 };
             Assert.True(FacilityManager.insert(ref facility));
             return facility;
@@ -115,7 +115,7 @@ namespace epiCentre.Tests
                 Set(form, "txtFacilityName", "North Clinic");
                 Set(form, "txtFacilityIdentifier", "NC1");
                 F<ComboBox>(form, "cmbCountry").SelectedValue = 1201;
-                F<ComboBox>(form, "cmbDataSystemID").SelectedValue = 3;
+                F<ComboBox>(form, "cmbDataSystemID").SelectedValue = (int)SystemConstant.DataSystemID.zalmeNia;
                 F<CheckBox>(form, "chkFlag_IsPediatrics").Checked = true;
                 Call(form, "btnSubmit_Click");
                 Assert.Equal(DialogResult.OK, form.DialogResult);

@@ -98,7 +98,7 @@ namespace epiCentre.Tests
             EEpisode episode = EEpisodeManager.getEpisodesForPatientID(patient.PatientID).First();
             bool adult = type == CodeSetConstants.SurveyType.InitialPatient || type == CodeSetConstants.SurveyType.FollowupPatient;
             SurveySchedule schedule = adult ? (SurveySchedule)new AdultSurveySchedule() : new PedSurveySchedule();
-            schedule.FacilityID = patient.FacilityID; schedule.FacilityIdentifier = "TF1"; schedule.DataSystemID = 3;
+            schedule.FacilityID = patient.FacilityID; schedule.FacilityIdentifier = "TF1"; schedule.DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia;
             schedule.PatientID = patient.PatientID; schedule.PatientIdentifier = patient.PatientIdentifier;
             schedule.EpisodeID = episode.EpisodeID; schedule.EpisodeIdentifier = episode.EpisodeIdentifier;
             schedule.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.EpisodeReferral; schedule.SurveyTypeID = (int)type;

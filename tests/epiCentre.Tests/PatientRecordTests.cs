@@ -663,7 +663,7 @@ namespace epiCentre.Tests
         {
             var schedule = new SurveySchedule
             {
-                DataSystemID = 3,
+                DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia,
                 FacilityID = pPatient.FacilityID,
                 FacilityIdentifier = pPatient.FacilityIdentifier,
                 PatientID = pPatient.PatientID,

@@ -82,7 +82,7 @@ namespace epiCentre.Tests
             SurveySchedule schedule = SessionHandler.Facility.Flag_IsPediatrics == 1 ? (SurveySchedule)new PedSurveySchedule() : new AdultSurveySchedule();
             schedule.FacilityID = patient.FacilityID;
             schedule.FacilityIdentifier = "TF1";
-            schedule.DataSystemID = 3;
+            schedule.DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia;
             schedule.PatientID = patient.PatientID;
             schedule.PatientIdentifier = patient.PatientIdentifier;
             schedule.EpisodeID = episode.EpisodeID;

@@ -346,7 +346,7 @@ namespace epiCentre.Tests
                 Assert.True(EPatientManager.insert(ref patient));
                 SurveySchedule schedule = new AdultSurveySchedule
                 {
-                    FacilityID = db.Facility.FacilityID, DataSystemID = 3, PatientID = patient.PatientID, PatientIdentifier = "MRN-F",
+                    FacilityID = db.Facility.FacilityID, DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia, PatientID = patient.PatientID, PatientIdentifier = "MRN-F",
                     SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.PathwayStart, SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupPatient,
                     RequestDate = DateTime.Today.AddDays(-20), FollowupDate = DateTime.Today, ExpirationDate = DateTime.Today.AddDays(14),
                     Derived_SentStatusID = 3, PatientSurveySentStatusID = 3, Derived_CompletedStatusID = 2, PatientSurveyCompletedStatusID = 2,

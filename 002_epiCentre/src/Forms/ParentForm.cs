@@ -166,7 +166,7 @@ namespace epiCentre.Forms
         protected void extractToolStripMenu_Click(object sender, EventArgs e)
         {
             Form lExtractForm = null;
-            if (SessionHandler.Facility.DataSystemID == 3)
+            if (SessionHandler.Facility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
             {
                 lExtractForm = new frmExtractDisplay();
             }
@@ -418,7 +418,7 @@ namespace epiCentre.Forms
                     SessionHandler.CurrentForm = Page.Patients;
                     Form frmPatient;
 
-                    if (SessionHandler.Facility.DataSystemID == 3) //3 is zalmeNia
+                    if (SessionHandler.Facility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
                     {
                         frmPatient = new epiCentre.Forms.zalmeNia.frmEPatient();
                     }
@@ -437,7 +437,7 @@ namespace epiCentre.Forms
 
         private void OpenReport()
         {
-            if (SessionHandler.Facility.DataSystemID == 3) //3 is zalmeNia
+            if (SessionHandler.Facility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
             {
                 //Not Done for zalmeNia
             }
@@ -458,7 +458,7 @@ namespace epiCentre.Forms
             DrawingHelper.FullySuspendDrawing(this, () =>
             {
                 cleanScreen();
-                if (SessionHandler.Facility.DataSystemID == 1) //1 is RENRATRA
+                if (SessionHandler.Facility.DataSystemID == (int)SystemConstant.DataSystemID.RENRATRA)
                 {
                     //Not Done for RENRATRA
                 }
@@ -555,7 +555,7 @@ namespace epiCentre.Forms
         /// </summary>
         private void OpenPhaseReset()
         {
-            if (SessionHandler.Facility.DataSystemID == 1) //1 is RENRATRA
+            if (SessionHandler.Facility.DataSystemID == (int)SystemConstant.DataSystemID.RENRATRA)
             {
                 frmPPhaseReset lSettings = new frmPPhaseReset();
                 lSettings.ShowDialog();
@@ -1768,7 +1768,7 @@ namespace epiCentre.Forms
 
 
             cleanScreen();
-            if (SessionHandler.Facility.DataSystemID == 3) //3 is zalmeNia
+            if (SessionHandler.Facility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
             {
                 zalmeNiaLogin();
             }
@@ -1951,11 +1951,11 @@ namespace epiCentre.Forms
             string lSearchValue = ".preReq.";
             try
             {
-                if (pDataSystem == 3)
+                if (pDataSystem == (int)SystemConstant.DataSystemID.zalmeNia)
                 {
                     lSearchValue += "zalmenia";
                 }
-                else if (pDataSystem == 1)
+                else if (pDataSystem == (int)SystemConstant.DataSystemID.RENRATRA)
                 {
                     lSearchValue += "renratra";
                 }
@@ -1992,11 +1992,11 @@ namespace epiCentre.Forms
 
         private void updateToolStripMenu_Click(object sender, EventArgs e)
         {
-            if (SessionHandler.Facility.DataSystemID == 3)
+            if (SessionHandler.Facility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
             {
                 Process.Start("https://downloads.example/epicentre/zalmenia.html");
             }
-            else if (SessionHandler.Facility.DataSystemID == 1)
+            else if (SessionHandler.Facility.DataSystemID == (int)SystemConstant.DataSystemID.RENRATRA)
             {
                 Process.Start("https://downloads.example/epicentre/renratra.html");
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using epiCentre.Properties;
+using ixnoLio.Constants;
 using ixnoLio.Session;
 
 namespace epiCentre.Forms.Common
@@ -20,8 +21,7 @@ namespace epiCentre.Forms.Common
 
         private void frmPostExtract_Load(object sender, EventArgs e)
         {
-            // DataSystemID 3 shows the zalmeNia icon. Every other value shows the renratra icon.
-            Icon = (SessionHandler.Facility.DataSystemID == 3) ? Resources.zalmeNia_icon : Resources.renratra;
+            Icon = (SessionHandler.Facility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia) ? Resources.zalmeNia_icon : Resources.renratra;
         }
 
         private void btnContinueDataEntry_Click(object sender, EventArgs e)

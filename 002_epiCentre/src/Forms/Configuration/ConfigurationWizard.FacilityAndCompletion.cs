@@ -301,8 +301,8 @@ namespace epiCentre.Forms.Configuration
 
         private void cmbDataSystemID_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The info panel is shown only for the data system whose value is 3.
-            if ((int)cmbDataSystemID.SelectedValue == 3)
+            // The info panel is shown only for zalmeNia.
+            if ((int)cmbDataSystemID.SelectedValue == (int)SystemConstant.DataSystemID.zalmeNia)
             {
                 pnlePPOCInfo.Visible = true;
             }

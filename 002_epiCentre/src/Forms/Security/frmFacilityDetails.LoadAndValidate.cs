@@ -329,7 +329,7 @@ namespace epiCentre.Forms.Security
         }
         /// <summary>
         /// Returns true only when no check logged an error. Name and identifier are checked for
-        /// every facility. The delays and tokens are checked only when DataSystemID is 3; for any
+        /// every facility. The delays and tokens are checked only for zalmeNia; for any
         /// other data system, those boxes are not checked. Every check runs even after an earlier
         /// one fails, so all problems are reported together.
         /// </summary>
@@ -347,7 +347,7 @@ namespace epiCentre.Forms.Security
             logHandler.CheckEmptyControlText("ConfigurationWizard::FacilityValidate", "Please enter a value for 'Facility Name'", InfoToolTip, txtFacilityName);
             logHandler.CheckEmptyControlText("ConfigurationWizard::FacilityValidate", "Please enter a value for 'Facility Identifier'", InfoToolTip, txtFacilityIdentifier);
 
-            if (_currentFacility.DataSystemID == 3)
+            if (_currentFacility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia)
             {
                 //valildate the days.
                 int tmpDaysFollowUp, tmpDaysExpired;

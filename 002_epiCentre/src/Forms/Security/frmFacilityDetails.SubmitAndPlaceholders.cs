@@ -27,10 +27,10 @@ namespace epiCentre.Forms.Security {
       _currentFacility.FacilityName = txtFacilityName.Text;
       _currentFacility.FacilityIdentifier = txtFacilityIdentifier.Text;
 
-      // Only data system 3 copies anything beyond name and identifier. For other systems, the
+      // Only zalmeNia copies anything beyond name and identifier. For other systems, the
       // country, timings, templates, shared folder and tokens on _currentFacility keep the values
       // they already had, and those values are what gets saved.
-      if(_currentFacility.DataSystemID == 3) {
+      if(_currentFacility.DataSystemID == (int)SystemConstant.DataSystemID.zalmeNia) {
         _currentFacility.Flag_IsPediatrics = (short)(chkFlag_IsPediatrics.Checked ? 1 : 0);
         // Unboxing SelectedValue throws if no country is selected or if the combo's value member
         // is not an int.

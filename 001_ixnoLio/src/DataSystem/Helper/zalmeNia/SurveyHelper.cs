@@ -273,7 +273,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 {
                     surveySchedule = new SurveySchedule();
                     surveySchedule.RequestDate = DateTime.Today;
-                    surveySchedule.DataSystemID = 3; //zalmeNia
+                    surveySchedule.DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia;
                     surveySchedule.EpisodeID = episode.EpisodeID;
                     surveySchedule.EpisodeIdentifier = episode.EpisodeIdentifier;
                     surveySchedule.FacilityID = episode.FacilityID;
@@ -440,7 +440,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     // edited.
                     lastPathwayReview = new SurveySchedule();
                     lastPathwayReview.RequestDate = DateTime.Today;
-                    lastPathwayReview.DataSystemID = 3; //zalmeNia
+                    lastPathwayReview.DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia;
                     lastPathwayReview.EpisodeID = pathway.EpisodeID;
                     lastPathwayReview.EpisodeIdentifier = pathway.EpisodeIdentifier;
                     lastPathwayReview.PathwayID = pathway.PathwayID;
