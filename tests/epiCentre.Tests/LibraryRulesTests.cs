@@ -132,7 +132,7 @@ namespace epiCentre.Tests
                 } };
                 var schedule = new SurveySchedule { SurveyScheduleID = 42, SurveyTypeID = (int)CodeSetConstants.SurveyType.InitialPatient,
                     QuestionnaireVersion = 2, QuestionnaireIteration = 0, PatientSurveyKey = "AB42",
-                    PatientSurveySentStatusID = 3, PatientSurveyCompletedStatusID = 1 };
+                    PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent, PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse };
 
                 var created = (CreateSurveyResponse)REDCapManager.createSurvey("nurse@example.org", facility, schedule,
                     CodeSetConstants.SurveyType.InitialPatient, CodeSetConstants.GenericSurveyTarget.Patient);

@@ -103,8 +103,8 @@ namespace epiCentre.Tests
             schedule.EpisodeID = episode.EpisodeID; schedule.EpisodeIdentifier = episode.EpisodeIdentifier;
             schedule.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.EpisodeReferral; schedule.SurveyTypeID = (int)type;
             schedule.RequestDate = requested ?? DateTime.Today.AddDays(-20); schedule.QuestionnaireVersion = version;
-            schedule.Derived_SentStatusID = schedule.PatientSurveySentStatusID = 3;
-            schedule.Derived_CompletedStatusID = schedule.PatientSurveyCompletedStatusID = 1;
+            schedule.Derived_SentStatusID = schedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent;
+            schedule.Derived_CompletedStatusID = schedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
             schedule.PatientSurveyKey = "TF1-1"; schedule.CarerSurveyKey = "TF1-1C"; schedule.CarerImpactSurveyKey = "TF1-1I";
             Assert.True(ESurveyScheduleManager.insert(ref schedule));
             return ESurveyScheduleManager.getByID(schedule.SurveyScheduleID);
@@ -455,7 +455,7 @@ namespace epiCentre.Tests
             survey.deriveItems();
             Assert.True(EAdultSurveyManager.insert(ref survey));
             schedule.PatientSurveyID = survey.SurveyID;
-            schedule.Derived_CompletedStatusID = schedule.PatientSurveyCompletedStatusID = 6;
+            schedule.Derived_CompletedStatusID = schedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Completed;
             schedule.PatientSurveyCompletionDate = schedule.Derived_CompletionDate = date;
             Assert.True(ESurveyScheduleManager.update(schedule));
         }
@@ -480,7 +480,7 @@ namespace epiCentre.Tests
             carer.deriveItems();
             Assert.True(EPedSurveyManager.insert(ref child) && EPedSurveyManager.insert(ref carer) && ECarerImpactSurveyManager.insert(ref impact));
             schedule.PatientSurveyID = child.PedSurveyID; schedule.CarerSurveyID = carer.PedSurveyID; schedule.CarerImpactSurveyID = impact.CarerImpactSurveyID;
-            schedule.Derived_CompletedStatusID = schedule.PatientSurveyCompletedStatusID = schedule.CarerSurveyCompletedStatusID = schedule.CarerImpactSurveyCompletedStatusID = 5;
+            schedule.Derived_CompletedStatusID = schedule.PatientSurveyCompletedStatusID = schedule.CarerSurveyCompletedStatusID = schedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
             schedule.PatientSurveyCompletionDate = schedule.CarerSurveyCompletionDate = schedule.CarerImpactSurveyCompletionDate = date;
             Assert.True(ESurveyScheduleManager.update(schedule));
         }

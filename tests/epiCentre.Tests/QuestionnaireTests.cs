@@ -430,9 +430,9 @@ namespace epiCentre.Tests
                 facility.PedFollowupConclusionEmail = "By {ExpirationDate}.";
                 schedule.SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupChild;
                 schedule.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.PathwayReview;
-                schedule.CarerSurveySentStatusID = 3;
+                schedule.CarerSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent;
                 schedule.CarerSurveyHash = "CARERHASH1";
-                schedule.CarerImpactSurveySentStatusID = 4;
+                schedule.CarerImpactSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.NotSent;
                 Assert.True(ESurveyScheduleManager.update(schedule));
                 var pedManager = new frmEPedSurveyManager { SurveySchedule = ESurveyScheduleManager.getByID(schedule.SurveyScheduleID) };
                 pedManager.Show();
@@ -660,10 +660,10 @@ namespace epiCentre.Tests
                 EPatient patient = NewPatient(db, "MRN950", 10, DateTime.Today.AddYears(-10));
                 // The carer impact answered 100 days ago; the carer's own questionnaire expired.
                 SurveySchedule previous = Stored(patient, CodeSetConstants.SurveyCategories.PathwayStart, 3, 5, DateTime.MinValue, DateTime.MinValue);
-                previous.CarerSurveySentStatusID = 3;
-                previous.CarerSurveyCompletedStatusID = 4;
-                previous.CarerImpactSurveySentStatusID = 3;
-                previous.CarerImpactSurveyCompletedStatusID = 5;
+                previous.CarerSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent;
+                previous.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Expired;
+                previous.CarerImpactSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent;
+                previous.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
                 previous.CarerImpactSurveyCompletionDate = DateTime.Today.AddDays(-100);
                 Assert.True(ESurveyScheduleManager.update(previous));
 

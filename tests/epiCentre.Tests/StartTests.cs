@@ -349,7 +349,7 @@ namespace epiCentre.Tests
                     FacilityID = db.Facility.FacilityID, DataSystemID = (int)SystemConstant.DataSystemID.zalmeNia, PatientID = patient.PatientID, PatientIdentifier = "MRN-F",
                     SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.PathwayStart, SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupPatient,
                     RequestDate = DateTime.Today.AddDays(-20), FollowupDate = DateTime.Today, ExpirationDate = DateTime.Today.AddDays(14),
-                    Derived_SentStatusID = 3, PatientSurveySentStatusID = 3, Derived_CompletedStatusID = 2, PatientSurveyCompletedStatusID = 2,
+                    Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent, PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent, Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup, PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup,
                 };
                 Assert.True(ESurveyScheduleManager.insert(ref schedule));
                 ParentForm parent = StartMainWindow();

@@ -210,10 +210,10 @@ namespace epiCentre.Class {
             // sections.
             sbEmailContentBuilder.AppendLine(Environment.NewLine);
 
-            // A section is added only when its sent status is 3. Types 3 and 4 never get a patient
-            // section. Inside this branch type 3 cannot occur, so only 5 and 7 select the initial
-            // patient text.
-            if (SurveySchedule.PatientSurveySentStatusID == 3 &&
+            // A section is added only when its sent status is Sent. Types 3 and 4 never get a
+            // patient section. Inside this branch type 3 cannot occur, so only 5 and 7 select the
+            // initial patient text.
+            if (SurveySchedule.PatientSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent &&
                 SurveySchedule.SurveyTypeID != 3 && SurveySchedule.SurveyTypeID != 4) {
                 if (SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialPatientEmail);}else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp) {
@@ -226,7 +226,7 @@ namespace epiCentre.Class {
                 }
                 sbEmailContentBuilder.AppendLine(Environment.NewLine);
             }
-            if (SurveySchedule.CarerSurveySentStatusID == 3) {
+            if (SurveySchedule.CarerSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent) {
 
                 if ((SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) || SurveySchedule.SurveyTypeID == 3) {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialCarerEmail);
@@ -243,7 +243,7 @@ namespace epiCentre.Class {
                 sbEmailContentBuilder.AppendLine(Environment.NewLine);
             }
 
-            if (SurveySchedule.CarerImpactSurveySentStatusID == 3) {
+            if (SurveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent) {
                 
                 if ((SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) || SurveySchedule.SurveyTypeID == 3) {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialCarerImpactEmail);

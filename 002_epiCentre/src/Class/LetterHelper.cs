@@ -194,13 +194,13 @@ namespace epiCentre.Class
                     {
                         openQuestionnaire(Uri.UnescapeDataString(ixnoLio.Constants.Files.PathFollowUpQuestionnaire_v2));
                     }
-                    // Category 7, and category 6 with the episode-end flag set, each choose their
-                    // own template. Everything else gets the standard follow-up letter.
-                    if (SurveySchedule.SurveyCategoryID == 7)    // Last Followup
+                    // EpisodeFollowUp, and PathwayEnd with the episode-end flag set, each choose
+                    // their own template. Everything else gets the standard follow-up letter.
+                    if (SurveySchedule.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp)
                     {
                         wordApp = LastQuestionnaireTemplateApplication;
                     }
-                    else if ((SurveySchedule.SurveyCategoryID == 6) && (SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)) // episodeend
+                    else if ((SurveySchedule.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.PathwayEnd) && (SurveySchedule.Flag_EpisodeEndQuestionnaire == 1))
                     {
                         wordApp = EpisodeEndQuestionnaireTemplateApplication;
                     }

@@ -255,11 +255,11 @@ namespace ixnoLio.REDCapConnector.Engine
 
 			// Patient's Survey.
 
-			if (surveySchedule.PatientSurveySentStatusID == 3
-                && (surveySchedule.PatientSurveyCompletedStatusID == 1
-					|| surveySchedule.PatientSurveyCompletedStatusID == 3
-					|| surveySchedule.PatientSurveyCompletedStatusID == 2
-                    || surveySchedule.PatientSurveyCompletedStatusID == 4)
+			if (surveySchedule.PatientSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent
+                && (surveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse
+					|| surveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp
+					|| surveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup
+                    || surveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Expired)
 				)
 			{
                 // SurveyTypeID is cast straight to SurveyType. A number that none of findToken's
@@ -290,11 +290,11 @@ namespace ixnoLio.REDCapConnector.Engine
 
 			// Carer's Survey.
 
-			if (surveySchedule.CarerSurveySentStatusID == 3
-                && (surveySchedule.CarerSurveyCompletedStatusID == 1
-					|| surveySchedule.CarerSurveyCompletedStatusID == 3
-					|| surveySchedule.CarerSurveyCompletedStatusID == 2
-                    || surveySchedule.CarerSurveyCompletedStatusID == 4)
+			if (surveySchedule.CarerSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent
+                && (surveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse
+					|| surveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp
+					|| surveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup
+                    || surveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Expired)
 				)
 			{
 				PullSurveyRequest request = new PullSurveyRequest((HttpWebRequest)WebRequest.Create(REDCapConstants.redcap_api_url));
@@ -322,11 +322,11 @@ namespace ixnoLio.REDCapConnector.Engine
 
 			// Carer Impact's Survey.
 
-			if (surveySchedule.CarerImpactSurveySentStatusID == 3
-                && (surveySchedule.CarerImpactSurveyCompletedStatusID == 1
-					|| surveySchedule.CarerImpactSurveyCompletedStatusID == 3
-					|| surveySchedule.CarerImpactSurveyCompletedStatusID == 2
-                    || surveySchedule.CarerImpactSurveyCompletedStatusID == 4)
+			if (surveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent
+                && (surveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse
+					|| surveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp
+					|| surveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup
+                    || surveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Expired)
 				)
 			{
 				PullSurveyRequest request = new PullSurveyRequest((HttpWebRequest)WebRequest.Create(REDCapConstants.redcap_api_url));

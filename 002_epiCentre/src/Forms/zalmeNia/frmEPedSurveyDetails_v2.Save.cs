@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ixnoLio;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia;
 
@@ -211,9 +212,9 @@ namespace epiCentre.Forms.zalmeNia
                 ECarerImpactSurveyManager.insert(ref _carerImpactSurvey);
             }
             _surveySchedule.CarerImpactSurveyCompletionDate = dtpQuestionnaireCompletionDate.Value;
-            // The same completed status value 5 is set for the patient and carer surveys in
+            // The same completed status Received is set for the patient and carer surveys in
             // savePed.
-            _surveySchedule.CarerImpactSurveyCompletedStatusID = 5;
+            _surveySchedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
             // This runs after the insert or update so the schedule links to the ID held on
             // _carerImpactSurvey at this point.
             _surveySchedule.CarerImpactSurveyID = _carerImpactSurvey.CarerImpactSurveyID;
@@ -282,10 +283,10 @@ namespace epiCentre.Forms.zalmeNia
             if (SurveyTarget == ixnoLio.Constants.CodeSetConstants.GenericSurveyTarget.Patient)
             {
                 _surveySchedule.PatientSurveyCompletionDate = dtpQuestionnaireCompletionDate.Value;
-                _surveySchedule.PatientSurveyCompletedStatusID = 5;
+                _surveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
                 // Only a patient survey sets the schedule's derived completion status and date. A
                 // carer survey leaves them unchanged.
-                _surveySchedule.Derived_CompletedStatusID = 5;
+                _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
                 _surveySchedule.Derived_CompletionDate = dtpQuestionnaireCompletionDate.Value;
                 
                 _surveySchedule.PatientSurveyID = iSurveyID;
@@ -295,7 +296,7 @@ namespace epiCentre.Forms.zalmeNia
             {
                 //carer survey
                 _surveySchedule.CarerSurveyCompletionDate = dtpQuestionnaireCompletionDate.Value;
-                _surveySchedule.CarerSurveyCompletedStatusID = 5;
+                _surveySchedule.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
                 _surveySchedule.CarerSurveyID = iSurveyID;
             }
 

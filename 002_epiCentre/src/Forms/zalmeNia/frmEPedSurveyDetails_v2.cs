@@ -324,10 +324,10 @@ namespace epiCentre.Forms.zalmeNia
 
             List<CodeSetValue> codeSetValuesPainDescriptionLine4;
 
-            // The pain description wording depends on the category and the target. In category 1,
+            // The pain description wording depends on the category and the target. In the referral,
             // carers and type 7 get the carer list. In any other category, carers and type 8 get
             // the child carer list. Everyone else gets the plain list.
-            if (_surveySchedule.SurveyCategoryID == 1)
+            if (_surveySchedule.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeReferral)
             {
                 if ((SurveyTarget == GenericSurveyTarget.Carer)
                     || (_surveySchedule.SurveyTypeID == 7))
@@ -426,11 +426,11 @@ namespace epiCentre.Forms.zalmeNia
 
             if (SurveyTarget == GenericSurveyTarget.Patient)
             {
-                // Saved answers and the completion date are loaded only for completed status 5 or
-                // 6. For any other status the form keeps the blank placeholders from
+                // Saved answers and the completion date are loaded only for a Received or Completed
+                // survey. For any other status the form keeps the blank placeholders from
                 // fillComboBoxes.
-                if ((_surveySchedule.PatientSurveyCompletedStatusID == 5)
-                    || (_surveySchedule.PatientSurveyCompletedStatusID == 6))
+                if ((_surveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
+                    || (_surveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed))
                 {
                     dtpQuestionnaireCompletionDate.Value = _surveySchedule.PatientSurveyCompletionDate;
                     fillPedData();
@@ -438,8 +438,8 @@ namespace epiCentre.Forms.zalmeNia
             }
             else if (SurveyTarget == GenericSurveyTarget.Carer)
             {
-                if ((_surveySchedule.CarerSurveyCompletedStatusID == 5)
-                || (_surveySchedule.CarerSurveyCompletedStatusID == 6))
+                if ((_surveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
+                || (_surveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed))
                 {
                     dtpQuestionnaireCompletionDate.Value = _surveySchedule.CarerSurveyCompletionDate;
                     fillPedData();
@@ -447,8 +447,8 @@ namespace epiCentre.Forms.zalmeNia
             }
             else if (SurveyTarget == GenericSurveyTarget.CarerImpact)
             {
-                if ((_surveySchedule.CarerImpactSurveyCompletedStatusID == 5)
-                    || (_surveySchedule.CarerImpactSurveyCompletedStatusID == 6))
+                if ((_surveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
+                    || (_surveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed))
                 {
                     dtpQuestionnaireCompletionDate.Value = _surveySchedule.CarerImpactSurveyCompletionDate;
                     fillCarerImpactData();

@@ -97,7 +97,7 @@ namespace epiCentre.Forms.zalmeNia
             cmbQuestionnaireComplete.DataSource = new List<CodeSetValue>(yesNo);
             cmbQuestionnaireComplete.SelectedValue = 0;
 
-            cmbPainDescription.DataSource = withSelect(CodeSetValueManager.getByID(_surveySchedule.SurveyCategoryID == 1 ? 84 : 85, true));
+            cmbPainDescription.DataSource = withSelect(CodeSetValueManager.getByID(_surveySchedule.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeReferral ? 84 : 85, true));
             cmbPainDescription.SelectedValue = -5;
         }
 
@@ -128,11 +128,11 @@ namespace epiCentre.Forms.zalmeNia
                 lblPatientName.Text = _patient.GivenNames + " " + (_patient.FamilyNames ?? "").ToUpperInvariant();
             }
 
-            // answers are shown only for a questionnaire already entered (5 not completed, 6 completed)
-            if (_surveySchedule.Derived_CompletedStatusID != 5 && _surveySchedule.Derived_CompletedStatusID != 6) return;
+            // answers are shown only for a questionnaire already entered (Received or Completed)
+            if (_surveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Received && _surveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Completed) return;
 
             dtpQuestionnaireCompletionDate.Value = _surveySchedule.PatientSurveyCompletionDate;
-            if (_surveySchedule.Derived_CompletedStatusID == 6) cmbQuestionnaireComplete.SelectedValue = 1;
+            if (_surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed) cmbQuestionnaireComplete.SelectedValue = 1;
 
             if (_survey.Height > 0) txtHeight.Text = _survey.Height.ToString();
             if (_survey.Weight > 0) txtWeight.Text = _survey.Weight.ToString();
@@ -324,8 +324,8 @@ namespace epiCentre.Forms.zalmeNia
             _surveySchedule.Derived_CompletionDate = dtpQuestionnaireCompletionDate.Value;
             _survey.DateToday = dtpQuestionnaireCompletionDate.Value;
 
-            bool entered = _surveySchedule.Derived_CompletedStatusID == 6 || _surveySchedule.Derived_CompletedStatusID == 5;
-            _surveySchedule.Derived_CompletedStatusID = ((int)cmbQuestionnaireComplete.SelectedValue == 1) ? 6 : 5;
+            bool entered = _surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed || _surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received;
+            _surveySchedule.Derived_CompletedStatusID = ((int)cmbQuestionnaireComplete.SelectedValue == 1) ? (int)CodeSetConstants.SurveyCompletedStatus.Completed : (int)CodeSetConstants.SurveyCompletedStatus.Received;
             _surveySchedule.PatientSurveyCompletedStatusID = _surveySchedule.Derived_CompletedStatusID;
 
             if (entered && _survey.SurveyID > 0)
@@ -348,8 +348,8 @@ namespace epiCentre.Forms.zalmeNia
                 _surveySchedule.PatientSurveyID = _survey.SurveyID;
             }
 
-            _surveySchedule.PatientSurveySentStatusID = 3;
-            _surveySchedule.Derived_SentStatusID = 3;
+            _surveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent;
+            _surveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent;
             ESurveyScheduleManager.update(_surveySchedule);
         }
 

@@ -204,11 +204,11 @@ namespace epiCentre.Forms.zalmeNia
             cmbCommunicationHelp.SelectedValue = -5;
 
 
-            // The pain description set depends on the survey category: category 1 uses set 84 and
+            // The pain description set depends on the survey category: the referral uses set 84 and
             // every other category uses set 85. fillPatientInformation later selects a stored code
             // from whichever set was bound here.
             List<CodeSetValue> comActions7;
-            if (_surveySchedule.SurveyCategoryID == 1)
+            if (_surveySchedule.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeReferral)
             {
                 comActions7 = CodeSetValueManager.getByID(84, true);
             }
@@ -314,9 +314,9 @@ namespace epiCentre.Forms.zalmeNia
             // whatever the UI culture.
             lblPatientName.Text = _patient.GivenNames + " " + _patient.FamilyNames.ToUpperInvariant();
 
-            // Answers are shown only for completed status 5 or 6. Any other status leaves the
-            // controls on the placeholders set by fillComboBoxes.
-            if (_surveySchedule.Derived_CompletedStatusID == 5 || _surveySchedule.Derived_CompletedStatusID == 6)
+            // Answers are shown only for a Received or Completed survey. Any other status leaves
+            // the controls on the placeholders set by fillComboBoxes.
+            if (_surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received || _surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
             {
                 // A DateTimePicker throws if the value falls outside its MinDate..MaxDate range.
                 dtpQuestionnaireCompletionDate.Value = _surveySchedule.PatientSurveyCompletionDate;

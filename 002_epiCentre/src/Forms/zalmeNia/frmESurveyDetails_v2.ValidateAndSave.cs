@@ -60,9 +60,9 @@ namespace epiCentre.Forms.zalmeNia
                 this.cmbMedicationOpioidMaint.SelectedValue = _survey.Flag_OpioidMaint < 0 ? -5 : _survey.Flag_OpioidMaint;
             }
 
-            // Only status 6 sets the combo to yes. Any other status leaves it at its current
+            // Only Completed sets the combo to yes. Any other status leaves it at its current
             // selection, and save() then reads that selection.
-            if (_surveySchedule.Derived_CompletedStatusID == 6)
+            if (_surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
             {
                 this.cmbQuestionnaireComplete.SelectedValue = 1; // yes
             }
@@ -329,12 +329,12 @@ namespace epiCentre.Forms.zalmeNia
             // This must be set before update or insert below, or the survey is written without it.
             this._survey.DateToday = this.dtpQuestionnaireCompletionDate.Value;
 
-            // an already completed (6) or not completed (5) survey is updated, any other is inserted
-            if (this._surveySchedule.Derived_CompletedStatusID == 6 || this._surveySchedule.Derived_CompletedStatusID == 5)
+            // an already Completed or Received survey is updated, any other is inserted
+            if (this._surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed || this._surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)
             {
-                // Any selection other than 1 gives status 5 (not completed). The derived and
+                // Any selection other than 1 gives Received (not completed). The derived and
                 // patient status IDs are kept equal.
-                this._surveySchedule.Derived_CompletedStatusID = ((int)this.cmbQuestionnaireComplete.SelectedValue == 1) ? 6 : 5;
+                this._surveySchedule.Derived_CompletedStatusID = ((int)this.cmbQuestionnaireComplete.SelectedValue == 1) ? (int)CodeSetConstants.SurveyCompletedStatus.Completed : (int)CodeSetConstants.SurveyCompletedStatus.Received;
                 this._surveySchedule.PatientSurveyCompletedStatusID = this._surveySchedule.Derived_CompletedStatusID;
 
                 // Updates the survey in place using the version 2 layout.
@@ -343,8 +343,8 @@ namespace epiCentre.Forms.zalmeNia
             else
             {
                 // Same status mapping as the update branch. It must run here too so a newly
-                // inserted survey also ends with status 5 or 6.
-                this._surveySchedule.Derived_CompletedStatusID = ((int)this.cmbQuestionnaireComplete.SelectedValue == 1) ? 6 : 5;
+                // inserted survey also ends Received or Completed.
+                this._surveySchedule.Derived_CompletedStatusID = ((int)this.cmbQuestionnaireComplete.SelectedValue == 1) ? (int)CodeSetConstants.SurveyCompletedStatus.Completed : (int)CodeSetConstants.SurveyCompletedStatus.Received;
                 this._surveySchedule.PatientSurveyCompletedStatusID = this._surveySchedule.Derived_CompletedStatusID;
 
                 // The new survey takes its patient, facility, episode and pathway keys from the
@@ -372,9 +372,9 @@ namespace epiCentre.Forms.zalmeNia
             }
 
             // received from processing
-            this._surveySchedule.PatientSurveySentStatusID = 3;
-            // Both sent status fields are set to 3 on every save, whichever branch ran above.
-            this._surveySchedule.Derived_SentStatusID = 3;
+            this._surveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent;
+            // Both sent status fields are set to Sent on every save, whichever branch ran above.
+            this._surveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.Sent;
 
             // This runs last, so the schedule is saved with the completion dates, statuses and any
             // new PatientSurveyID set above.

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using epiCentre.Forms.zalmeNia.Reporting.Charts;
 using System.Windows.Forms.DataVisualization.Charting;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 
 namespace epiCentre.Forms.zalmeNia.Reporting
@@ -444,8 +445,8 @@ namespace epiCentre.Forms.zalmeNia.Reporting
             // already set by then.
             EAdultSurvey e = (EAdultSurvey)this._Survey;
             this.SurveyID = e.SurveyID;
-            // Only status ID 6 maps to 1; every other ID, including any unknown one, maps to 0.
-            this._complete = this._SurveySchedule.PatientSurveyCompletedStatusID == 6 ? (short)1 : (short)0;
+            // Only Completed maps to 1; every other ID, including any unknown one, maps to 0.
+            this._complete = this._SurveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed ? (short)1 : (short)0;
             
             // Scores and their Missing counts are copied together from the same survey, so each
             // pair always comes from one source.

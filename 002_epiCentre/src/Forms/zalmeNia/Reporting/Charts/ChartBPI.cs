@@ -90,9 +90,9 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 
         private void AddReferral(List<SurveySchedule> lSurveyScheduleList)
         {
-            // Category 1 is the referral. LastOrDefault takes the last match in list order, so the
+            // Only the referral counts. LastOrDefault takes the last match in list order, so the
             // caller's ordering decides which survey is used. Partially complete surveys count.
-            SurveySchedule dSurveySchedule = lSurveyScheduleList.Where(x => x.SurveyCategoryID == 1
+            SurveySchedule dSurveySchedule = lSurveyScheduleList.Where(x => x.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeReferral
                                                                          && (x.PatientSurveyCompletedStatusID == (byte)CodeSetConstants.SurveyCompletedStatus.Completed
                                                                                 || x.PatientSurveyCompletedStatusID == (byte)CodeSetConstants.SurveyCompletedStatus.Received)).LastOrDefault();
 
@@ -109,8 +109,8 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 
         private void AddLatest(List<SurveySchedule> lSurveyScheduleList)
         {
-            // Any category other than 1 qualifies, again taking the last match in list order.
-            SurveySchedule dSurveySchedule = lSurveyScheduleList.Where(x => x.SurveyCategoryID != 1
+            // Any other category qualifies, again taking the last match in list order.
+            SurveySchedule dSurveySchedule = lSurveyScheduleList.Where(x => x.SurveyCategoryID != (int)CodeSetConstants.SurveyCategories.EpisodeReferral
                                                                          && (x.PatientSurveyCompletedStatusID == (byte)CodeSetConstants.SurveyCompletedStatus.Completed
                                                                                 || x.PatientSurveyCompletedStatusID == (byte)CodeSetConstants.SurveyCompletedStatus.Received)).LastOrDefault();
 

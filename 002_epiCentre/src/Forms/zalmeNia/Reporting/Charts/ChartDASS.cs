@@ -32,9 +32,9 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
                     {
                         #region Set summary score in the alert area
                         // Only the first schedule entry supplies the referral scores, and only
-                        // when its status is 5 or 6. This must run before the loop below, because
-                        // AddDataPoint compares each value with ReferralScore.
-                        if (value[0].PatientSurveyCompletedStatusID == 5 || value[0].PatientSurveyCompletedStatusID == 6)
+                        // when it is Received or Completed. This must run before the loop below,
+                        // because AddDataPoint compares each value with ReferralScore.
+                        if (value[0].PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received || value[0].PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
                         {
                             EAdultSurvey survey = EAdultSurveyManager.getByID(value[0].PatientSurveyID, (SystemConstant.EePPOCVersion)value[0].QuestionnaireVersion);
                             foreach (ChartSimpleSerie serie in DASSSerieList)
@@ -78,7 +78,7 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 
                     foreach (SurveySchedule surveyschedule in value)
                     {
-                        if (surveyschedule.PatientSurveyCompletedStatusID == 5 || surveyschedule.PatientSurveyCompletedStatusID == 6)
+                        if (surveyschedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received || surveyschedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
                         {
                             AddDataPoint(surveyschedule);
                         }

@@ -49,9 +49,9 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts {
                         chrtFDI.Titles.Add(TitleBottom);
                     }
                     foreach (SurveySchedule Schedule in value){
-                        // Only schedules with completion status 5 or 6 are plotted; any others are
+                        // Only Received or Completed schedules are plotted; any others are
                         // skipped, so the chart can hold fewer points than the list has schedules.
-                        if (Schedule.PatientSurveyCompletedStatusID == 5 || Schedule.PatientSurveyCompletedStatusID == 6) AddDataPoint(Schedule);
+                        if (Schedule.PatientSurveyCompletedStatusID == (int)BusinessConstants.CodeSetConstants.SurveyCompletedStatus.Received || Schedule.PatientSurveyCompletedStatusID == (int)BusinessConstants.CodeSetConstants.SurveyCompletedStatus.Completed) AddDataPoint(Schedule);
                     }
                 }
             }

@@ -1,4 +1,5 @@
 using static epiCentre.Constants.InterfaceUtilities;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem;
 using BusinessLogicLayer = ixnoLio.DataSystem.BusinessLogicLayer;
 using BusinessAccessLayer = ixnoLio.DataSystem.BusinessAccessLayer;
@@ -37,7 +38,7 @@ public class ChartPainSevInt : UserControl
 				if (value.Count > 0)
 				{
 					EAdultSurvey oADS;
-					if (value[0].PatientSurveyCompletedStatusID == 5 || value[0].PatientSurveyCompletedStatusID == 6)
+					if (value[0].PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received || value[0].PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
 					{
 						// The referral score comes only from the first schedule, and only when it
 						// is completed (status 5 or 6) with at most one interference item missing.
@@ -67,11 +68,11 @@ public class ChartPainSevInt : UserControl
 					this.chrtPainSevInt.Titles.Add(transitionTitle);
 				}
 
-				// Only completed schedules (status 5 or 6) get an x-axis slot, so HasData can be
+				// Only completed schedules (Received or Completed) get an x-axis slot, so HasData can be
 				// true while nothing is plotted.
 				foreach (SurveySchedule iSS in value)
 				{
-					if (iSS.PatientSurveyCompletedStatusID == 5 || iSS.PatientSurveyCompletedStatusID == 6)
+					if (iSS.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received || iSS.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Completed)
 					{
 						AddDataPoint(iSS);
 					}

@@ -88,11 +88,11 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
         private void AddReferral()
         {
             // LastOrDefault takes the last match in list order, so which referral is shown depends
-            // on the order of SurveyScheduleList. Status 5 means complete for whichever target is
-            // selected.
-            BAL.SurveySchedule surveyScheduleReferral = SurveyScheduleList.Where(x => x.SurveyCategoryID == 1 && // Referral survey
-                                                                                      (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient && x.PatientSurveyCompletedStatusID == 5 // Complete
-                                                                                      || SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Carer && x.CarerSurveyCompletedStatusID == 5)) // Complete
+            // on the order of SurveyScheduleList. Only a Received survey of the selected target
+            // counts.
+            BAL.SurveySchedule surveyScheduleReferral = SurveyScheduleList.Where(x => x.SurveyCategoryID == (int)Constants.CodeSetConstants.SurveyCategories.EpisodeReferral &&
+                                                                                      (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient && x.PatientSurveyCompletedStatusID == (int)Constants.CodeSetConstants.SurveyCompletedStatus.Received
+                                                                                      || SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Carer && x.CarerSurveyCompletedStatusID == (int)Constants.CodeSetConstants.SurveyCompletedStatus.Received))
                                                                                       .LastOrDefault();
 
             // A series with no completed survey is removed, so the legend shows no empty entry for
@@ -113,9 +113,9 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
             // Every category other than referral counts here. As above, "latest" means the last
             // match in list order.
             BAL.SurveySchedule surveyScheduleLatest = (from b in SurveyScheduleList
-                                                       where b.SurveyCategoryID != 1   // Not the referral survey
-                                                       && (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient && b.PatientSurveyCompletedStatusID == 5
-                                                           || SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Carer && b.CarerSurveyCompletedStatusID == 5)
+                                                       where b.SurveyCategoryID != (int)Constants.CodeSetConstants.SurveyCategories.EpisodeReferral
+                                                       && (SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Patient && b.PatientSurveyCompletedStatusID == (int)Constants.CodeSetConstants.SurveyCompletedStatus.Received
+                                                           || SurveyTaget == Constants.CodeSetConstants.GenericSurveyTarget.Carer && b.CarerSurveyCompletedStatusID == (int)Constants.CodeSetConstants.SurveyCompletedStatus.Received)
                                                        select b).LastOrDefault();
 
             if (surveyScheduleLatest != null && surveyScheduleLatest.SurveyScheduleID > 0)

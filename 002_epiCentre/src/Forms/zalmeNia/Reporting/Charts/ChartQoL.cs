@@ -101,12 +101,12 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 
         private void AddReferral(List<SurveySchedule> lSurveyScheduleList)
         {
-            // Only schedules with category ID 1 count here, and only if the completed-status ID
-            // for the chosen target is 5. LastOrDefault takes the last match in list order, so the
+            // Only referral schedules count here, and only if the completed status for the chosen
+            // target is Received. LastOrDefault takes the last match in list order, so the
             // caller's ordering decides which one is shown.
-            var SurveyScheduleReferral = lSurveyScheduleList.Where(x => x.SurveyCategoryID == 1 &&
-                                            ((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient && x.PatientSurveyCompletedStatusID == 5) ||
-                                             (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Carer && x.CarerSurveyCompletedStatusID == 5)))
+            var SurveyScheduleReferral = lSurveyScheduleList.Where(x => x.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeReferral &&
+                                            ((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient && x.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received) ||
+                                             (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Carer && x.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)))
                                          .LastOrDefault();
 
             if (SurveyScheduleReferral != null && SurveyScheduleReferral.SurveyScheduleID > 0)
@@ -124,11 +124,11 @@ namespace epiCentre.Forms.zalmeNia.Reporting.Charts
 
         private void AddLatest(List<SurveySchedule> lSurveyScheduleList)
         {
-            // Every category other than 1 is a candidate here. Status filtering is the same as for
+            // Every other category is a candidate here. Status filtering is the same as for
             // the referral, and the last match in list order wins.
-            var SurveyScheduleLatest = lSurveyScheduleList.Where(x => x.SurveyCategoryID != 1 &&
-                                            ((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient && x.PatientSurveyCompletedStatusID == 5) ||
-                                             (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Carer && x.CarerSurveyCompletedStatusID == 5)))
+            var SurveyScheduleLatest = lSurveyScheduleList.Where(x => x.SurveyCategoryID != (int)CodeSetConstants.SurveyCategories.EpisodeReferral &&
+                                            ((SurveyTaget == CodeSetConstants.GenericSurveyTarget.Patient && x.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received) ||
+                                             (SurveyTaget == CodeSetConstants.GenericSurveyTarget.Carer && x.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received)))
                                         .LastOrDefault();
 
             if (SurveyScheduleLatest != null && SurveyScheduleLatest.SurveyScheduleID > 0)
