@@ -23,7 +23,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
     /// keeps the schedule rows up to date. Each row tracks a patient, a carer and a carer impact
     /// part, each with its own sent and completed status, plus Derived_ values that summarise the
     /// row. Where several parts exist, the Derived_ values follow the patient part if it was sent
-    /// (status 3), otherwise the carer part, otherwise the carer impact part. That priority recurs
+    /// (Sent), otherwise the carer part, otherwise the carer impact part. That priority recurs
     /// in every method below.
     /// </summary>
     public class SurveyHelper
@@ -111,10 +111,10 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                         // gets stored as the patient survey ID.
                         surveyID = processSurvey((AdultREDCapSurvey)redCapSurvey, updateSurveySchedule);
 
-                        // Referral schedules (category 1) take their date from the initial
+                        // Referral schedules take their date from the initial
                         // timestamp and all other categories from the follow-up one, the same
                         // choice processSurvey makes for version 1 surveys.
-                        if (updateSurveySchedule.SurveyCategoryID == 1)
+                        if (updateSurveySchedule.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeReferral)
                         { updateSurveySchedule.Derived_CompletionDate = ((AdultREDCapSurvey)redCapSurvey).initial_patient_questionnaire_timestamp; }
                         else
                         { updateSurveySchedule.Derived_CompletionDate = ((AdultREDCapSurvey)redCapSurvey).followup_patient_questionnaire_timestamp; }
@@ -145,11 +145,11 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     updateSurveySchedule.PatientSurveyID = surveyID;
 
                     // The completion date is copied only after all fallbacks, so it is never
-                    // MinValue here. Status 5 is the completed value for both the patient part and
+                    // MinValue here. Received is the completed value for both the patient part and
                     // the row.
                     updateSurveySchedule.PatientSurveyCompletionDate = updateSurveySchedule.Derived_CompletionDate;
-                    updateSurveySchedule.PatientSurveyCompletedStatusID = 5;
-                    updateSurveySchedule.Derived_CompletedStatusID = 5;
+                    updateSurveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
+                    updateSurveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
                 }
                 else if (pSurveyScheduleList.Count(x => x.CarerSurveyKey == surveyKey) > 0)
                 {
@@ -170,16 +170,16 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     updateSurveySchedule.CarerSurveyID = processPedSurvey((PedREDCapSurvey)redCapSurvey,
                         CodeSetConstants.GenericSurveyTarget.Carer, updateSurveySchedule);
 
-                    updateSurveySchedule.CarerSurveyCompletedStatusID = 5;
+                    updateSurveySchedule.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
                     updateSurveySchedule.CarerSurveyCompletionDate = redCapSurvey.questionnaire_timestamp==DateTime.MinValue
                         ? DateTime.Today : redCapSurvey.questionnaire_timestamp;
 
                     // The carer completion drives the row only when the patient part was not sent
-                    // (status 3). Otherwise the patient part keeps control of the Derived_ values.
-                    if (updateSurveySchedule.PatientSurveySentStatusID != 3)
+                    // (Sent). Otherwise the patient part keeps control of the Derived_ values.
+                    if (updateSurveySchedule.PatientSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent)
                     {
                         updateSurveySchedule.Derived_CompletionDate = updateSurveySchedule.CarerSurveyCompletionDate;
-                        updateSurveySchedule.Derived_CompletedStatusID = 5;
+                        updateSurveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
                     }
                 }
                 else if (pSurveyScheduleList.Count(x => x.CarerImpactSurveyKey == surveyKey) > 0)
@@ -192,17 +192,17 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     // episode records.
                     updateSurveySchedule.CarerImpactSurveyID = processCarerImpactSurvey((CarerImpactREDCapSurvey)redCapSurvey, updateSurveySchedule);
 
-                    updateSurveySchedule.CarerImpactSurveyCompletedStatusID = 5;
+                    updateSurveySchedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
                     updateSurveySchedule.CarerImpactSurveyCompletionDate = redCapSurvey.questionnaire_timestamp==DateTime.MinValue
                         ? DateTime.Today : redCapSurvey.questionnaire_timestamp;
 
                     // Carer impact drives the row only when neither the patient nor the carer part
                     // was sent.
-                    if (updateSurveySchedule.PatientSurveySentStatusID != 3 &&
-                        updateSurveySchedule.CarerSurveySentStatusID != 3)
+                    if (updateSurveySchedule.PatientSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent &&
+                        updateSurveySchedule.CarerSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent)
                     {
                         updateSurveySchedule.Derived_CompletionDate = updateSurveySchedule.CarerImpactSurveyCompletionDate;
-                        updateSurveySchedule.Derived_CompletedStatusID = 5;
+                        updateSurveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Received;
                     }
                 }
 
@@ -256,8 +256,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
         }
 
         /// <summary>
-        /// Inserts one follow-up schedule (category 7) for each candidate episode that has none
-        /// yet, so running the refresh again does not duplicate rows. Only rows whose insert
+        /// Inserts one follow-up schedule (EpisodeFollowUp) for each candidate episode that has
+        /// none yet, so running the refresh again does not duplicate rows. Only rows whose insert
         /// succeeds are returned.
         /// </summary>
         private static List<SurveySchedule> processEpisodeCandidate(List<EEpisode> pEpisodeCandidates)
@@ -280,28 +280,28 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     surveySchedule.FacilityIdentifier = episode.FacilityIdentifier;
                     surveySchedule.PatientID = episode.PatientID;
                     surveySchedule.PatientIdentifier = episode.PatientIdentifier;
-                    // An episode with end mode 4 gets sent status 4 from the start, and
+                    // An episode whose patient died gets sent status NotSent from the start, and
                     // Derived_CompletedStatusID is left at its default. Other end modes start
-                    // pending (2) with completion -5.
-                    if (episode.EpisodeEndMode == 4)
+                    // DoItLater with completion -5.
+                    if (episode.EpisodeEndMode == (int)CodeSetConstants.EpisodeEndMode.Died)
                     {
-                        surveySchedule.Derived_SentStatusID = 4;
-                        surveySchedule.PatientSurveySentStatusID = 4;
+                        surveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.NotSent;
+                        surveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.NotSent;
                     }
                     else
                     {
-                        surveySchedule.Derived_SentStatusID = 2;
+                        surveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                         surveySchedule.Derived_CompletedStatusID = -5;
                     }
 
-                    surveySchedule.SurveyCategoryID = 7; //Follow Up Survey
+                    surveySchedule.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp;
                     // The adult or paediatric choice reads the session facility, not
                     // episode.FacilityID. Callers must therefore run this with the candidates'
                     // facility selected.
                     if (SessionHandler.Facility.Flag_IsPediatrics == 0)
                     {
                         surveySchedule.SurveyTypeID = 2; //Adult Patient Survey
-                        surveySchedule.PatientSurveySentStatusID = 2;
+                        surveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                     }
                     else
                     {
@@ -314,9 +314,9 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                         if (pedPatient.Flag_PedIntellectualDisability == 1)
                         { surveySchedule.PatientSurveySentStatusID = -5; }// Cannot create @ survey
                         else
-                        { surveySchedule.PatientSurveySentStatusID = 2; } // Pending @ survey
+                        { surveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater; } // Pending @ survey
 
-                        surveySchedule.CarerSurveySentStatusID = 2; // Pending C survey
+                        surveySchedule.CarerSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater; // Pending C survey
                         // Age is measured against today. A child who turns 8 today still gets type
                         // 4, because AddYears(8) equals today; from the next day the child gets
                         // type 6. Type 6 likewise runs up to and including the 13th birthday, and
@@ -388,7 +388,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
         }
 
         /// <summary>
-        /// For each candidate pathway, inserts a new pathway review schedule (category 4) when the
+        /// For each candidate pathway, inserts a new pathway review schedule when the
         /// pathway has no review or its last one is old enough. The age limit is the session
         /// facility's TimePathwayReviewQuestionnaire, in days.
         /// </summary>
@@ -410,30 +410,30 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     ESurveyScheduleManager.getLastPathwayReview(pathway.FacilityID, pathway.PatientID, pathway.PathwayID);
 
                 // The branches follow the patient, carer, carer impact priority. The part that
-                // drives the row must have been sent (3), have a recorded completion date, and be
+                // drives the row must have been Sent, have a recorded completion date, and be
                 // older than the limit. With a limit of 90 days, a review completed exactly 90
                 // days ago does not qualify and one completed 91 days ago does. A review that was
                 // sent but never completed keeps MinValue as its date, so it blocks a new review
-                // unless its Derived_SentStatusID is 4. Rows with status 4 are judged by
+                // unless its Derived_SentStatusID is NotSent. NotSent rows are judged by
                 // RequestDate instead.
                 if (lastPathwayReview == null ||
 
-                    (lastPathwayReview.PatientSurveySentStatusID == 3 &&
+                    (lastPathwayReview.PatientSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent &&
                     lastPathwayReview.PatientSurveyCompletionDate != DateTime.MinValue &&
                     lastPathwayReview.PatientSurveyCompletionDate < DateTime.Today.AddDays(-rePathwayReviewDays)) ||
 
-                    (lastPathwayReview.PatientSurveySentStatusID != 3 &&
-                    lastPathwayReview.CarerSurveySentStatusID == 3 &&
+                    (lastPathwayReview.PatientSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent &&
+                    lastPathwayReview.CarerSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent &&
                     lastPathwayReview.CarerSurveyCompletionDate != DateTime.MinValue &&
                     lastPathwayReview.CarerSurveyCompletionDate < DateTime.Today.AddDays(-rePathwayReviewDays)) ||
 
-                    (lastPathwayReview.PatientSurveySentStatusID != 3 && 
-                    lastPathwayReview.CarerSurveySentStatusID != 3 &&
-                    lastPathwayReview.CarerImpactSurveySentStatusID == 3 &&
+                    (lastPathwayReview.PatientSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent && 
+                    lastPathwayReview.CarerSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent &&
+                    lastPathwayReview.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent &&
                     lastPathwayReview.CarerImpactSurveyCompletionDate != DateTime.MinValue &&
                     lastPathwayReview.CarerImpactSurveyCompletionDate < DateTime.Today.AddDays(-rePathwayReviewDays)) ||
 
-                    (lastPathwayReview.Derived_SentStatusID == 4 &&
+                    (lastPathwayReview.Derived_SentStatusID == (int)CodeSetConstants.SurveySentStatus.NotSent &&
                     lastPathwayReview.RequestDate < DateTime.Today.AddDays(-rePathwayReviewDays)))
                 {
                     // A fresh object replaces the reference, so the earlier review row is not
@@ -451,18 +451,17 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     lastPathwayReview.PatientIdentifier = pathway.PatientIdentifier;
 
                     //for adult it is sent for every pathway, it can be sent repeatedly as the face-to-face has to be updated
-                    lastPathwayReview.Derived_SentStatusID = 2;
+                    lastPathwayReview.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                     lastPathwayReview.Derived_CompletedStatusID = -5;
 
-                    //survey category id = 4, pathway review
-                    lastPathwayReview.SurveyCategoryID = 4;
+                    lastPathwayReview.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.PathwayReview;
 
                     // Paediatric reviews use the same age bands and intellectual disability rule
                     // as follow-up schedules.
                     if (currentFacility.Flag_IsPediatrics == 0)
                     {
                         lastPathwayReview.SurveyTypeID = 2; //adult patient survey
-                        lastPathwayReview.PatientSurveySentStatusID = 2;
+                        lastPathwayReview.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                         lastPathwayReview.PatientSurveyCompletedStatusID = -5;
                     }
                     else
@@ -477,11 +476,11 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                         }
                         else
                         {
-                            lastPathwayReview.PatientSurveySentStatusID = 2;    // Pending @ survey
+                            lastPathwayReview.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;    // Pending @ survey
                             lastPathwayReview.PatientSurveyCompletedStatusID = -5;
                         }
 
-                        lastPathwayReview.CarerSurveySentStatusID = 2; // Pending C survey
+                        lastPathwayReview.CarerSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater; // Pending C survey
                         if (pedPatient.DateOfBirth.AddYears(8) >= DateTime.Today)
                         { lastPathwayReview.SurveyTypeID = 4; }//Early Childhood
                         else if (pedPatient.DateOfBirth.AddYears(13) >= DateTime.Today)
@@ -506,7 +505,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
         #region Old Code
         /// <summary>
         /// For every schedule the facility has due for follow-up, moves each sent part from
-        /// completed status 1 to 2. The whole list is returned, whether or not a row changed.
+        /// AwaitingResponse to RequireFollowup. The whole list is returned, whether or not a row
+        /// changed.
         /// </summary>
         public static List<SurveySchedule> refreshSurveysToFollowup(Facility pFacility)
         {
@@ -536,7 +536,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
         }
 
         /// <summary>
-        /// Marks open sent parts of the facility's expired schedules as completed status 4. The
+        /// Marks open sent parts of the facility's expired schedules as Expired. The
         /// full list is returned.
         /// </summary>
         public static List<SurveySchedule> refreshExpireSurveys(Facility pFacility)
@@ -588,31 +588,31 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             _surveySchedule.Derived_SentStatusID = (int)sentStatus;
 
             //Make sure the all completed statuses are changed from 
-            if (_surveySchedule.Derived_CompletedStatusID != 2)
+            if (_surveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
             { _surveySchedule.Derived_CompletedStatusID = -5; }
 
-            // Completed status 2 is the follow-up requested state set by
-            // requestFollowupSurveySchedule. It is kept so that a resend below turns it into 3
-            // instead of starting the part over. Any other value is reset to -5.
+            // RequireFollowup is the completed status set by requestFollowupSurveySchedule. It is
+            // kept so that a resend below turns it into FollowedUp instead of starting the part
+            // over. Any other value is reset to -5.
             if (Flag_CreatePatientSurvey)
             {
                 _surveySchedule.PatientSurveySentStatusID = (int)sentStatus;
 
-                if (_surveySchedule.Derived_CompletedStatusID != 2)
+                if (_surveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
                 { _surveySchedule.PatientSurveyCompletedStatusID = -5; }
             }
             if (Flag_CreateCarerSurvey)
             {
                 _surveySchedule.CarerSurveySentStatusID = (int)sentStatus;
 
-                if (_surveySchedule.Derived_CompletedStatusID != 2)
+                if (_surveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
                 { _surveySchedule.CarerSurveyCompletedStatusID = -5; }
             }
             if (Flag_CreateCarerImpactSurvey)
             {
                 _surveySchedule.CarerImpactSurveySentStatusID = (int)sentStatus;
 
-                if (_surveySchedule.Derived_CompletedStatusID != 2)
+                if (_surveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
                 { _surveySchedule.CarerImpactSurveyCompletedStatusID = -5; }
             }
 
@@ -642,22 +642,23 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             // SurveySendStatus is SurveySentStatus.Sent
             if (sentStatus == CodeSetConstants.SurveySentStatus.Sent)
             {
-                // Every part is handled the same way. Status 2 becomes 3. An existing hash means
-                // the questionnaire already exists on REDCap, so the part is only reopened (1).
+                // Every part is handled the same way. RequireFollowup becomes FollowedUp. An
+                // existing hash means the questionnaire already exists on REDCap, so the part is
+                // only reopened (AwaitingResponse).
                 // Without a hash a new questionnaire is created.
                 if (Flag_CreatePatientSurvey)
                 {
-                    if (_surveySchedule.PatientSurveyCompletedStatusID == 2)
+                    if (_surveySchedule.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
                     {
-                        _surveySchedule.PatientSurveyCompletedStatusID = 3;
-                        _surveySchedule.Derived_CompletedStatusID = 3;
+                        _surveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
+                        _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
                     }
                     else
                     {
                         if (!string.IsNullOrEmpty(_surveySchedule.PatientSurveyHash))
                         {
-                            _surveySchedule.PatientSurveyCompletedStatusID = 1;
-                            _surveySchedule.Derived_CompletedStatusID = 1;
+                            _surveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
+                            _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
                         }
                         else
                         {
@@ -682,8 +683,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                             if (response != null)
                             {
-                                _surveySchedule.PatientSurveyCompletedStatusID = 1;
-                                _surveySchedule.Derived_CompletedStatusID = 1;
+                                _surveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
+                                _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
                                 _surveySchedule.GenerationDate = DateTime.Today;
                                 _surveySchedule.PatientSurveyHash = response.hash;
                                 _surveySchedule.PatientSurveyKey =
@@ -691,10 +692,10 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                             }
                             else
                             {
-                                // On failure the part and the row go back to sent status 2 so the
+                                // On failure the part and the row go back to DoItLater so the
                                 // send can be tried again.
-                                _surveySchedule.Derived_SentStatusID = 2;
-                                _surveySchedule.PatientSurveySentStatusID = 2;
+                                _surveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
+                                _surveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                                 insertSuccessful = false;
                             }
                         }
@@ -703,17 +704,17 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                 if (Flag_CreateCarerSurvey)
                 {
-                    if (_surveySchedule.CarerSurveyCompletedStatusID == 2)
+                    if (_surveySchedule.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
                     {
-                        _surveySchedule.CarerSurveyCompletedStatusID = 3;
-                        _surveySchedule.Derived_CompletedStatusID = 3;
+                        _surveySchedule.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
+                        _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
                     }
                     else
                     {
                         if (!string.IsNullOrEmpty(_surveySchedule.CarerSurveyHash))
                         {
-                            _surveySchedule.CarerSurveyCompletedStatusID = 1;
-                            _surveySchedule.Derived_CompletedStatusID = _surveySchedule.Derived_CompletedStatusID == 5 ? 5 : 1;
+                            _surveySchedule.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
+                            _surveySchedule.Derived_CompletedStatusID = _surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received ? (int)CodeSetConstants.SurveyCompletedStatus.Received : (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
                         }
                         else
                         {
@@ -730,8 +731,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                             if (response != null)
                             {
-                                _surveySchedule.CarerSurveyCompletedStatusID = 1;
-                                _surveySchedule.Derived_CompletedStatusID = 1;
+                                _surveySchedule.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
+                                _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
                                 _surveySchedule.GenerationDate = DateTime.Today;
                                 _surveySchedule.CarerSurveyHash = response.hash;
                                 _surveySchedule.CarerSurveyKey =
@@ -739,8 +740,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                             }
                             else
                             {
-                                _surveySchedule.Derived_SentStatusID = 2;
-                                _surveySchedule.CarerSurveySentStatusID = 2;
+                                _surveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
+                                _surveySchedule.CarerSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                                 insertSuccessful = false;
                             }
                         }
@@ -749,18 +750,18 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                 if (Flag_CreateCarerImpactSurvey)
                 {
-                    if (_surveySchedule.CarerImpactSurveyCompletedStatusID == 2)
+                    if (_surveySchedule.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
                     {
-                        _surveySchedule.CarerImpactSurveyCompletedStatusID = 3;
-                        _surveySchedule.Derived_CompletedStatusID = 3;
+                        _surveySchedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
+                        _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
                     }
                     else
                     {
 
                         if (!string.IsNullOrEmpty(_surveySchedule.CarerImpactSurveyHash))
                         {
-                            _surveySchedule.CarerImpactSurveyCompletedStatusID = 1;
-                            _surveySchedule.Derived_CompletedStatusID = _surveySchedule.Derived_CompletedStatusID == 5 ? 5 : 1;
+                            _surveySchedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
+                            _surveySchedule.Derived_CompletedStatusID = _surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.Received ? (int)CodeSetConstants.SurveyCompletedStatus.Received : (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
                         }
                         else
                         {
@@ -777,8 +778,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                             if (response != null)
                             {
-                                _surveySchedule.CarerImpactSurveyCompletedStatusID = 1;
-                                _surveySchedule.Derived_CompletedStatusID = 1;
+                                _surveySchedule.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
+                                _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
                                 _surveySchedule.GenerationDate = DateTime.Today;
                                 _surveySchedule.CarerImpactSurveyHash = response.hash;
                                 _surveySchedule.CarerImpactSurveyKey =
@@ -786,8 +787,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                             }
                             else
                             {
-                                _surveySchedule.Derived_SentStatusID = 2;
-                                _surveySchedule.CarerImpactSurveySentStatusID = 2;
+                                _surveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
+                                _surveySchedule.CarerImpactSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                                 insertSuccessful = false;
                             }
                         }
@@ -832,9 +833,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             _surveySchedule.Derived_SentStatusID = (int)sentStatus;
             _surveySchedule.PatientSurveySentStatusID = (int)sentStatus;
 
-            // Completed status 2 (follow-up requested) is kept so that the send below moves it to
-            // 3.
-            if (_surveySchedule.Derived_CompletedStatusID != 2)
+            // RequireFollowup is kept so that the send below moves it to FollowedUp.
+            if (_surveySchedule.Derived_CompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
             {
                 _surveySchedule.Derived_CompletedStatusID = -5;
                 _surveySchedule.PatientSurveyCompletedStatusID = -5;
@@ -861,17 +861,17 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             if (sentStatus == CodeSetConstants.SurveySentStatus.Sent)
             {
                 // Automatically generate a new questionnare if the  SurveySendStatus is SurveySentStatus.Sent
-                if (_surveySchedule.Derived_CompletedStatusID == 2)
+                if (_surveySchedule.Derived_CompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup)
                 {
-                    _surveySchedule.Derived_CompletedStatusID = 3;
-                    _surveySchedule.PatientSurveyCompletedStatusID = 3;
+                    _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
+                    _surveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp;
                 }
                 else
                 {
 
                     // GenerationDate stays MinValue until a questionnaire has been created. A
-                    // resend of an already generated survey therefore only reopens it (status 1)
-                    // and does not create another.
+                    // resend of an already generated survey therefore only reopens it
+                    // (AwaitingResponse) and does not create another.
                     if (_surveySchedule.GenerationDate == DateTime.MinValue)
                     {
                         SessionHandler.LogHandler.LogAction(
@@ -891,8 +891,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                         if (response != null)
                         {
-                            _surveySchedule.Derived_CompletedStatusID = 1;
-                            _surveySchedule.PatientSurveyCompletedStatusID = 1;
+                            _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
+                            _surveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
                             _surveySchedule.GenerationDate = DateTime.Today;
                             _surveySchedule.PatientSurveyHash = response.hash;
                             // Adult keys have no part suffix, so "ABC" and 42 give "ABC42".
@@ -901,17 +901,17 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                         }
                         else
                         {
-                            // Failure drops both sent statuses back to 2 so the row can be sent
-                            // again.
-                            _surveySchedule.Derived_SentStatusID = 2;
-                            _surveySchedule.PatientSurveySentStatusID = 2;
+                            // Failure drops both sent statuses back to DoItLater so the row can be
+                            // sent again.
+                            _surveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
+                            _surveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                             insertSuccessful = false;
                         }
                     }
                     else
                     {
-                        _surveySchedule.Derived_CompletedStatusID = 1;
-                        _surveySchedule.PatientSurveyCompletedStatusID = 1;
+                        _surveySchedule.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
+                        _surveySchedule.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse;
                     }
                 }
                 _surveySchedule.FollowupDate = DateTime.Today.AddDays(SessionHandler.Facility.TimeQuestionnaireFollowupRequired);
@@ -932,7 +932,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             // Lists the survey categories that can still be requested for a patient. The first
             // entry is always category 8, carrying the episode and pathway that were found, with
             // -5 and "" for any that do not apply. Each further entry is a category whose survey
-            // is missing, deleted, or cancelled (Derived_SentStatusID 5).
+            // is missing, deleted, or cancelled (Derived_SentStatusID is Cancelled).
             List<SurveySchedule> validQuestionnaireList = new List<SurveySchedule>();
 
             // current facility is needed because figuring out if aplog episode exist
@@ -990,13 +990,13 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
 
                     // Valid if the survey does not exist, has been deleted or has been cancelled
-                    if (!(followUpSurvey != null && followUpSurvey.Flag_Deleted != 1) || followUpSurvey.Derived_SentStatusID == 5)
+                    if (!(followUpSurvey != null && followUpSurvey.Flag_Deleted != 1) || followUpSurvey.Derived_SentStatusID == (int)CodeSetConstants.SurveySentStatus.Cancelled)
                     {
                         // The test above is null-safe. A null survey makes the negated part true,
                         // so the status check after || is never read on null.
                         SurveySchedule validFollowupSurvey = new SurveySchedule();
 
-                        validFollowupSurvey.SurveyCategoryID = 7;
+                        validFollowupSurvey.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.EpisodeFollowUp;
 
                         // repopulated episode identifiers
                         validFollowupSurvey.EpisodeID = usableEpisode.EpisodeID;
@@ -1015,11 +1015,11 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                             ESurveyScheduleManager.getPathwayEndSurvey(lastPathway.PathwayID);
 
                         // Valid if the survey does not exist, has been deleted or has been cancelled
-                        if (!(pathwayClosedSurvey != null && pathwayClosedSurvey.Flag_Deleted != 1) || pathwayClosedSurvey.Derived_SentStatusID == 5)
+                        if (!(pathwayClosedSurvey != null && pathwayClosedSurvey.Flag_Deleted != 1) || pathwayClosedSurvey.Derived_SentStatusID == (int)CodeSetConstants.SurveySentStatus.Cancelled)
                         {
                             SurveySchedule validClosedSurvey = new SurveySchedule();
 
-                            validClosedSurvey.SurveyCategoryID = 6;
+                            validClosedSurvey.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.PathwayEnd;
 
                             // repopulated episode identifiers
                             validClosedSurvey.EpisodeID = usableEpisode.EpisodeID;
@@ -1036,8 +1036,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             {
                 // get the latest active Pathway for this facility and this episode
                 EPathway pathway = EPathwayManager.getActivePathway(pPatientID);
-                // With no active pathway, this offers the referral (category 1) for the active
-                // episode and the pathway end (category 6) for its last pathway, if there is one.
+                // With no active pathway, this offers the referral for the active episode and the
+                // pathway end for its last pathway, if there is one.
                 if (pathway == null)
                 {
                     // get the most recently used pathway for this episode, will be needed when building valid surveys later
@@ -1059,11 +1059,11 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     SurveySchedule episodeReferralSurvey = ESurveyScheduleManager.getReferralSurvey(episode.EpisodeID);
 
                     // Valid if the survey does not exist, has been deleted or has been cancelled
-                    if (!(episodeReferralSurvey != null && episodeReferralSurvey.Flag_Deleted != 1) || episodeReferralSurvey.Derived_SentStatusID == 5)
+                    if (!(episodeReferralSurvey != null && episodeReferralSurvey.Flag_Deleted != 1) || episodeReferralSurvey.Derived_SentStatusID == (int)CodeSetConstants.SurveySentStatus.Cancelled)
                     {
                         SurveySchedule validepisodeReferralSurvey = new SurveySchedule();
 
-                        validepisodeReferralSurvey.SurveyCategoryID = 1;
+                        validepisodeReferralSurvey.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.EpisodeReferral;
 
                         // repopulated episode identifiers
                         validepisodeReferralSurvey.EpisodeID = episode.EpisodeID;
@@ -1082,11 +1082,11 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                             ESurveyScheduleManager.getPathwayEndSurvey(lastPathway.PathwayID);
 
                         // Valid if the survey does not exist, has been deleted or has been cancelled
-                        if (!(pathwayClosedSurvey != null && pathwayClosedSurvey.Flag_Deleted != 1) || pathwayClosedSurvey.Derived_SentStatusID == 5)
+                        if (!(pathwayClosedSurvey != null && pathwayClosedSurvey.Flag_Deleted != 1) || pathwayClosedSurvey.Derived_SentStatusID == (int)CodeSetConstants.SurveySentStatus.Cancelled)
                         {
                             SurveySchedule validClosedSurvey = new SurveySchedule();
 
-                            validClosedSurvey.SurveyCategoryID = 6;
+                            validClosedSurvey.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.PathwayEnd;
 
                             // repopulated episode identifiers
                             validClosedSurvey.EpisodeID = episode.EpisodeID;
@@ -1112,23 +1112,23 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                     validQuestionnaireList.Add(invalidSurveySchedule);
 
-                    // Pathway status 1 checks the pathway start survey, 2 the group program start
-                    // survey, and 3 the group program end survey. Status 4 adds nothing beyond the
-                    // category 8 entry.
+                    // Started checks the pathway start survey, GroupProgramStarted the group
+                    // program start survey, and GroupProgramEnded the group program end survey.
+                    // Completed adds nothing beyond the category 8 entry.
                     switch (pathway.PathwayStatusID)
                     {
                         // enter code if pathway has not begun
-                        case 1:
+                        case (int)CodeSetConstants.PathwayStatus.Started:
                             {
                                 SurveySchedule pathwayStartSurvey =
                                     ESurveyScheduleManager.getPathwayStartSurvey(pathway.PathwayID);
 
                                 // Valid if the survey does not exist, has been deleted or has been cancelled
-                                if (!(pathwayStartSurvey != null && pathwayStartSurvey.Flag_Deleted != 1) || pathwayStartSurvey.Derived_SentStatusID == 5)
+                                if (!(pathwayStartSurvey != null && pathwayStartSurvey.Flag_Deleted != 1) || pathwayStartSurvey.Derived_SentStatusID == (int)CodeSetConstants.SurveySentStatus.Cancelled)
                                 {
                                     SurveySchedule validPathwayStartSurvey = new SurveySchedule();
 
-                                    validPathwayStartSurvey.SurveyCategoryID = 2;
+                                    validPathwayStartSurvey.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.PathwayStart;
 
                                     // repopulate pathway status
                                     validPathwayStartSurvey.EpisodeID = episode.EpisodeID;
@@ -1141,17 +1141,17 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                                 break;
                             }
                         // enter code if the pathway has commenced
-                        case 2:
+                        case (int)CodeSetConstants.PathwayStatus.GroupProgramStarted:
                             {
                                 SurveySchedule individualPathwayStarSurvey =
                                     ESurveyScheduleManager.getPathwayGroupProgramStartSurvey(pathway.PathwayID);
 
                                 // Valid if the survey does not exist, has been deleted or has been cancelled
-                                if (!(individualPathwayStarSurvey != null && individualPathwayStarSurvey.Flag_Deleted != 1) || individualPathwayStarSurvey.Derived_SentStatusID == 5)
+                                if (!(individualPathwayStarSurvey != null && individualPathwayStarSurvey.Flag_Deleted != 1) || individualPathwayStarSurvey.Derived_SentStatusID == (int)CodeSetConstants.SurveySentStatus.Cancelled)
                                 {
                                     SurveySchedule validIndividualPathwayStartSurvey = new SurveySchedule();
 
-                                    validIndividualPathwayStartSurvey.SurveyCategoryID = 3;
+                                    validIndividualPathwayStartSurvey.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.GroupProgramStart;
 
                                     // repopulated pathway start status
                                     validIndividualPathwayStartSurvey.EpisodeID = episode.EpisodeID;
@@ -1164,17 +1164,17 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                                 break;
                             }
                         // enter code if pathway has ended
-                        case 3:
+                        case (int)CodeSetConstants.PathwayStatus.GroupProgramEnded:
                             {
                                 SurveySchedule individualPathwayEndSurvey =
                                     ESurveyScheduleManager.getPathwayGroupProgramEndSurvey(pathway.PathwayID);
 
                                 // Valid if the survey does not exist, has been deleted or has been cancelled
-                                if (!(individualPathwayEndSurvey != null && individualPathwayEndSurvey.Flag_Deleted != 1) || individualPathwayEndSurvey.Derived_SentStatusID == 5)
+                                if (!(individualPathwayEndSurvey != null && individualPathwayEndSurvey.Flag_Deleted != 1) || individualPathwayEndSurvey.Derived_SentStatusID == (int)CodeSetConstants.SurveySentStatus.Cancelled)
                                 {
                                     SurveySchedule validIndividualPathwayEndSurvey = new SurveySchedule();
 
-                                    validIndividualPathwayEndSurvey.SurveyCategoryID = 5;
+                                    validIndividualPathwayEndSurvey.SurveyCategoryID = (int)CodeSetConstants.SurveyCategories.GroupProgramEnd;
 
                                     // repopulated pathway start status
                                     validIndividualPathwayEndSurvey.EpisodeID = episode.EpisodeID;
@@ -1186,7 +1186,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                                 }
                                 break;
                             }
-                        case 4: // closed
+                        case (int)CodeSetConstants.PathwayStatus.Completed:
                             break;
                     }
                 }
@@ -1199,7 +1199,6 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
         /// <summary>
         /// Cancel the relevant previous survey.
-        /// Cancelled == 5
         /// </summary>
         private static void cancelRelevantPreviousSurvey(CodeSetConstants.SurveySentStatus sentStatus,
             int CurrentFacilityID, int CurrentPatientID, int CurrentSurveyScheduleID)
@@ -1213,26 +1212,26 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             {
                 // Cancels or closes the patient's latest required schedule when a new one is sent.
                 // Statuses Cancelled, NotSent and DoItLater never cancel anything. A schedule
-                // whose Derived_SentStatusID is not 3, 4 or 5 is marked 4 directly. Otherwise each
-                // sent part that is still open is cancelled (5), and a part with completed status
-                // 4, 5 or 6 is kept.
+                // whose Derived_SentStatusID is not Sent, NotSent or Cancelled is marked NotSent
+                // directly. Otherwise each sent part that is still open is cancelled, and a part
+                // that is Expired, Received or Completed is kept.
                 SurveySchedule lastSurveySchedule =
                     ESurveyScheduleManager.getLatestRequiredSurvey(CurrentFacilityID, CurrentPatientID);
 
                 // The current schedule is skipped by ID so that a resend does not cancel itself.
                 if (lastSurveySchedule != null && lastSurveySchedule.SurveyScheduleID != CurrentSurveyScheduleID)
                 {
-                    if (lastSurveySchedule.Derived_SentStatusID != 3 && lastSurveySchedule.Derived_SentStatusID != 4 &&
-                        lastSurveySchedule.Derived_SentStatusID != 5)
+                    if (lastSurveySchedule.Derived_SentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent && lastSurveySchedule.Derived_SentStatusID != (int)CodeSetConstants.SurveySentStatus.NotSent &&
+                        lastSurveySchedule.Derived_SentStatusID != (int)CodeSetConstants.SurveySentStatus.Cancelled)
                     {
-                        lastSurveySchedule.Derived_SentStatusID = 4;
-                        lastSurveySchedule.PatientSurveySentStatusID = 4;
+                        lastSurveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.NotSent;
+                        lastSurveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.NotSent;
 
                         // Carer and carer impact parts are closed only on paediatric facilities.
                         if(SessionHandler.Facility.Flag_IsPediatrics==1)
                         {
-                            lastSurveySchedule.CarerSurveySentStatusID = 4;
-                            lastSurveySchedule.CarerImpactSurveySentStatusID = 4;
+                            lastSurveySchedule.CarerSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.NotSent;
+                            lastSurveySchedule.CarerImpactSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.NotSent;
                         }
                     }
                     else
@@ -1245,13 +1244,13 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                         // Parts are checked in the order carer impact, carer, patient. When
                         // several are finished, the patient's completed status is the one left in
                         // Derived_CompletedStatusID, which matches the usual priority.
-                        if (lastSurveySchedule.CarerImpactSurveySentStatusID == 3)
+                        if (lastSurveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent)
                         {
-                            if (lastSurveySchedule.CarerImpactSurveyCompletedStatusID != 6
-                                && lastSurveySchedule.CarerImpactSurveyCompletedStatusID != 5
-                                && lastSurveySchedule.CarerImpactSurveyCompletedStatusID != 4)
+                            if (lastSurveySchedule.CarerImpactSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Completed
+                                && lastSurveySchedule.CarerImpactSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Received
+                                && lastSurveySchedule.CarerImpactSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Expired)
                             {
-                                lastSurveySchedule.CarerImpactSurveySentStatusID = 5;
+                                lastSurveySchedule.CarerImpactSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Cancelled;
                                 lastSurveySchedule.CarerImpactSurveyCompletedStatusID = -5;
                             }
                             else
@@ -1261,14 +1260,14 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                             }
                         }
 
-                        if (lastSurveySchedule.CarerSurveySentStatusID == 3)
+                        if (lastSurveySchedule.CarerSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent)
                         {
 
-                            if (lastSurveySchedule.CarerSurveyCompletedStatusID != 6
-                                && lastSurveySchedule.CarerSurveyCompletedStatusID != 5
-                                && lastSurveySchedule.CarerSurveyCompletedStatusID != 4)
+                            if (lastSurveySchedule.CarerSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Completed
+                                && lastSurveySchedule.CarerSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Received
+                                && lastSurveySchedule.CarerSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Expired)
                             {
-                                lastSurveySchedule.CarerSurveySentStatusID = 5;
+                                lastSurveySchedule.CarerSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Cancelled;
                                 lastSurveySchedule.CarerSurveyCompletedStatusID = -5;
                             }
                             else
@@ -1278,13 +1277,13 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                             }
                         }
 
-                        if (lastSurveySchedule.PatientSurveySentStatusID == 3)
+                        if (lastSurveySchedule.PatientSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent)
                         {
-                            if (lastSurveySchedule.PatientSurveyCompletedStatusID != 6
-                                && lastSurveySchedule.PatientSurveyCompletedStatusID != 5
-                                && lastSurveySchedule.PatientSurveyCompletedStatusID != 4)
+                            if (lastSurveySchedule.PatientSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Completed
+                                && lastSurveySchedule.PatientSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Received
+                                && lastSurveySchedule.PatientSurveyCompletedStatusID != (int)CodeSetConstants.SurveyCompletedStatus.Expired)
                             {
-                                lastSurveySchedule.PatientSurveySentStatusID = 5;
+                                lastSurveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.Cancelled;
                                 lastSurveySchedule.PatientSurveyCompletedStatusID = -5;
                             }
                             else
@@ -1297,7 +1296,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                         // With no finished part, the whole row is cancelled.
                         if (!foundCompletedSendStatus)
                         {
-                            lastSurveySchedule.Derived_SentStatusID = 5;
+                            lastSurveySchedule.Derived_SentStatusID = (int)CodeSetConstants.SurveySentStatus.Cancelled;
                             lastSurveySchedule.Derived_CompletedStatusID = -5;
                         }
                     }
@@ -1310,37 +1309,37 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
 
         /// <summary>
-        /// Moves open sent parts to completed status 4 and saves the row. Derived_CompletedStatusID
+        /// Moves open sent parts to Expired and saves the row. Derived_CompletedStatusID
         /// follows the patient, carer, carer impact priority.
         /// </summary>
         private static void expireSurveySchedule(SurveySchedule expiredSurvey)
         {
-            if (expiredSurvey.PatientSurveySentStatusID == 3 && (expiredSurvey.PatientSurveyCompletedStatusID == 1 ||
-                expiredSurvey.PatientSurveyCompletedStatusID == 3 || expiredSurvey.PatientSurveyCompletedStatusID == 2))
+            if (expiredSurvey.PatientSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent && (expiredSurvey.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse ||
+                expiredSurvey.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp || expiredSurvey.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup))
 
             {
-                expiredSurvey.PatientSurveyCompletedStatusID = 4;
-                expiredSurvey.Derived_CompletedStatusID = 4;
+                expiredSurvey.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Expired;
+                expiredSurvey.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Expired;
             }
 
-            if (expiredSurvey.CarerSurveySentStatusID == 3 && (expiredSurvey.CarerSurveyCompletedStatusID == 1 ||
-                expiredSurvey.CarerSurveyCompletedStatusID == 3 || expiredSurvey.CarerSurveyCompletedStatusID == 2))
+            if (expiredSurvey.CarerSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent && (expiredSurvey.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse ||
+                expiredSurvey.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp || expiredSurvey.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup))
             {
-                expiredSurvey.CarerSurveyCompletedStatusID = 4;
-                if (expiredSurvey.PatientSurveySentStatusID != 3)
+                expiredSurvey.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Expired;
+                if (expiredSurvey.PatientSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent)
                 {
-                    expiredSurvey.Derived_CompletedStatusID = 4;
+                    expiredSurvey.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Expired;
                 }
             }
 
-            if (expiredSurvey.CarerImpactSurveySentStatusID == 3 && (expiredSurvey.CarerImpactSurveyCompletedStatusID == 1 ||
-                expiredSurvey.CarerImpactSurveyCompletedStatusID == 3 || expiredSurvey.CarerImpactSurveyCompletedStatusID == 2))
+            if (expiredSurvey.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent && (expiredSurvey.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse ||
+                expiredSurvey.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.FollowedUp || expiredSurvey.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup))
             {
-                expiredSurvey.CarerImpactSurveyCompletedStatusID = 4;
-                if (expiredSurvey.PatientSurveySentStatusID != 3 && 
-                    expiredSurvey.CarerSurveySentStatusID != 3)
+                expiredSurvey.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Expired;
+                if (expiredSurvey.PatientSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent && 
+                    expiredSurvey.CarerSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent)
                 {
-                    expiredSurvey.Derived_CompletedStatusID = 4;
+                    expiredSurvey.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.Expired;
                 }
             }
 
@@ -1351,36 +1350,37 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
         }
 
         /// <summary>
-        /// Moves each sent part from completed status 1 to 2 (follow-up requested). CreateSurvey
-        /// and CreatePediatricSurvey turn 2 into 3 when the survey is sent again.
+        /// Moves each sent part from AwaitingResponse to RequireFollowup. CreateSurvey and
+        /// CreatePediatricSurvey turn RequireFollowup into FollowedUp when the survey is sent
+        /// again.
         /// </summary>
         private static void requestFollowupSurveySchedule(SurveySchedule followupSurvey)
         {
-            if (followupSurvey.PatientSurveySentStatusID == 3 &&
-                followupSurvey.PatientSurveyCompletedStatusID == 1)
+            if (followupSurvey.PatientSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent &&
+                followupSurvey.PatientSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse)
             {
-                followupSurvey.PatientSurveyCompletedStatusID = 2;
-                followupSurvey.Derived_CompletedStatusID = 2;
+                followupSurvey.PatientSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup;
+                followupSurvey.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup;
             }
 
-            if (followupSurvey.CarerSurveySentStatusID == 3 &&
-                followupSurvey.CarerSurveyCompletedStatusID == 1)
+            if (followupSurvey.CarerSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent &&
+                followupSurvey.CarerSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse)
             {
-                followupSurvey.CarerSurveyCompletedStatusID = 2;
-                if (followupSurvey.PatientSurveySentStatusID != 3)
+                followupSurvey.CarerSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup;
+                if (followupSurvey.PatientSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent)
                 {
-                    followupSurvey.Derived_CompletedStatusID = 2;
+                    followupSurvey.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup;
                 }
             }
 
-            if (followupSurvey.CarerImpactSurveySentStatusID == 3 &&
-                followupSurvey.CarerImpactSurveyCompletedStatusID == 1)
+            if (followupSurvey.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent &&
+                followupSurvey.CarerImpactSurveyCompletedStatusID == (int)CodeSetConstants.SurveyCompletedStatus.AwaitingResponse)
             {
-                followupSurvey.CarerImpactSurveyCompletedStatusID = 2;
-                if (followupSurvey.PatientSurveySentStatusID != 3 && 
-                    followupSurvey.CarerSurveySentStatusID != 3)
+                followupSurvey.CarerImpactSurveyCompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup;
+                if (followupSurvey.PatientSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent && 
+                    followupSurvey.CarerSurveySentStatusID != (int)CodeSetConstants.SurveySentStatus.Sent)
                 {
-                    followupSurvey.Derived_CompletedStatusID = 2;
+                    followupSurvey.Derived_CompletedStatusID = (int)CodeSetConstants.SurveyCompletedStatus.RequireFollowup;
                 }
             }
 
@@ -1671,7 +1671,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 adultSurvey.PathwayIdentifier = surveySchedule.PathwayIdentifier;
                 adultSurvey.PathwayID = surveySchedule.PathwayID;
                 adultSurvey.SurveyIdentifier = surveySchedule.PatientSurveyKey;
-                if (surveySchedule.SurveyCategoryID == 1) //referral
+                if (surveySchedule.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeReferral)
                 {
                     adultSurvey.DateToday = REDCapSurvey.initial_patient_questionnaire_timestamp;
                 }
