@@ -135,11 +135,11 @@ namespace ixnoLio.DataSystem.Helper
 
                 // This list holds the patients to keep visible. A patient is kept if some episode is
                 // still open, or has an end date within the last six months and an end mode other
-                // than 22 or 13 (13 is set on death). An episode that ended five months ago keeps the
-                // patient; one that ended seven months ago does not. An episode with no end date is
-                // still open and keeps the patient.
+                // than AmbulatoryDeath or OvernightDeath (OvernightDeath is set on death). An episode
+                // that ended five months ago keeps the patient; one that ended seven months ago does
+                // not. An episode with no end date is still open and keeps the patient.
                 if (lEpisode.EpisodeEndDate == DateTime.MinValue
-                   || (lEpisode.EpisodeEndDate.AddMonths(6) >= DateTime.Today && lEpisode.EpisodeEndMode != 22 && lEpisode.EpisodeEndMode != 13))
+                   || (lEpisode.EpisodeEndDate.AddMonths(6) >= DateTime.Today && lEpisode.EpisodeEndMode != (short)EpisodeEndModeEnum.AmbulatoryDeath && lEpisode.EpisodeEndMode != (short)EpisodeEndModeEnum.OvernightDeath))
                 {
                     if (!lPatientsToKeepActive.Contains(lPatient.PatientID))
                         lPatientsToKeepActive.Add(lPatient.PatientID);
@@ -290,7 +290,7 @@ namespace ixnoLio.DataSystem.Helper
                     // Fix End Mode
                     if (lPAccPhase.isDeath())
                     {
-                        pEpisode.EpisodeEndMode = 13;
+                        pEpisode.EpisodeEndMode = (short)EpisodeEndModeEnum.OvernightDeath;
                     }
                     else
                     {

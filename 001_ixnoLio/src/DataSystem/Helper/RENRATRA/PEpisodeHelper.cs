@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.Errors;
@@ -177,7 +178,7 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
                     if (isPatientDead(pEpisode))
                     {
                         lLastPhase.AssessmentEndID = -4;
-                        lLastPhase.PhaseEndReason = 50;
+                        lLastPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Death;
                         lLastPhase.PhaseEndDate = pEpisode.EpisodeEndDate;
                         result = true;
                     }
@@ -194,7 +195,7 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
                             PAssessment_v3 lAssessment = lAssessmentList.LastOrDefault(x => x.AssessmentDate.Date == pEpisode.EpisodeEndDate);
                             lLastPhase.AssessmentEnd = lAssessment;
                         }
-                        lLastPhase.PhaseEndReason = 70;
+                        lLastPhase.PhaseEndReason = (short)PhaseEndReasonEnum.Discharge;
                     }
                 }
 
@@ -217,12 +218,12 @@ namespace ixnoLio.DataSystem.Helper.RENRATRA
         #region OTHER FUNCTION
 
         /// <summary>
-        /// End modes 22 and 13 are the only ones counted here. They give phase end reason 50
-        /// instead of 70.
+        /// End modes AmbulatoryDeath and OvernightDeath are the only ones counted here. They give
+        /// phase end reason Death instead of Discharge.
         /// </summary>
         public static bool isPatientDead(PEpisode_v3 pEpisode)
         {
-            return (pEpisode.EpisodeEndMode == 22 || pEpisode.EpisodeEndMode == 13);
+            return (pEpisode.EpisodeEndMode == (short)EpisodeEndModeEnum.AmbulatoryDeath || pEpisode.EpisodeEndMode == (short)EpisodeEndModeEnum.OvernightDeath);
         }
         #endregion
 

@@ -398,14 +398,15 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             if (Int16.TryParse(lAccPhase.KarnScale, out lTemporaryShort) && lAKPSCodes.Contains(lTemporaryShort))
                 this.AKPS = lTemporaryShort;
 
-            // The comparison is exact and case-sensitive. The four P codes map to 1, and N, D and
-            // F map to 2. Anything else, including null, lowercase or padded text, maps to -2.
+            // The comparison is exact and case-sensitive. The four P codes map to Patient, and N,
+            // D and F map to Proxy. Anything else, including null, lowercase or padded text, maps
+            // to -2.
             if (lAccPhase.SASProxy == "P" || lAccPhase.SASProxy == "PN" ||
                 lAccPhase.SASProxy == "PD" || lAccPhase.SASProxy == "PF")
-                this.Proxy = 1;
+                this.Proxy = (short)ProxyEnum.Patient;
             else if (lAccPhase.SASProxy == "N" || lAccPhase.SASProxy == "D" || lAccPhase.SASProxy == "F")
             {
-                this.Proxy = 2;
+                this.Proxy = (short)ProxyEnum.Proxy;
             }
             else
             {
@@ -487,10 +488,10 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
 
             if (lAccPhase.SASProxyEnd == "P" || lAccPhase.SASProxyEnd == "PN" ||
                 lAccPhase.SASProxyEnd == "PD" || lAccPhase.SASProxyEnd == "PF")
-                this.Proxy = 1;
+                this.Proxy = (short)ProxyEnum.Patient;
             else if (lAccPhase.SASProxyEnd == "N" || lAccPhase.SASProxyEnd == "D" || lAccPhase.SASProxyEnd == "F")
             {
-                this.Proxy = 2;
+                this.Proxy = (short)ProxyEnum.Proxy;
             }
             else
             {

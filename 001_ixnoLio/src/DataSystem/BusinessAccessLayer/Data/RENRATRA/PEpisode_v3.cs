@@ -419,28 +419,28 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             }
 
             lTempShort = FieldMaps._errorShort;
-            // End accommodation follows the start rule, using end modes 11, 12, 21, 25 and 26.
+            // End accommodation follows the start rule, using the five end modes named below.
             EpisodeEndAccomodation = (short)((EpisodeEndDate == FieldMaps._errorMissingDate &&
-                                       !(EpisodeEndMode == 11 || EpisodeEndMode == 12 ||
-                                       EpisodeEndMode == 21 || EpisodeEndMode == 25 || EpisodeEndMode == 26)) ?
+                                       !(EpisodeEndMode == (short)EpisodeEndModeEnum.DischargeToUsualAccomodation || EpisodeEndMode == (short)EpisodeEndModeEnum.DichargeToOtherAccomodation ||
+                                       EpisodeEndMode == (short)EpisodeEndModeEnum.Dicharge || EpisodeEndMode == (short)EpisodeEndModeEnum.DischargeToAnotherPalliativeCareService || EpisodeEndMode == (short)EpisodeEndModeEnum.DischargeToPrimaryHealthCare)) ?
                                        FieldMaps._codeSetIsNotAvail : FieldMaps._codeSetIsMissingValue);
             if (short.TryParse(pAccessEpisode.DischargeTo, out lTempShort))
             {
-                if ((EpisodeEndMode == 11 || EpisodeEndMode == 12 || EpisodeEndMode == 21 ||
-                     EpisodeEndMode == 25 || EpisodeEndMode == 26) &&
+                if ((EpisodeEndMode == (short)EpisodeEndModeEnum.DischargeToUsualAccomodation || EpisodeEndMode == (short)EpisodeEndModeEnum.DichargeToOtherAccomodation || EpisodeEndMode == (short)EpisodeEndModeEnum.Dicharge ||
+                     EpisodeEndMode == (short)EpisodeEndModeEnum.DischargeToAnotherPalliativeCareService || EpisodeEndMode == (short)EpisodeEndModeEnum.DischargeToPrimaryHealthCare) &&
                      lCodeSetPlace.Any(x => x.Code == lTempShort))
                 {
                     EpisodeEndAccomodation = lTempShort;
                 }
             }
 
-            // Only end modes 13 and 22 carry a place of death. For those modes an unknown code
+            // Only the two death end modes carry a place of death. For those modes an unknown code
             // becomes missing-value, and every other mode gets not-available. This writes the
             // backing field directly, with the same effect as the setter.
-            _PlaceOfDeath = (short)((EpisodeEndMode == 13 || EpisodeEndMode == 22) ? FieldMaps._codeSetIsMissingValue :
+            _PlaceOfDeath = (short)((EpisodeEndMode == (short)EpisodeEndModeEnum.OvernightDeath || EpisodeEndMode == (short)EpisodeEndModeEnum.AmbulatoryDeath) ? FieldMaps._codeSetIsMissingValue :
                            FieldMaps._codeSetIsNotAvail);
             if (lCodeSetRENRATRADeathPlace.Any(x => x.Code == pAccessEpisode.DeathPlace) &&
-               (EpisodeEndMode == 13 || EpisodeEndMode == 22))
+               (EpisodeEndMode == (short)EpisodeEndModeEnum.OvernightDeath || EpisodeEndMode == (short)EpisodeEndModeEnum.AmbulatoryDeath))
             {
                 _PlaceOfDeath = pAccessEpisode.DeathPlace;
             }

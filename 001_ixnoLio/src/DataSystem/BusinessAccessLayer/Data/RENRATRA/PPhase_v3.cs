@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ixnoLio.Constants.RENRATRA;
 using ixnoLio.Constants.DataFields.RENRATRA;
 using ixnoLio.DataSystem.BusinessLogicLayer.Data.RENRATRA;
 using ixnoLio.DataSystem.DataAccessLayer;
@@ -199,16 +200,16 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             {
                 AssessmentEndID = value.AssessmentID;
                 PhaseEndDate = value.AssessmentDate;
-                // Only phase types 1 to 4 set an end reason. Any other type leaves PhaseEndReason
-                // at its previous value, which starts as NullValue.SHORT.
-                if (value.PhaseType == 1)
-                    PhaseEndReason = 10;
-                else if (value.PhaseType == 2)
-                    PhaseEndReason = 20;
-                else if (value.PhaseType == 3)
-                    PhaseEndReason = 30;
-                else if (value.PhaseType == 4)
-                    PhaseEndReason = 40;
+                // Only phase types Stable to Terminal set an end reason. Any other type leaves
+                // PhaseEndReason at its previous value, which starts as NullValue.SHORT.
+                if (value.PhaseType == (short)PhaseTypeEnum.Stable)
+                    PhaseEndReason = (short)PhaseEndReasonEnum.ChangedToStable;
+                else if (value.PhaseType == (short)PhaseTypeEnum.Unstable)
+                    PhaseEndReason = (short)PhaseEndReasonEnum.ChangedToUnstable;
+                else if (value.PhaseType == (short)PhaseTypeEnum.Deteriorating)
+                    PhaseEndReason = (short)PhaseEndReasonEnum.ChnagedToDeteriorating;
+                else if (value.PhaseType == (short)PhaseTypeEnum.Terminal)
+                    PhaseEndReason = (short)PhaseEndReasonEnum.ChangedToTerminal;
             }
         }
 
