@@ -116,7 +116,7 @@ namespace epiCentre.Tests
                 RequestDate = requested,
                 RefreshDate = requested,
                 SurveyCategoryID = (int)category,
-                SurveyTypeID = 2,
+                SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupPatient,
                 Derived_SentStatusID = (int)sent,
                 PatientSurveySentStatusID = (int)sent,
                 Derived_CompletedStatusID = (int)completed,

@@ -100,16 +100,16 @@ namespace epiCentre.Class {
 
             Attachments = new List<Document>();
 
-            // Only survey types 1 and 2 set the builders. Any other type leaves them null, and the
-            // Replace calls below throw NullReferenceException.
+            // Only survey types InitialPatient and FollowupPatient set the builders. Any other type
+            // leaves them null, and the Replace calls below throw NullReferenceException.
             switch (SurveySchedule.SurveyTypeID) {
-                case 1: {
+                case (int)CodeSetConstants.SurveyType.InitialPatient: {
                     sbEmailSubject = new StringBuilder(SessionHandler.Facility.InitialEmailSubject);
                     sbEmailContent = new StringBuilder(SessionHandler.Facility.InitialEmail);
                     this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.InitialEmail, true);
                     break;
                 }
-                case 2:
+                case (int)CodeSetConstants.SurveyType.FollowupPatient:
                     {
                         if (SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp) {
 
@@ -182,11 +182,11 @@ namespace epiCentre.Class {
             this.Attachments = new List<Document>();
 
 
-            // Types 3, 5 and 7 use the initial templates and initial attachments whatever the
-            // survey category. The paediatric attachments are not re-chosen by category
-            // afterwards.
-            if ((SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) ||
-                SurveySchedule.SurveyTypeID == 3) {
+            // The paediatric initial types use the initial templates and initial attachments
+            // whatever the survey category. The paediatric attachments are not re-chosen by
+            // category afterwards.
+            if ((SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild || SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent) ||
+                SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild) {
                 sbEmailSubjectBuilder.Append(SessionHandler.Facility.InitialEmailSubject);
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialIntroEmail);
                 this.Attachments = DocumentManager.get(SessionHandler.Facility.FacilityID, CommunicationType.InitialEmail, true);
@@ -210,12 +210,12 @@ namespace epiCentre.Class {
             // sections.
             sbEmailContentBuilder.AppendLine(Environment.NewLine);
 
-            // A section is added only when its sent status is Sent. Types 3 and 4 never get a
-            // patient section. Inside this branch type 3 cannot occur, so only 5 and 7 select the
-            // initial patient text.
+            // A section is added only when its sent status is Sent. The young child types never
+            // get a patient section. Inside this branch InitialYoungChild cannot occur, so only
+            // InitialChild and InitialAdolescent select the initial patient text.
             if (SurveySchedule.PatientSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent &&
-                SurveySchedule.SurveyTypeID != 3 && SurveySchedule.SurveyTypeID != 4) {
-                if (SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) {
+                SurveySchedule.SurveyTypeID != (int)CodeSetConstants.SurveyType.InitialYoungChild && SurveySchedule.SurveyTypeID != (int)CodeSetConstants.SurveyType.FollowupYoungChild) {
+                if (SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild || SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent) {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialPatientEmail);}else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp) {
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedLastPatientEmail);
                 } else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.PathwayEnd && SurveySchedule.Flag_EpisodeEndQuestionnaire == 1)     {
@@ -228,7 +228,7 @@ namespace epiCentre.Class {
             }
             if (SurveySchedule.CarerSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent) {
 
-                if ((SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) || SurveySchedule.SurveyTypeID == 3) {
+                if ((SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild || SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent) || SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild) {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialCarerEmail);
                 }
                 else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp){
@@ -245,7 +245,7 @@ namespace epiCentre.Class {
 
             if (SurveySchedule.CarerImpactSurveySentStatusID == (int)CodeSetConstants.SurveySentStatus.Sent) {
                 
-                if ((SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) || SurveySchedule.SurveyTypeID == 3) {
+                if ((SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild || SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent) || SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild) {
                     sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialCarerImpactEmail);
                 }
                 else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp){
@@ -261,7 +261,7 @@ namespace epiCentre.Class {
 
 
             // The conclusion is always appended, with no line break after it.
-            if ((SurveySchedule.SurveyTypeID == 5 || SurveySchedule.SurveyTypeID == 7) || SurveySchedule.SurveyTypeID == 3) {
+            if ((SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild || SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent) || SurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild) {
                 sbEmailContentBuilder.Append(SessionHandler.Facility.PedInitialConclusionEmail);
             }
            else if(SurveySchedule.SurveyCategoryID == (int)SurveyCategories.EpisodeFollowUp){

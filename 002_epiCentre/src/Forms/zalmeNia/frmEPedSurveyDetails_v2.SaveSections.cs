@@ -14,7 +14,7 @@ namespace epiCentre.Forms.zalmeNia
 		{
 			if (SurveyTarget == CodeSetConstants.GenericSurveyTarget.Carer
 				|| (SurveyTarget == CodeSetConstants.GenericSurveyTarget.Patient
-					&& (_surveySchedule.SurveyTypeID == 8 || _surveySchedule.SurveyTypeID == 7)))
+					&& (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupAdolescent || _surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent)))
 			{
 				_pedSurvey.Flag_WPAIEmployed = (short)((int)cmbWPAIEmployed.SelectedValue < 0 ? -2 : (int)cmbWPAIEmployed.SelectedValue);
 			}
@@ -99,7 +99,7 @@ namespace epiCentre.Forms.zalmeNia
 			_pedSurvey.Weight = Convert.ToInt32(intWeight);
 			_pedSurvey.SchoolLevel = (int)(cmbPedSchoolLevel.SelectedValue) > 0 ? (int)(cmbPedSchoolLevel.SelectedValue) : -2;
 
-			if (_surveySchedule.SurveyTypeID == 5 || _surveySchedule.SurveyTypeID == 3 || _surveySchedule.SurveyTypeID == 7)
+			if (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild || _surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild || _surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent)
 			{
 				_pedSurvey.Flag_CarerRequiresHelpWithCom = (short)((int)(cmbPedCarerRequireHelpWithCommunication.SelectedValue) >= 0 ? (int)(cmbPedCarerRequireHelpWithCommunication.SelectedValue) : -2);
 
@@ -254,7 +254,7 @@ namespace epiCentre.Forms.zalmeNia
 
 			if (SurveyTarget == CodeSetConstants.GenericSurveyTarget.Patient)
 			{
-				if (_surveySchedule.SurveyTypeID == 3 || _surveySchedule.SurveyTypeID == 4)
+				if (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild || _surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupYoungChild)
 				{
 					_pedSurvey.PainDescription = -4;
 				}

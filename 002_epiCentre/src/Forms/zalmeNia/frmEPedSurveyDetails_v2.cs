@@ -100,12 +100,12 @@ namespace epiCentre.Forms.zalmeNia
 
             pnlChildAdoPainDescription.Hide();
 
-            // For carer surveys of type 4, 6 or 8, the child's background and pain-history fields
+            // For carer surveys of a followup type, the child's background and pain-history fields
             // are hidden. For other types those fields stay and the "none" choices on both
             // pain-site panels are hidden instead.
-            if ((_surveySchedule.SurveyTypeID == 8)
-            || (_surveySchedule.SurveyTypeID == 6)
-            || (_surveySchedule.SurveyTypeID == 4))
+            if ((_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupAdolescent)
+            || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupChild)
+            || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupYoungChild))
             {
                 tblPedRequireHelpWithCommunication.Hide();
                 tblPedCountryOfBirth.Hide();
@@ -141,8 +141,8 @@ namespace epiCentre.Forms.zalmeNia
             tabControlQuestionnaire.TabPages.Remove(tabPedHealthCare);
             tabControlQuestionnaire.TabPages.Remove(tabPedMedicationUse);
             tabControlQuestionnaire.TabPages.Remove(tabPedChildPain);
-            // The description panel is shown here first. Types 3 and 4 hide it again further down,
-            // so that hide must stay after this line.
+            // The description panel is shown here first. The young child types hide it again
+            // further down, so that hide must stay after this line.
             pnlChildAdoPainDescription.Show();
 
             // Both pain-site tabs are removed and then inserted at index 1. Because the second
@@ -154,28 +154,28 @@ namespace epiCentre.Forms.zalmeNia
             tabControlQuestionnaire.TabPages.Insert(1, tabBPIPainSitesMain);
             tabControlQuestionnaire.TabPages.Insert(1, tabBPIPainSitesOther);
 
-            // Types 3 to 6 lose the WPAI and BAPQ5 pages. Types 3 and 4 also lose the FDI page and
-            // the description panel.
-            if ((_surveySchedule.SurveyTypeID == 4)
-                || (_surveySchedule.SurveyTypeID == 3)
-                || (_surveySchedule.SurveyTypeID == 5)
-                || (_surveySchedule.SurveyTypeID == 6))
+            // The young child and child types lose the WPAI and BAPQ5 pages. The young child types
+            // also lose the FDI page and the description panel.
+            if ((_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupYoungChild)
+                || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild)
+                || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild)
+                || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupChild))
             {
                 tabControlQuestionnaire.TabPages.Remove(tabWPAI);
                 tabControlQuestionnaire.TabPages.Remove(tabPedBAPQ5);
 
-                if ((_surveySchedule.SurveyTypeID == 4)
-                    || (_surveySchedule.SurveyTypeID == 3))
+                if ((_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupYoungChild)
+                    || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild))
                 {
                     tabControlQuestionnaire.TabPages.Remove(tabPedFDI);
                     pnlChildAdoPainDescription.Hide();
                 }
             }
 
-            // For types 3, 5 and 7 the "none" option is hidden on both pain-site panels.
-            if ((_surveySchedule.SurveyTypeID == 3)
-                || (_surveySchedule.SurveyTypeID == 5)
-                || (_surveySchedule.SurveyTypeID == 7))
+            // For the initial types the "none" option is hidden on both pain-site panels.
+            if ((_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild)
+                || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild)
+                || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent))
             {
                 pnlPainSiteOtherNone.Visible = false;
                 pnlMainPainSiteNone.Visible = false;
@@ -213,23 +213,22 @@ namespace epiCentre.Forms.zalmeNia
                 }
                 else
                 {
-                    // For a new child survey, the type ID picks the form: 7 or 8 is adolescent, 5
-                    // or 6 is child, and 3 or 4 is young child. Any other type ID leaves
+                    // For a new child survey, the type ID picks the form. Any other type ID leaves
                     // _pedSurvey as it was.
                     switch (_surveySchedule.SurveyTypeID)
                     {
-                        case 7:
-                        case 8:
+                        case (int)CodeSetConstants.SurveyType.InitialAdolescent:
+                        case (int)CodeSetConstants.SurveyType.FollowupAdolescent:
                             _pedSurvey = new EPedPatientAdolescentSurvey_v2();
                             break;
 
-                        case 5:
-                        case 6:
+                        case (int)CodeSetConstants.SurveyType.InitialChild:
+                        case (int)CodeSetConstants.SurveyType.FollowupChild:
                             _pedSurvey = new EPedPatientChildSurvey_v2();
                             break;
 
-                        case 3:
-                        case 4:
+                        case (int)CodeSetConstants.SurveyType.InitialYoungChild:
+                        case (int)CodeSetConstants.SurveyType.FollowupYoungChild:
                             _pedSurvey = new EPedPatientYoungChildSurvey_v2();
                             break;
                     }
@@ -325,12 +324,12 @@ namespace epiCentre.Forms.zalmeNia
             List<CodeSetValue> codeSetValuesPainDescriptionLine4;
 
             // The pain description wording depends on the category and the target. In the referral,
-            // carers and type 7 get the carer list. In any other category, carers and type 8 get
-            // the child carer list. Everyone else gets the plain list.
+            // carers and InitialAdolescent get the carer list. In any other category, carers and
+            // FollowupAdolescent get the child carer list. Everyone else gets the plain list.
             if (_surveySchedule.SurveyCategoryID == (int)CodeSetConstants.SurveyCategories.EpisodeReferral)
             {
                 if ((SurveyTarget == GenericSurveyTarget.Carer)
-                    || (_surveySchedule.SurveyTypeID == 7))
+                    || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent))
                 {
                     codeSetValuesPainDescriptionLine4 = CodeSetValueManager.getByID((int)PedCodeSetID.PainDescriptionLine4Carer, true);
                 }
@@ -342,7 +341,7 @@ namespace epiCentre.Forms.zalmeNia
             else
             {
                 if ((SurveyTarget == GenericSurveyTarget.Carer)
-                    || (_surveySchedule.SurveyTypeID == 8))
+                    || (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupAdolescent))
                 {
                     codeSetValuesPainDescriptionLine4 =
                         CodeSetValueManager.getByID((int)PedCodeSetID.ChildPainDescriptionLine4Carer, true);

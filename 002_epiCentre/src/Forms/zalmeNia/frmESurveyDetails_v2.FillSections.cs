@@ -72,9 +72,9 @@ namespace epiCentre.Forms.zalmeNia {
         ///  Pre-mark the body pars with a pain recorded
         /// </summary>
         void fillMainPainSites() {
-            // The "no main pain" answer is honoured only for survey type 2. For any other type the
-            // box stays unchecked whatever the flag holds, so a main pain site is always drawn.
-            chkFlag_MainPainNone.Checked = (_surveySchedule.SurveyTypeID == 2) &&
+            // The "no main pain" answer is honoured only for FollowupPatient. For any other type
+            // the box stays unchecked whatever the flag holds, so a main pain site is always drawn.
+            chkFlag_MainPainNone.Checked = (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupPatient) &&
                                             (_survey.Flag_PainSiteMainNone == 1);
             if (!chkFlag_MainPainNone.Checked) {
                 // Main pain codes below 50 go to the obsolete adult setter and codes of 50 and

@@ -66,10 +66,10 @@ namespace epiCentre.Forms.zalmeNia
         private void updateStructure()
         {
 
-            // Survey type 2 shows the global change panel and the "None" pain-site options, and
+            // FollowupPatient shows the global change panel and the "None" pain-site options, and
             // hides the demographic, compensation and comorbidity sections. Every other type hides
             // the global change panel.
-            if (_surveySchedule.SurveyTypeID == 2)
+            if (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupPatient)
             {
                 pnlGlobalChange.Visible = true;
                 tblCountryOfBirth.Visible            = false;

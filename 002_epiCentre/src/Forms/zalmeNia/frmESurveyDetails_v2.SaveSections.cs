@@ -24,10 +24,10 @@ namespace epiCentre.Forms.zalmeNia
         {
 
             // Demographics, compensation, veteran status, pain history and comorbidities are
-            // written only for survey type 1. For other types the patient and episode keep their
+            // written only for InitialPatient. For other types the patient and episode keep their
             // existing values. Every combo used here must hold an int SelectedValue, or the cast
             // throws.
-            if (_surveySchedule.SurveyTypeID == 1)
+            if (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialPatient)
             {
                 ((ixnoLio.DataSystem.BusinessAccessLayer.Data.Patient)_patient).CountryOfBirth = (int)cmbCountryOfBirth.SelectedValue <= 0 ? -2 : (int)cmbCountryOfBirth.SelectedValue;
                 ((EPatient)_patient).CountryOfBirthOther = txtCountryOfBirthOther.Text;
@@ -272,9 +272,9 @@ namespace epiCentre.Forms.zalmeNia
         /// </summary>
         private void savePainSiteMain()
         {
-            // Only survey type 2 shows the "no main pain" question. For other types the flag is
+            // Only FollowupPatient shows the "no main pain" question. For other types the flag is
             // -4, which is never 1, so the body-map branch below always runs.
-            if (_surveySchedule.SurveyTypeID == 2)
+            if (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupPatient)
             {
                 _survey.Flag_PainSiteMainNone = (short)(chkFlag_MainPainNone.Checked ? 1 : 0);
             }
@@ -313,7 +313,7 @@ namespace epiCentre.Forms.zalmeNia
 
         private void savePainSiteOther()
         {
-            if (_surveySchedule.SurveyTypeID == 2)
+            if (_surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupPatient)
             {
                 _survey.Flag_PainSiteOtherNone = (short)(chkFlag_PainSiteOtherNone.Checked ? 1 : 0);
             }

@@ -96,11 +96,11 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     surveyID = -5;//RedCapSurvey is not specified as a template.
 
                     // Processing certain parts of the survey depends on the survey type.
-                    if (updateSurveySchedule.SurveyTypeID == 1 || updateSurveySchedule.SurveyTypeID == 2)
+                    if (updateSurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialPatient || updateSurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupPatient)
                     {
-                        // Types 1 and 2 are adult questionnaires. Only type 1 also writes answers
-                        // onto the patient and episode records.
-                        if (updateSurveySchedule.SurveyTypeID == 1)
+                        // InitialPatient and FollowupPatient are adult questionnaires. Only
+                        // InitialPatient also writes answers onto the patient and episode records.
+                        if (updateSurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialPatient)
                         {
                             processPatient((AdultREDCapSurvey)redCapSurvey, updateSurveySchedule);
 
@@ -157,10 +157,10 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                     if (updateSurveySchedule == null) { break; }
 
-                    // Only types 3, 5 and 7 let carer answers update the patient and episode
+                    // Only the initial types let carer answers update the patient and episode
                     // records. Other carer responses are stored as surveys only.
-                    if (updateSurveySchedule.SurveyTypeID == 3 || updateSurveySchedule.SurveyTypeID == 5 ||
-                        updateSurveySchedule.SurveyTypeID == 7)
+                    if (updateSurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialYoungChild || updateSurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild ||
+                        updateSurveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent)
                     {
                         processPedPatient((PedREDCapSurvey)redCapSurvey, updateSurveySchedule);
 
@@ -300,7 +300,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     // facility selected.
                     if (SessionHandler.Facility.Flag_IsPediatrics == 0)
                     {
-                        surveySchedule.SurveyTypeID = 2; //Adult Patient Survey
+                        surveySchedule.SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupPatient;
                         surveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                     }
                     else
@@ -317,16 +317,16 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                         { surveySchedule.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater; } // Pending @ survey
 
                         surveySchedule.CarerSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater; // Pending C survey
-                        // Age is measured against today. A child who turns 8 today still gets type
-                        // 4, because AddYears(8) equals today; from the next day the child gets
-                        // type 6. Type 6 likewise runs up to and including the 13th birthday, and
-                        // type 8 applies after that.
+                        // Age is measured against today. A child who turns 8 today still gets
+                        // FollowupYoungChild, because AddYears(8) equals today; from the next day
+                        // the child gets FollowupChild. FollowupChild likewise runs up to and
+                        // including the 13th birthday, and FollowupAdolescent applies after that.
                         if (pedPatient.DateOfBirth.AddYears(8) >= DateTime.Today)
-                        { surveySchedule.SurveyTypeID = 4; }//Early Childhood
+                        { surveySchedule.SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupYoungChild; }
                         else if (pedPatient.DateOfBirth.AddYears(13) >= DateTime.Today)
-                        { surveySchedule.SurveyTypeID = 6; }//Childhood
+                        { surveySchedule.SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupChild; }
                         else
-                        { surveySchedule.SurveyTypeID = 8; }//Adolescent
+                        { surveySchedule.SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupAdolescent; }
                     }
                     surveySchedule.RefreshDate = DateTime.Today;
 
@@ -460,7 +460,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     // as follow-up schedules.
                     if (currentFacility.Flag_IsPediatrics == 0)
                     {
-                        lastPathwayReview.SurveyTypeID = 2; //adult patient survey
+                        lastPathwayReview.SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupPatient;
                         lastPathwayReview.PatientSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater;
                         lastPathwayReview.PatientSurveyCompletedStatusID = -5;
                     }
@@ -482,11 +482,11 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                         lastPathwayReview.CarerSurveySentStatusID = (int)CodeSetConstants.SurveySentStatus.DoItLater; // Pending C survey
                         if (pedPatient.DateOfBirth.AddYears(8) >= DateTime.Today)
-                        { lastPathwayReview.SurveyTypeID = 4; }//Early Childhood
+                        { lastPathwayReview.SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupYoungChild; }
                         else if (pedPatient.DateOfBirth.AddYears(13) >= DateTime.Today)
-                        { lastPathwayReview.SurveyTypeID = 6; }//Childhood
+                        { lastPathwayReview.SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupChild; }
                         else
-                        { lastPathwayReview.SurveyTypeID = 8; }//Adolescent
+                        { lastPathwayReview.SurveyTypeID = (int)CodeSetConstants.SurveyType.FollowupAdolescent; }
                     }
 
                     lastPathwayReview.RefreshDate = DateTime.Today;
@@ -1402,10 +1402,10 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             switch (surveyTarget)
             {
                 case CodeSetConstants.GenericSurveyTarget.Carer:
-                    // Types 7 and 8 are adolescent. For version 2, the carer of a child uses the
-                    // same class as the carer of an adolescent.
-                    if (surveySchedule.SurveyTypeID == 7 ||
-                        surveySchedule.SurveyTypeID == 8) //Carer of an Adolescent(>13)
+                    // For version 2, the carer of a child uses the same class as the carer of an
+                    // adolescent.
+                    if (surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent ||
+                        surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupAdolescent) //Carer of an Adolescent(>13)
                     {
                         if (surveySchedule.QuestionnaireVersion == 1)
                         {
@@ -1430,8 +1430,8 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                     pedsurvey.PedSurveyIdentifier = surveySchedule.CarerSurveyKey;
                     break;
                 case CodeSetConstants.GenericSurveyTarget.Patient:
-                    if (surveySchedule.SurveyTypeID == 7 ||
-                        surveySchedule.SurveyTypeID == 8) //Adolescent survey type(>13)
+                    if (surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialAdolescent ||
+                        surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupAdolescent) //Adolescent survey type(>13)
                     {
                         if (surveySchedule.QuestionnaireVersion == 1)
                         {
@@ -1442,7 +1442,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                             pedsurvey = new EPedPatientAdolescentSurvey_v2();
                         }
                     }
-                    else if (surveySchedule.SurveyTypeID == 5 || surveySchedule.SurveyTypeID == 6)
+                    else if (surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.InitialChild || surveySchedule.SurveyTypeID == (int)CodeSetConstants.SurveyType.FollowupChild)
                         //Child survey type (8-12)
                     {
                         if (surveySchedule.QuestionnaireVersion == 1)
