@@ -6,6 +6,7 @@ using System.Text;
 using System.Data;
 using System.Drawing;
 using Microsoft.Win32;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.BusinessAccessLayer;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
@@ -335,7 +336,7 @@ namespace epiCentre.Forms.zalmeNia
                 sb.Append("\t• The episode end date must be on or after the referral date.");
                 sb.Append(Environment.NewLine);
             }
-            else if (dtpEpisodeEndDate.Checked && _InputEpisode.EpisodeStatusID == 3 && _InputEpisode.EpisodeStartDate != DateTime.MinValue && string.IsNullOrEmpty(dtpEpisodeStartDate.Text))
+            else if (dtpEpisodeEndDate.Checked && _InputEpisode.EpisodeStatusID == (int)CodeSetConstants.EpisodeStatus.Ended && _InputEpisode.EpisodeStartDate != DateTime.MinValue && string.IsNullOrEmpty(dtpEpisodeStartDate.Text))
             {
                 isSafe = false;
                 dtpEpisodeStartDate.BackColor = InterfaceUtilities.color_error_background;
@@ -371,7 +372,7 @@ namespace epiCentre.Forms.zalmeNia
                     }
                 }
             }
-            else if (string.IsNullOrEmpty(dtpEpisodeEndDate.Text) && ((EEpisode)_InputEpisode).EpisodeStatusID == 3 && EEpisodeManager.getActiveEpisode(_patient.PatientID) != null)
+            else if (string.IsNullOrEmpty(dtpEpisodeEndDate.Text) && ((EEpisode)_InputEpisode).EpisodeStatusID == (int)CodeSetConstants.EpisodeStatus.Ended && EEpisodeManager.getActiveEpisode(_patient.PatientID) != null)
             {
                 isSafe = false;
                 dtpEpisodeEndDate.BackColor = InterfaceUtilities.color_error_background;

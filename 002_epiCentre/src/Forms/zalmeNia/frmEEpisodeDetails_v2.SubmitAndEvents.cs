@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ixnoLio.Constants;
 using ixnoLio.DataSystem.Helper.zalmeNia;
 using ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia;
 using ixnoLio.DataSystem.BusinessAccessLayer.Security;
@@ -57,14 +58,14 @@ namespace epiCentre.Forms.zalmeNia {
             if (_facility.Flag_IsPediatrics == 1) submitPediatric(); else submitAdult();
 
             // Status comes from the dates, and the end date is checked first. Any end date gives
-            // status 3, even if no start date is set. This block must run after the end-mode
+            // Ended, even if no start date is set. This block must run after the end-mode
             // fields are copied above, because it overwrites them.
             if (dtpEpisodeEndDate.Value != DateTime.MinValue) {
-                _OutputEpisode.EpisodeStatusID = 3;
+                _OutputEpisode.EpisodeStatusID = (int)CodeSetConstants.EpisodeStatus.Ended;
             }
             else if (dtpEpisodeStartDate.Value != DateTime.MinValue) {
                 // Started but not ended: the end-mode selection is dropped and stored as -5.
-                _OutputEpisode.EpisodeStatusID = 2;
+                _OutputEpisode.EpisodeStatusID = (int)CodeSetConstants.EpisodeStatus.Started;
                 _OutputEpisode.EpisodeEndMode = -5;
                 _OutputEpisode.EpisodeEndModeOther = "";
             }
@@ -73,7 +74,7 @@ namespace epiCentre.Forms.zalmeNia {
                 _OutputEpisode.EpisodeEndModeOther = "";
                 _OutputEpisode.EpisodeStartMode = -5;
                 _OutputEpisode.EpisodeStartModeOther = "";
-                _OutputEpisode.EpisodeStatusID = 1;
+                _OutputEpisode.EpisodeStatusID = (int)CodeSetConstants.EpisodeStatus.Referral;
             }
 
             return EEpisodeHelper_v2.UpdateEpisode(_OutputEpisode, _InputEpisode);
@@ -158,13 +159,14 @@ namespace epiCentre.Forms.zalmeNia {
         #endregion
         #region FormConstructionCode
         /// <summary>
-        /// Locks date and mode controls according to the stored status. Status 1 locks start and
-        /// end, 2 locks only the end, and 3 locks the start only when no start date was recorded.
+        /// Locks date and mode controls according to the stored status. Referral locks start and
+        /// end, Started locks only the end, and Ended locks the start only when no start date was
+        /// recorded.
         /// Any other status leaves everything enabled.
         /// </summary>
         private void disableFields() {
             switch (((EEpisode_v2)_InputEpisode).EpisodeStatusID) {
-                case 1: {
+                case (int)CodeSetConstants.EpisodeStatus.Referral: {
                     dtpEpisodeStartDate.Enabled = false;
                     cmbEpisodeStartMode.Enabled = false;
                     txtEpisodeStartModeOther.Enabled = false;
@@ -173,13 +175,13 @@ namespace epiCentre.Forms.zalmeNia {
                     txtEpisodeEndModeOther.Enabled = false;
                 }
                     break;
-                case 2: {                      
+                case (int)CodeSetConstants.EpisodeStatus.Started: {                      
                     dtpEpisodeEndDate.Enabled = false;
                     cmbEpisodeEndMode.Enabled = false;
                     txtEpisodeEndModeOther.Enabled = false;
                 }
                     break;
-                case 3: {
+                case (int)CodeSetConstants.EpisodeStatus.Ended: {
                     if (((EEpisode_v2)_InputEpisode).EpisodeStartDate == DateTime.MinValue) {
                         dtpEpisodeStartDate.Enabled = false;
                         cmbEpisodeStartMode.Enabled = false;

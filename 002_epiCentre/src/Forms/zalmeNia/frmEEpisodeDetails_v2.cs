@@ -105,10 +105,10 @@ namespace epiCentre.Forms.zalmeNia
 
         private void formatEpisodeStartSection()
         {
-            // Only applies when the status is 3 and the start date is unset (DateTime.MinValue).
-            // The start and end inputs are locked, and the legacy start-mode table is hidden even
-            // if formatOtherFeatures showed it.
-            if ( _InputEpisode.EpisodeStatusID == 3 )
+            // Only applies when the status is Ended and the start date is unset
+            // (DateTime.MinValue). The start and end inputs are locked, and the legacy start-mode
+            // table is hidden even if formatOtherFeatures showed it.
+            if ( _InputEpisode.EpisodeStatusID == (int)CodeSetConstants.EpisodeStatus.Ended )
             {
                 if ( _InputEpisode.EpisodeStartDate == DateTime.MinValue )
                 {

@@ -36,9 +36,9 @@ namespace epiCentre.Forms.zalmeNia
             // have left the combo locked.
             cmbEpisodeEndMode.Enabled = true;
 
-            // For a status-1 episode the end mode is forced to 6 and locked, so the user cannot
+            // For a Referral episode the end mode is forced to 6 and locked, so the user cannot
             // pick another mode.
-            if (eEpisode_v2.EpisodeStatusID == 1)
+            if (eEpisode_v2.EpisodeStatusID == (int)CodeSetConstants.EpisodeStatus.Referral)
             {
                 cmbEpisodeEndMode.SelectedValue = 6;
                 cmbEpisodeEndMode.Enabled = false;

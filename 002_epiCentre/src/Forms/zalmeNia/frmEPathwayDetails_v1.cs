@@ -45,7 +45,7 @@ namespace epiCentre.Forms.zalmeNia
         public bool EnableEdits = true;
         public EEpisode CurrentEpisode;
         /// <summary>
-        /// The caller must set this. It is read only when a status-4 pathway is saved with no end
+        /// The caller must set this. It is read only when a Completed pathway is saved with no end
         /// date, to look up the patient's active pathway.
         /// </summary>
         public EPatient CurrentPatient;
@@ -104,27 +104,28 @@ namespace epiCentre.Forms.zalmeNia
 
         /// <summary>
         /// All date pickers start disabled in the designer, so this only switches fields on. Each
-        /// status from 1 to 4 opens more dates. Any other status leaves every date read-only.
+        /// status from Started to Completed opens more dates. Any other status leaves every date
+        /// read-only.
         /// </summary>
         private void enableFields()
         {
             switch (_InputPathway.PathwayStatusID)
             {
-                case 1:
+                case (int)CodeSetConstants.PathwayStatus.Started:
                     txtPathwayStartDate.Enabled = true;
                     break;
-                case 2:
+                case (int)CodeSetConstants.PathwayStatus.GroupProgramStarted:
                     txtPathwayStartDate.Enabled = true;
                     txtGroupStartDate.Enabled = true;
                     break;
-                case 3:
+                case (int)CodeSetConstants.PathwayStatus.GroupProgramEnded:
                     txtPathwayStartDate.Enabled = true;
                     txtGroupStartDate.Enabled = true;
                     txtGroupEndDate.Enabled = true;
                     break;
-                case 4:
+                case (int)CodeSetConstants.PathwayStatus.Completed:
                     txtPathwayStartDate.Enabled = true;
-                    // A status-4 pathway reopens its group dates only if a group end date is
+                    // A Completed pathway reopens its group dates only if a group end date is
                     // stored.
                     if (_InputPathway.GroupProgramEndDate != DateTime.MinValue)
                     {
@@ -135,10 +136,10 @@ namespace epiCentre.Forms.zalmeNia
                     break;
             }
 
-            // Group dates stay locked for any type other than 3, whatever the status. This uses
-            // the stored type, and the combo's change handler does nothing, so picking type 3 here
-            // does not unlock them.
-            if (_InputPathway.PathwayType != 3)
+            // Group dates stay locked for any type other than Concurrent, whatever the status. This
+            // uses the stored type, and the combo's change handler does nothing, so picking
+            // Concurrent here does not unlock them.
+            if (_InputPathway.PathwayType != (int)CodeSetConstants.PathwayType.Concurrent)
             {
                 txtGroupStartDate.Enabled = false;
                 txtGroupEndDate.Enabled = false;
@@ -357,7 +358,7 @@ namespace epiCentre.Forms.zalmeNia
                 txtPathwayEndDate.BackColor = InterfaceUtilities.color_error_background;
                 MessageBox.Show("The pathway end date cannot overlap with another pathway.");
             }
-            else if (string.IsNullOrEmpty(txtPathwayEndDate.Text) && _InputPathway.PathwayStatusID == 4)
+            else if (string.IsNullOrEmpty(txtPathwayEndDate.Text) && _InputPathway.PathwayStatusID == (int)CodeSetConstants.PathwayStatus.Completed)
             {
                 EPathway tmpPathway = EPathwayManager.getActivePathway(CurrentPatient.PatientID);
                 if (tmpPathway != null)

@@ -41,7 +41,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             // always EEpisode_v2.
             EEpisode episode = new EEpisode_v2();
 
-            episode.EpisodeStatusID = 1;
+            episode.EpisodeStatusID = (int)CodeSetConstants.EpisodeStatus.Referral;
             episode.FacilityIdentifier = patient.FacilityIdentifier;
             episode.FacilityID = patient.FacilityID;
             episode.PatientID = patient.PatientID;
@@ -107,7 +107,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             episode.EpisodeStartDate = pEpisodeStartDate;
             episode.EpisodeStartMode = pEpisodeStartMode;
             episode.EpisodeStartModeOther = pEpisodeStartModeOther;
-            episode.EpisodeStatusID = 2;
+            episode.EpisodeStatusID = (int)CodeSetConstants.EpisodeStatus.Started;
 
             // This is reset on every start. Outside NZ, or when the flag is negative, MISSING
             // is stored rather than an earlier value.
@@ -207,7 +207,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             episode.EpisodeEndMode = pEpisodeEndMode;
             episode.EpisodeEndModeOther = pEpisodeEndModeOther;
             episode.EpisodeEndDate = pEpisodeEndDate;
-            episode.EpisodeStatusID = 3;
+            episode.EpisodeStatusID = (int)CodeSetConstants.EpisodeStatus.Ended;
 
             result = EEpisodeManager.update(episode);
 
@@ -289,9 +289,9 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
             
 
             // From ended, only a return to started rewrites the reminder.
-            if (pFormerEpisode.EpisodeStatusID == 3)
+            if (pFormerEpisode.EpisodeStatusID == (int)CodeSetConstants.EpisodeStatus.Ended)
             {
-                if (pNewEpisode.EpisodeStatusID == 2)
+                if (pNewEpisode.EpisodeStatusID == (int)CodeSetConstants.EpisodeStatus.Started)
                 {
                     reminder.LastActionDate = pNewEpisode.EpisodeStartDate;
                     reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.EpisodeStart;
@@ -308,11 +308,11 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 result &= EEpisodeManager.update(pNewEpisode);
                 return result;
             }
-            else if (pFormerEpisode.EpisodeStatusID == 2)
+            else if (pFormerEpisode.EpisodeStatusID == (int)CodeSetConstants.EpisodeStatus.Started)
             {
                 // Going back to referred anchors on the referral date. Any other status, including
                 // ended, keeps a start-based reminder.
-                if (pNewEpisode.EpisodeStatusID == 1)
+                if (pNewEpisode.EpisodeStatusID == (int)CodeSetConstants.EpisodeStatus.Referral)
                 {
                     reminder.LastActionDate = pNewEpisode.ReferralDate;
                     reminder.LastActionTypeID = (Int32)CodeSetConstants.ActionType.Referral;
@@ -326,7 +326,7 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
                 }
 
             }
-            else if (pFormerEpisode.EpisodeStatusID == 1)
+            else if (pFormerEpisode.EpisodeStatusID == (int)CodeSetConstants.EpisodeStatus.Referral)
             {
                 // From referred, the referral date always drives the reminder.
                 reminder.LastActionDate = pNewEpisode.ReferralDate;

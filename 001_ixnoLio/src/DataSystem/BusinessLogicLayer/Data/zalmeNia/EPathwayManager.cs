@@ -58,21 +58,22 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer.Data.zalmeNia
         public static List<EPathway> getCandidatesForReview(Facility pFacility, int PatientID = -1)
         {
 
-            // Each status is due after a different date: status 1 uses PathwayStartDate, 2 uses
-            // GroupProgramStartDate and 3 uses GroupProgramEndDate. The comparison is strict, so
+            // Each status is due after a different date: Started uses PathwayStartDate,
+            // GroupProgramStarted uses GroupProgramStartDate and GroupProgramEnded uses
+            // GroupProgramEndDate. The comparison is strict, so
             // with 30 days a pathway becomes due only once its date is more than 30 days before
             // today. A PatientID of -1 matches every patient.
             int daysBeforeReview = pFacility.TimePathwayReviewQuestionnaire;
             List<EPathway> lPathways = EPathwayManager.getAll();
 
             //Screening
-            List<EPathway> lScreening = lPathways.Where(x => ((x.PatientID == PatientID || PatientID == -1) && (x.FacilityID == pFacility.FacilityID && x.PathwayStatusID == 1 && x.PathwayStartDate < DateTime.Today.AddDays(-daysBeforeReview) && x.Flag_Deleted == 0))).ToList();
+            List<EPathway> lScreening = lPathways.Where(x => ((x.PatientID == PatientID || PatientID == -1) && (x.FacilityID == pFacility.FacilityID && x.PathwayStatusID == (int)CodeSetConstants.PathwayStatus.Started && x.PathwayStartDate < DateTime.Today.AddDays(-daysBeforeReview) && x.Flag_Deleted == 0))).ToList();
 
             //In Program
-            List<EPathway> lInProgram = lPathways.Where(x => ((x.PatientID == PatientID || PatientID == -1) && (x.FacilityID == pFacility.FacilityID && x.PathwayStatusID == 2 && x.GroupProgramStartDate < DateTime.Today.AddDays(-daysBeforeReview) && x.Flag_Deleted == 0))).ToList();
+            List<EPathway> lInProgram = lPathways.Where(x => ((x.PatientID == PatientID || PatientID == -1) && (x.FacilityID == pFacility.FacilityID && x.PathwayStatusID == (int)CodeSetConstants.PathwayStatus.GroupProgramStarted && x.GroupProgramStartDate < DateTime.Today.AddDays(-daysBeforeReview) && x.Flag_Deleted == 0))).ToList();
 
             //Review
-            List<EPathway> lReview = lPathways.Where(x => ((x.PatientID == PatientID || PatientID == -1) && (x.FacilityID == pFacility.FacilityID && x.PathwayStatusID == 3 && x.GroupProgramEndDate < DateTime.Today.AddDays(-daysBeforeReview) && x.Flag_Deleted == 0))).ToList();
+            List<EPathway> lReview = lPathways.Where(x => ((x.PatientID == PatientID || PatientID == -1) && (x.FacilityID == pFacility.FacilityID && x.PathwayStatusID == (int)CodeSetConstants.PathwayStatus.GroupProgramEnded && x.GroupProgramEndDate < DateTime.Today.AddDays(-daysBeforeReview) && x.Flag_Deleted == 0))).ToList();
 
             //Combine
             lScreening.AddRange(lReview);
