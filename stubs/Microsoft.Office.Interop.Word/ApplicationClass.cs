@@ -1,5 +1,5 @@
 // Stands in for Microsoft Word's application object (the CoClass that new Word.Application()
-// creates, see 002_epiCentre/src/Microsoft/Office/Interop/Word/Application.cs). Compiled into the
+// creates, see epiCentre/src/Microsoft/Office/Interop/Word/Application.cs). Compiled into the
 // program. There is no Word here: this application keeps the documents the program builds
 // (paragraphs, tables, merge fields, pictures) and, when it is shown (Visible = true) or a
 // document is printed, writes each document's text to a file in the temp folder

@@ -451,7 +451,7 @@ namespace epiCentre.Tests
             using (var db = new TestDatabase())
             {
                 Configure(0);
-                string templates = Path.Combine(TestPaths.RepoRoot, "002_epiCentre", "Resources", "doc", "Templates");
+                string templates = Path.Combine(TestPaths.RepoRoot, "epiCentre", "Resources", "doc", "Templates");
                 Files.path_initial_letter = Path.Combine(templates, "adult_zalmeNia_initial_letter.docx");
                 Files.path_last_letter = Path.Combine(templates, "adult_zalmeNia_final_letter.docx");
                 string identifier = "Q" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
