@@ -200,7 +200,7 @@ namespace ixnoLio.Constants
         public static string TeamDatatable = "tbl_se_Team";
         public static string NoteDatatable = "tbl_da_ep_Note";
         public static string DocumentDatatable = "tbl_ep_Document";
-        public static string ActionTypeDatatable = "dob.tbl_ep_lookup_ActionType";
+        public static string ActionTypeDatatable = "tbl_ep_lookup_ActionType";
         public static string ReminderDatatable = "tbl_ep_Reminder";
 
 
