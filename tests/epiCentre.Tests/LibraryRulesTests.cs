@@ -142,13 +142,14 @@ namespace epiCentre.Tests
 
                 Assert.Empty(REDCapManager.refreshSurveys(facility, new List<SurveySchedule> { schedule }));
 
-                redcap.Answer(created.hash, "questionnaire", "count_hsu_gp=3\nflag_medication_consumed=1");
+                redcap.Answer(created.hash, "questionnaire", "count_hsu_gp=3\nflag_medication_consumed=1\npain_site_main_v1_1=0");
                 var surveys = REDCapManager.refreshSurveys(facility, new List<SurveySchedule> { schedule });
 
                 var survey = Assert.IsType<AdultREDCapSurvey_v2_0>(Assert.Single(surveys));
                 Assert.Equal("AB42", survey.SurveyIdentifier);
                 Assert.Equal(3, survey.count_hsu_gp);
                 Assert.Equal(1, survey.flag_medication_consumed);
+                Assert.Equal(-2, survey.PainSiteMain); // None: no main site
 
                 Assert.True(REDCapManager.isValidToken("TOKEN-ADULT"));
                 Assert.False(REDCapManager.isValidToken("WRONG"));

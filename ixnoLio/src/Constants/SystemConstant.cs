@@ -295,11 +295,11 @@ namespace ixnoLio.Constants
         /// <summary>
         /// Converts an int survey answer to the int value of its CodeSetConstants.BodyParts code,
         /// e.g. 28 (AnkleRightFront) and 57 (AnkleRightBack) give the same AnkleRight value.
-        /// Integers that are not BodyParts_v1_1 members return -2 instead of throwing.
+        /// None (0) and integers that are not BodyParts_v1_1 members return -2 instead of throwing.
         /// </summary>
         internal static int getMainPainIndex(int bodyPart)
         {
-            if (Enum.IsDefined(typeof(REDCapConstants.REDCapSurveyConstants.BodyParts_v1_1), bodyPart))
+            if (BodyPart.ContainsKey((REDCapConstants.REDCapSurveyConstants.BodyParts_v1_1)bodyPart))
             {
                 return (int) BodyPart[(REDCapConstants.REDCapSurveyConstants.BodyParts_v1_1) bodyPart];
             }
@@ -309,13 +309,13 @@ namespace ixnoLio.Constants
 
         /// <summary>
         /// Builds the property name for the other-pain-site flag, e.g. 44 (WristLeftBack) maps to
-        /// WristLeft and gives "Flag_PainSiteOther_WristLeft". Undefined integers give "". The
+        /// WristLeft and gives "Flag_PainSiteOther_WristLeft". None and undefined integers give "". The
         /// suffix is the CodeSetConstants.BodyParts member name, so renaming a member there changes
         /// the property name produced.
         /// </summary>
         internal static string getOtherPainPropertyName(int bodyPart)
         {
-            if (Enum.IsDefined(typeof(REDCapConstants.REDCapSurveyConstants.BodyParts_v1_1), bodyPart))
+            if (BodyPart.ContainsKey((REDCapConstants.REDCapSurveyConstants.BodyParts_v1_1)bodyPart))
             {
                 return "Flag_PainSiteOther_"+Enum.GetName(typeof(CodeSetConstants.BodyParts),BodyPart[(REDCapConstants.REDCapSurveyConstants.BodyParts_v1_1)bodyPart]);
             }
