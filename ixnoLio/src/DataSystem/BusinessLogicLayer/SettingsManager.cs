@@ -71,7 +71,7 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer
                     if (!int.TryParse(readValue, out _eppocquestionnaireversion))
                     {
                         //unable to get eppococ questionnaire version so defaulting to 1
-                        return 1; 
+                        _eppocquestionnaireversion = 1;
                     }
                 }
                 return _eppocquestionnaireversion;
