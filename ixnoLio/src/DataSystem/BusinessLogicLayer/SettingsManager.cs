@@ -115,8 +115,8 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer
         }
 
         /// <summary>
-        /// Cached for the process after the first successful read, so later changes made to the
-        /// database by other means are not picked up.
+        /// Cached for the process after the first read (the default when the stored value is missing
+        /// or not numeric), so later changes made to the database by other means are not picked up.
         /// </summary>
         public static int FollowupInterval
         {
@@ -129,7 +129,7 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer
                     if (!int.TryParse(readValue, out _followUpInterval))
                     {
                         //unable to get followup interval, default to three days
-                        return 3;
+                        _followUpInterval = 3;
                     }
                 }
                 return _followUpInterval;
@@ -181,7 +181,7 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer
                     if (!int.TryParse(readValue, out _PathwayReviewInterval))
                     {
                         //unable to get pathway review interval, default to three days
-                        return 3;
+                        _PathwayReviewInterval = 3;
                     }
                 }
                 return _PathwayReviewInterval;
