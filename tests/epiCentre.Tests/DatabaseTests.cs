@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
 using ixnoLio.Constants.RENRATRA;
 using ixnoLio.DataSystem.BusinessAccessLayer;
@@ -275,6 +276,23 @@ namespace epiCentre.Tests
                 Assert.Equal(new[] { 21, 14, 10, 28 }, new[] { SettingsManager.PathwayReviewInterval, SettingsManager.FollowupInterval,
                     SettingsManager.PaedsFollowupInterval, SettingsManager.PaedsPathwayReviewInterval });
                 Assert.True(SettingsManager.ShowOtherFeatures);
+            }
+        }
+
+        [Fact]
+        public void Settings_MissingFromTheDatabase_ReadAsTheirDefaultsEveryTime()
+        {
+            using (var db = new TestDatabase())
+            {
+                Assert.True(DatabaseConnection.runScript("DELETE FROM tbl_ep_Settings WHERE SettingName <> 'database_version'"));
+                ForgetReadSettings();
+                try
+                {
+                    for (int read = 0; read < 2; read++)
+                        Assert.Equal(new[] { 1, 3, 3, 3, 3 }, new[] { SettingsManager.ZALMENIAQuestionnaireVersion, SettingsManager.FollowupInterval,
+                            SettingsManager.PaedsFollowupInterval, SettingsManager.PathwayReviewInterval, SettingsManager.PaedsPathwayReviewInterval });
+                }
+                finally { ForgetReadSettings(); }
             }
         }
 

@@ -155,7 +155,7 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer
                     if (!int.TryParse(readValue, out _paedsfollowUpInterval))
                     {
                         //unable to get followup interval, default to three days
-                        return 3;
+                        _paedsfollowUpInterval = 3;
                     }
                 }
                 return _paedsfollowUpInterval;
@@ -207,7 +207,7 @@ namespace ixnoLio.DataSystem.BusinessLogicLayer
                     if (!int.TryParse(readValue, out _paedsPathwayReviewInterval))
                     {
                         //unable to get pathway review interval, default to three days
-                        return 3;
+                        _paedsPathwayReviewInterval = 3;
                     }
                 }
                 return _paedsPathwayReviewInterval;
