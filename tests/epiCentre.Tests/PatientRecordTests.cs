@@ -826,6 +826,24 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void DeletingTheLatestOfThreePathways_MovesTheFollowUpReminderToTheLatestLeft()
+        {
+            using (var db = new TestDatabase())
+            {
+                EPatient_v2 mary = NewPatient(db, "MRN-1", "mary", "robson", Born);
+                StartedEpisode(mary, new DateTime(2024, 3, 1), new DateTime(2024, 3, 5));
+                foreach (int month in new[] { 3, 4, 5 })
+                {
+                    Assert.True(PathwayHelper.StartPathway_v2(new DateTime(2024, month, 10), 2, -1, mary));
+                    Assert.True(PathwayHelper.EndPathway(new DateTime(2024, month, 20), mary));
+                }
+                List<EPathway> pathways = EPathwayManager.getPathwaysForPatientID(mary.PatientID);
+                Assert.True(PathwayHelper.DeletePathway(pathways.Single(p => p.PathwayIdentifier == "1C")));
+                Reminded(Reminders(mary).Single(), pathways.Single(p => p.PathwayIdentifier == "1B").PathwayID, new DateTime(2024, 4, 20));
+            }
+        }
+
+        [Fact]
         public void ServiceEventDuration_SavesMinutes_RefusesOtherText_AndDeletesWhenEmptied()
         {
             using (var db = new TestDatabase())

@@ -398,9 +398,9 @@ namespace ixnoLio.DataSystem.Helper.zalmeNia
 
                 // Remove previous in the off-line cache
                 vGetEpisodePathways.Remove(pPathway);
-                // The remaining pathway with the earliest PathwayEndDate becomes the reminder's
+                // The remaining pathway with the latest PathwayEndDate becomes the reminder's
                 // subject.
-                EPathway vGetEpisodePathway = vGetEpisodePathways.OrderBy(x => x.PathwayEndDate).FirstOrDefault();
+                EPathway vGetEpisodePathway = vGetEpisodePathways.OrderByDescending(x => x.PathwayEndDate).FirstOrDefault();
 
                 // Reminder authorized
                 vReminder.FacilityID = vGetEpisodePathway.FacilityID;
