@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using ixnoLio.epiCentreSystem;
 using ixnoLio.Connection.Database;
 using ixnoLio.Constants;
 using ixnoLio.Constants.RENRATRA;
@@ -291,6 +292,25 @@ namespace epiCentre.Tests
                     for (int read = 0; read < 2; read++)
                         Assert.Equal(new[] { 1, 3, 3, 3, 3 }, new[] { SettingsManager.ZALMENIAQuestionnaireVersion, SettingsManager.FollowupInterval,
                             SettingsManager.PaedsFollowupInterval, SettingsManager.PathwayReviewInterval, SettingsManager.PaedsPathwayReviewInterval });
+                }
+                finally { ForgetReadSettings(); }
+            }
+        }
+
+        [Fact]
+        public void InteractiveUpgrade_OfADatabaseWhoseUpgradeScriptIsMissing_ReportsItFailed()
+        {
+            using (var db = new TestDatabase())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                try
+                {
+                    // The 2.1 scripts are not shipped, so a 2.0 database misses its first one.
+                    SettingsManager.DatabaseVersion = "2.0";
+                    // Yes to "Are you ready to upgrade epiCentre?".
+                    timer.Tick += (s, e) => { foreach (var box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList()) box.DialogResult = System.Windows.Forms.DialogResult.Yes; };
+                    timer.Start();
+                    Assert.Equal(SystemConstant.EDatabaseUpgradeStatus.DatabaseUpgradeFailed, UpgradeManager.UpgradeApp());
                 }
                 finally { ForgetReadSettings(); }
             }

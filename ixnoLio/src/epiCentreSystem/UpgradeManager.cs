@@ -216,7 +216,7 @@ namespace ixnoLio.epiCentreSystem
                     catch (Exception e)
                     {
                         logger.Error("DbSetupParameters::getUpdateScript - An error occurred when reading file: " + Files.path_exe + @"\Resources\scripts\" + script, e);
-                        return SystemConstant.EDatabaseUpgradeStatus.DatabaseUpgradeSuccess;
+                        return SystemConstant.EDatabaseUpgradeStatus.DatabaseUpgradeFailed;
                     }
 
                     // Scripts run strictly in order. The first failure ends the loop, and the
