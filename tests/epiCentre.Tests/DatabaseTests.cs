@@ -234,6 +234,30 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void RenratraMigration_KeepsThePhaseDatesOfAnAssessmentThatNoLongerExists()
+        {
+            using (var db = new TestDatabase(1))
+            {
+                var patient = new PPatient_v3 { PatientIdentifier = "P-100", FacilityID = db.Facility.FacilityID, FacilityIdentifier = db.Facility.FacilityIdentifier,
+                    GivenNames = "tom", FamilyNames = "baker", DateOfBirth = new DateTime(1940, 1, 2), Sex = 1 };
+                Assert.True(PPatientManager.insert(ref patient));
+                var episode = new PEpisode_v3(patient) { EpisodeStartDate = new DateTime(2024, 1, 10) };
+                episode.EpisodeIdentifier = PEpisodeManager.generateEpisodeIdentifier(episode);
+                Assert.True(PEpisodeManager.insert(ref episode));
+                NewAssessment(episode, new DateTime(2024, 1, 10, 9, 30, 0), PhaseTypeEnum.Stable);
+                PAssessment_v3 second = NewAssessment(episode, new DateTime(2024, 1, 15, 14, 0, 0), PhaseTypeEnum.Unstable);
+                // The end of phase 1A and the start of 1B, gone without the phases being rebuilt.
+                Assert.True(PAssessmentManager.delete(second.AssessmentID));
+
+                SettingsManager.RENRATRA_Migration_Status = 0;
+                Assert.Equal(SystemConstant.EDatabaseUpgradeStatus.DatabaseUpgradeSuccess, UpgradeManager.RENRATRA_Migrate());
+                Assert.Equal(ConnectionStringManager.EDatabaseUser.zalmenia_reader, DatabaseConnection.EUser);
+                List<PPhase_v3> phases = PPhaseManager.search(episode.EpisodeID);
+                Assert.Equal(new[] { second.AssessmentDate, second.AssessmentDate }, new[] { phases[0].PhaseEndDate, phases[1].PhaseStartDate });
+            }
+        }
+
+        [Fact]
         public void Login_FindsTheUserByName_ThePasswordAndTheRoleAtTheFacility()
         {
             using (var db = new TestDatabase())

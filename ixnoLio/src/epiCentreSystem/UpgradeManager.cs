@@ -318,19 +318,23 @@ namespace ixnoLio.epiCentreSystem
 
                     foreach (var Phase in Phases)
                     {
+                        // A start assessment that no longer exists leaves the phase start date as
+                        // it is.
                         var startAssessment = PAssessmentManager.getByID(Phase.AssessmentStartID);
-                        Phase.PhaseStartDate = startAssessment.AssessmentDate;
+                        if (startAssessment != null)
+                            Phase.PhaseStartDate = startAssessment.AssessmentDate;
 
-                        // An end assessment is linked only when the ID is positive. Otherwise the
-                        // phase end date is left as it is.
+                        // An end assessment is linked only when the ID is positive. Otherwise, or
+                        // when that assessment no longer exists, the phase end date is left as it is.
                         if (Phase.AssessmentEndID > 0)
                         {
                             var endAssessment = PAssessmentManager.getByID(Phase.AssessmentEndID);
-                            Phase.PhaseEndDate = endAssessment.AssessmentDate;
+                            if (endAssessment != null)
+                                Phase.PhaseEndDate = endAssessment.AssessmentDate;
 
                             // An end assessment with an undefined phase type takes the phase's own
                             // type.
-                            if (endAssessment.PhaseType == (int) PhaseTypeEnum.Select)
+                            if (endAssessment != null && endAssessment.PhaseType == (int) PhaseTypeEnum.Select)
                             {
                                 endAssessment.PhaseType = Phase.PhaseType;
                                 flag &= PAssessmentManager.update(endAssessment, true);
@@ -338,7 +342,7 @@ namespace ixnoLio.epiCentreSystem
 
                             // An end assessment of Unknown type is deleted, and the phase stores
                             // -4 in place of its ID.
-                            if (endAssessment.PhaseType == (int)DataSystem.BusinessAccessLayer.FieldMaps._codeSetIsNotValid)
+                            if (endAssessment != null && endAssessment.PhaseType == (int)DataSystem.BusinessAccessLayer.FieldMaps._codeSetIsNotValid)
                             {
                                 Phase.AssessmentEndID = -4;
                                 flag &= PAssessmentManager.delete(endAssessment.AssessmentID, true);
