@@ -394,6 +394,35 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void Manager_AnEpisodeWithNoPathways_EmptiesThePathwayBox_SoNoPathwayOfAnotherEpisodeIsSaved()
+        {
+            using (var db = new TestDatabase())
+            {
+                Configure(0);
+                EPatient patient = NewPatient(db, "MRN610", 200);
+                Assert.True(PathwayHelper.StartPathway_v2(DateTime.Today.AddDays(-150), 1, -1, patient));
+                SurveySchedule schedule = Stored(patient, CodeSetConstants.SurveyCategories.EpisodeReferral, 3, 1, DateTime.Today, DateTime.Today);
+                Assert.True(PathwayHelper.EndPathway(DateTime.Today.AddDays(-110), patient));
+                Assert.True(EEpisodeHelper_v2.EndEpisode(DateTime.Today.AddDays(-100), 1, "", patient));
+                Assert.True(EEpisodeHelper_v2.AddEpisode(DateTime.Today.AddDays(-50), 1, "", false, patient));
+                EEpisode second = EEpisodeManager.getActiveEpisode(patient.PatientID);
+
+                frmESurveyManager manager = ShownManager(schedule);
+                Field<Panel>(manager, "pnlSurveyCategoryChange").Visible = true;
+                manager.GetType().GetMethod("FillQuestionnaireCategoryPanel", Members).Invoke(manager, null);
+                Assert.Equal("Pathway 1A", Field<ComboBoxCodeSet>(manager, "cmbPathwayID").Text);
+                Field<ComboBoxCodeSet>(manager, "cmbSurveyCategory").SelectedValue = (int)CodeSetConstants.SurveyCategories.PathwayReview;
+                Field<ComboBoxCodeSet>(manager, "cmbEpisodeID").SelectedValue = second.EpisodeID;
+                Assert.Null(Field<ComboBoxCodeSet>(manager, "cmbPathwayID").SelectedValue);
+                Click(manager, "btnChangeCategory_Click");
+
+                SurveySchedule changed = ESurveyScheduleManager.getByID(schedule.SurveyScheduleID);
+                Assert.Equal(new object[] { second.EpisodeID, schedule.PathwayID }, new object[] { changed.EpisodeID, changed.PathwayID });
+                manager.Close();
+            }
+        }
+
+        [Fact]
         public void Email_BuiltFromTheFacilityTemplates_HasItsTokensReplaced_ForAdultAndPaediatricQuestionnaires()
         {
             using (var db = new TestDatabase())

@@ -440,11 +440,11 @@ namespace epiCentre.Forms.zalmeNia
                 episodeCategory_List.Add(cateogoryObject);
             }
 
-            // When the episode has no pathways, the box keeps its previous list and selection.
+            // An episode with no pathways empties the box, so no pathway of another episode stays
+            // selected.
+            cmbPathwayID.DataSource = episodeCategory_List;
             if (episodeCategory_List.Count > 0)
             {
-                cmbPathwayID.DataSource = episodeCategory_List;
-
                 // The schedule's current pathway is kept if it belongs to this episode. Otherwise
                 // the first pathway is chosen.
                 if (episodeCategory_List.Any(x => x.Code == SurveySchedule.PathwayID))
