@@ -217,6 +217,13 @@ namespace epiCentre.Tests
                     Assert.True(string.IsNullOrEmpty(saved.PatientSurveyHash));
                     Assert.True(other.IsDisposed);
                 }
+
+                // With no open episode, never create refuses as the other buttons do and saves nothing.
+                Assert.True(EEpisodeHelper_v2.EndEpisode(DateTime.Today, 1, "", patient));
+                frmESurveyScheduler noEpisode = AdultScheduler(patient);
+                Assert.Equal(new[] { "Impossible to send a questionnaire" }, ClosingMessageBoxes(() => Click(noEpisode, "btnNeverCreate_Click")));
+                Assert.Null(noEpisode.SurveySchedule);
+                Assert.True(noEpisode.IsDisposed);
             }
         }
 

@@ -342,10 +342,10 @@ namespace epiCentre.Forms.zalmeNia
         private void btnNeverCreate_Click(object sender, EventArgs e)
         {
             // An ad-hoc questionnaire with no existing schedule has no record to mark, so nothing
-            // is saved. Every other case is stored with the never-create sent status. The form
-            // closes either way.
-            if(SurveyCategory != CodeSetConstants.SurveyCategories.AdHoc 
-                || _surveySchedule != null)
+            // is saved. Every other case is checked as the other buttons check it, then stored
+            // with the never-create sent status. The form closes either way.
+            if((SurveyCategory != CodeSetConstants.SurveyCategories.AdHoc 
+                || _surveySchedule != null) && validate())
             {
                 createSurvey(CodeSetConstants.SurveySentStatus.NotSent);
             }
