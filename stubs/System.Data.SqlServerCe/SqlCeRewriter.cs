@@ -136,8 +136,8 @@ namespace System.Data.SqlServerCe
 
         private static string Rewrite(string s, List<string> literals)
         {
-            // Schema prefixes (and the slip "dob.") are dropped: SQLite has one schema.
-            s = Regex.Replace(s, @"(?<![\w.\]])\[?(dbo|dob)\]?\.", "", Options);
+            // Schema prefixes are dropped: SQLite has one schema.
+            s = Regex.Replace(s, @"(?<![\w.\]])\[?dbo\]?\.", "", Options);
 
             // SQLite takes explicit values for its key column anyway.
             if (Regex.IsMatch(s, @"^\s*SET\s+IDENTITY_INSERT\b", Options)) return "";

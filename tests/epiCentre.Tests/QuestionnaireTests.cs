@@ -426,6 +426,17 @@ namespace epiCentre.Tests
                 SurveySchedule changed = ESurveyScheduleManager.getByID(schedule.SurveyScheduleID);
                 Assert.Equal(new object[] { second.EpisodeID, schedule.PathwayID }, new object[] { changed.EpisodeID, changed.PathwayID });
                 manager.Close();
+
+                // The paediatric manager's box, from the first episode to the second.
+                var pedManager = new frmEPedSurveyManager { SurveySchedule = changed };
+                pedManager.Show();
+                Field<Panel>(pedManager, "pnlSurveyCategoryChange").Visible = true;
+                pedManager.GetType().GetMethod("FillQuestionnaireCategoryPanel", Members).Invoke(pedManager, null);
+                Field<ComboBoxCodeSet>(pedManager, "cmbEpisodeID").SelectedValue = schedule.EpisodeID;
+                Assert.Equal("Pathway 1A", Field<ComboBoxCodeSet>(pedManager, "cmbPathwayID").Text);
+                Field<ComboBoxCodeSet>(pedManager, "cmbEpisodeID").SelectedValue = second.EpisodeID;
+                Assert.Null(Field<ComboBoxCodeSet>(pedManager, "cmbPathwayID").SelectedValue);
+                pedManager.Close();
             }
         }
 

@@ -748,10 +748,11 @@ namespace epiCentre.Forms.zalmeNia
                 pathways_for_combobox.Add(cs);
             }
 
+            // An episode with no pathways empties the box, so no pathway of another episode stays
+            // selected.
+            cmbPathwayID.DataSource = pathways_for_combobox;
             if (pathways_for_combobox.Count > 0)
             {
-                cmbPathwayID.DataSource = pathways_for_combobox;
-
                 // The schedule's own pathway is preferred when it belongs to this episode.
                 // Otherwise the first pathway is selected.
                 if (pathways_for_combobox.Any(x => x.Code == SurveySchedule.PathwayID))
