@@ -683,6 +683,28 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void PhaseReport_PassesOverADeletedOrArchivedLatestAssessment()
+        {
+            using (var db = new TestDatabase(1))
+            {
+                PPatient_v3 baker = NewPatient(db, "MRN-1", "baker", "tom");
+                PEpisode_v3 episode = NewEpisode(baker, new DateTime(2024, 1, 1), DateTime.MinValue);
+                PAssessment_v3 earlier = NewAssessment(episode, new DateTime(2024, 1, 5, 9, 0, 0), 1);
+                PAssessment_v3 latest = NewAssessment(episode, new DateTime(2024, 1, 10, 9, 0, 0), 3);
+                Func<int[]> report = () => PReportHelper.getPhaseReport(new PPhaseReportFilter()).Select(x => x.AssessmentID).ToArray();
+                Assert.Equal(new[] { latest.AssessmentID }, report());
+
+                latest.Flag_Deleted = 1;
+                Assert.True(PAssessmentManager.update(latest));
+                Assert.Equal(new[] { earlier.AssessmentID }, report());
+                latest.Flag_Deleted = 0;
+                latest.Flag_Archived = 1;
+                Assert.True(PAssessmentManager.update(latest));
+                Assert.Equal(new[] { earlier.AssessmentID }, report());
+            }
+        }
+
+        [Fact]
         public void Identifiers_EpisodesNumberOnFromThePatientsHighest_PhasesLetterOnFromTheEpisodes()
         {
             using (var db = new TestDatabase(1))

@@ -133,11 +133,13 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
 
             //inner join on the latest assessment for all patient
             query.Append(" INNER JOIN (");
-            // The latest date per patient comes from every row in the table. If two assessments
-            // share that date, both rows come back.
+            // The latest date per patient comes from the rows that are neither deleted nor
+            // archived; @Flag_Deleted and @Flag_Archived are the zeros added with the patient
+            // filters below. If two assessments share that date, both rows come back.
             query.Append("SELECT MAX(" + PAssessment_v3Fields.AssessmentDate.ToString() + ") as " + PAssessment_v3Fields.AssessmentDate.ToString());
             query.Append(", " + PAssessment_v3Fields.PatientID.ToString() + " ");
-            query.Append("FROM " + _tableName + " GROUP BY " + PAssessment_v3Fields.PatientID.ToString() + ") T2 ");
+            query.Append("FROM " + _tableName + " WHERE Flag_Deleted = @Flag_Deleted AND Flag_Archived = @Flag_Archived");
+            query.Append(" GROUP BY " + PAssessment_v3Fields.PatientID.ToString() + ") T2 ");
             query.Append(" ON T1." + PAssessment_v3Fields.PatientID.ToString() + " = ");
             query.Append(" T2." + PAssessment_v3Fields.PatientID.ToString() + " and ");
             query.Append(" T1." + PAssessment_v3Fields.AssessmentDate.ToString() + " = ");
@@ -166,6 +168,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
                               ref logic, SystemConstant.Logic.And);
             addEqualParameter((Int16)0, "P1", PPatient_v3Fields.Flag_Archived.ToString(),
                               ref logic, SystemConstant.Logic.And);
+            query.Append("AND T1.Flag_Deleted = @Flag_Deleted AND T1.Flag_Archived = @Flag_Archived ");
 
             sqlCommand.CommandText = query.ToString();
 
