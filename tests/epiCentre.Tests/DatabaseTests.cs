@@ -178,6 +178,27 @@ namespace epiCentre.Tests
             }
         }
 
+        [Fact]
+        public void SurveyScheduleCount_WithHiddenShown_KeepsThePatientAndDeletedFilters()
+        {
+            using (var db = new TestDatabase())
+            {
+                EPatient_v2 ann = NewPatient(db, "MRN-IN", "ann", "lee"), bob = NewPatient(db, "MRN-OUT", "bob", "king");
+                Func<EPatient, SurveySchedule> stored = patient => NewSchedule(patient, new DateTime(2024, 3, 5), CodeSetConstants.SurveyCategories.PathwayStart,
+                    CodeSetConstants.SurveySentStatus.Sent, CodeSetConstants.SurveyCompletedStatus.AwaitingResponse, DateTime.MinValue);
+                stored(ann);
+                // Hidden: another of Ann's and Bob's; deleted: a third of Ann's.
+                Assert.True(ESurveyScheduleManager.hideShow(stored(ann).SurveyScheduleID, true));
+                Assert.True(ESurveyScheduleManager.hideShow(stored(bob).SurveyScheduleID, true));
+                Assert.True(ESurveyScheduleManager.deleteRestore(stored(ann).SurveyScheduleID, true));
+
+                var filter = new SurveyScheduleFilter { PatientID = ann.PatientID };
+                Assert.Equal(1, ESurveyScheduleManager.count(filter));
+                filter.ShowHidden = true;
+                Assert.Equal(2, ESurveyScheduleManager.count(filter));
+            }
+        }
+
         private static PAssessment_v3 NewAssessment(PEpisode_v3 episode, DateTime date, PhaseTypeEnum phase)
         {
             var assessment = new PAssessment_v3(episode) { AssessmentDate = date, PhaseType = (short)phase, RUGMobility = 2, RUGToileting = 3, RUGTransfer = 1, RUGEating = 1 };

@@ -206,7 +206,7 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
                 else
                     query.Append("WHERE ");
 
-                query.Append("(T1.Flag_Archived = @Archived AND T2.Flag_Archived <> @Archived) OR T1.Flag_Archived <> @Archived ");
+                query.Append("((T1.Flag_Archived = @Archived AND T2.Flag_Archived <> @Archived) OR T1.Flag_Archived <> @Archived) ");
                 addParameter((short)1, "Archived");
 
                 where = true;
