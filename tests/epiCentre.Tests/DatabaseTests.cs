@@ -295,6 +295,16 @@ namespace epiCentre.Tests
             }
         }
 
+        [Fact]
+        public void Delete_OfARoleNeverSaved_LeavesTheSavedRolesInPlace()
+        {
+            using (var db = new TestDatabase())
+            {
+                UserRoleManager.delete(new UserRole { UserID = db.User.UserID, RoleID = 4 }.UserRoleID);
+                Assert.Single(UserRoleManager.search(db.Facility.FacilityID, db.User.UserID, -1, -1));
+            }
+        }
+
         /// <summary>The settings are read once per run; a new run reads them from the database again.</summary>
         private static void ForgetReadSettings()
         {

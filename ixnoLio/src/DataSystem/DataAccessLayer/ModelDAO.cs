@@ -258,9 +258,10 @@ namespace ixnoLio.DataSystem.DataAccessLayer
 
             //Building query
             query.Append("DELETE FROM ").Append(_tableName).Append(" ");
-            // With an id of zero or less no WHERE clause is added, so the DELETE applies to every
-            // row of the table.
-            if (id > 0)
+            // Only -1 (what DocumentManager.deleteAll passes) leaves out the WHERE clause, so the
+            // DELETE applies to every row of the table. Any other id, such as the zero of a model
+            // never saved, deletes at most its own row.
+            if (id != -1)
             {
                 buildFilterByID(id);
             }
