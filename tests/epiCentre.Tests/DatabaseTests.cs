@@ -129,6 +129,22 @@ namespace epiCentre.Tests
         }
 
         [Fact]
+        public void UpgradeToVersion2_KeepsAVersion1EpisodesDiabetesApartFromHeartAndCirculation()
+        {
+            using (var db = new TestDatabase())
+            {
+                EPatient_v2 patient = NewPatient(db, "MRN002", "ann", "lee");
+                var episode = new EEpisode_v1 { PatientID = patient.PatientID, PatientIdentifier = patient.PatientIdentifier, FacilityID = db.Facility.FacilityID,
+                    FacilityIdentifier = db.Facility.FacilityIdentifier, EpisodeIdentifier = "1", ReferralDate = new DateTime(2015, 3, 2), Flag_CMDiabetes = 1 };
+                Assert.True(EEpisodeManager.insert(ref episode));
+
+                Assert.True(EEpisodeManager.Upgrade());
+                var upgraded = (EEpisode_v2)EEpisodeManager.getByID(episode.EpisodeID, SystemConstant.EePPOCVersion.Version2);
+                Assert.Equal(new short[] { 0, 1 }, new[] { upgraded.Flag_CMHeartCirculation, upgraded.Flag_CMDiabetes });
+            }
+        }
+
+        [Fact]
         public void SurveySchedules_ListedByTheirFilters_AndTheExtractTakesThoseInItsDateScope()
         {
             using (var db = new TestDatabase())

@@ -231,12 +231,13 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
             Flag_DVAPreviouslyServing = -4; // not found in V1 SPV
             Flag_DVAClient = -4; // not found in V1 SPV
 
-            // The flag is 1 if any of heart, anaemia, diabetes or blood pressure was exactly 1.
-            // Any other value, including a negative code, counts as not present.
+            // The flag is 1 if any of heart, anaemia or blood pressure was exactly 1. Any other
+            // value, including a negative code, counts as not present. Diabetes has its own flag.
             Flag_CMHeartCirculation = (short)((pEpisode.Flag_CMHeart == 1 || pEpisode.Flag_CMAnaemia == 1
-                || pEpisode.Flag_CMDiabetes == 1 || pEpisode.Flag_CMBloodPressure == 1) ? 1 : 0);
+                || pEpisode.Flag_CMBloodPressure == 1) ? 1 : 0);
             Flag_CMCholesterol = 0; // Hasn't been captured previously
             Flag_CMBloodPressure = (short)(pEpisode.Flag_CMBloodPressure == 1 ? 1 : 0);
+            Flag_CMDiabetes = (short)(pEpisode.Flag_CMDiabetes == 1 ? 1 : 0);
             // These copy the v1 value unchanged, so negative codes survive. This differs from the
             // 0/1 collapse used for heart/circulation and arthritis.
             Flag_CMRespiratory = pEpisode.Flag_CMLung;
@@ -299,7 +300,7 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.zalmeNia
 
             // This only ever raises the heart/circulation flag to 1. When none of the three is
             // ticked, the value already held is left unchanged. Diabetes stays in its own flag
-            // here, unlike in the v1 upgrade.
+            // here, as in the v1 upgrade.
             if (pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Heart) > -1 
                 || pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.HighBloodressure) > -1 
                 || pREDCapSurvey.flag_disease_present.IndexOf((int)REDCapSurveyConstants.Diseases.Anaemia) > -1)
