@@ -54,7 +54,9 @@ namespace ixnoLio.DataSystem.DataAccessLayer.Data.zalmeNia
 
             sqlCommand.CommandText = query.ToString();
             bool _success = DatabaseConnection.executeInsertQuery(sqlCommand, pCloseConnection: true);
-            return _id;
+            // A failed medication insert fails the whole insert (-1, as for a failed survey row);
+            // with no medication statements there is nothing to fail.
+            return (_success || query.Length == 0) ? _id : -1;
         }
 
         /// <summary>
