@@ -316,7 +316,7 @@ namespace epiCentre.Tests
         {
             using (var db = new TestDatabase())
             {
-                UserRoleManager.delete(new UserRole { UserID = db.User.UserID, RoleID = 4 }.UserRoleID);
+                UserRoleManager.delete(new UserRole { UserID = db.User.UserID, RoleID = (int)CodeSetConstants.ERole.Reader }.UserRoleID);
                 Assert.Single(UserRoleManager.search(db.Facility.FacilityID, db.User.UserID, -1, -1));
             }
         }

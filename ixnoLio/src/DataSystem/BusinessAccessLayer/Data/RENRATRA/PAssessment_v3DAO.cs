@@ -138,7 +138,8 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
             // filters below. If two assessments share that date, both rows come back.
             query.Append("SELECT MAX(" + PAssessment_v3Fields.AssessmentDate.ToString() + ") as " + PAssessment_v3Fields.AssessmentDate.ToString());
             query.Append(", " + PAssessment_v3Fields.PatientID.ToString() + " ");
-            query.Append("FROM " + _tableName + " WHERE Flag_Deleted = @Flag_Deleted AND Flag_Archived = @Flag_Archived");
+            query.Append("FROM " + _tableName + " WHERE " + PAssessment_v3Fields.Flag_Deleted.ToString() + " = @Flag_Deleted AND "
+                + PAssessment_v3Fields.Flag_Archived.ToString() + " = @Flag_Archived");
             query.Append(" GROUP BY " + PAssessment_v3Fields.PatientID.ToString() + ") T2 ");
             query.Append(" ON T1." + PAssessment_v3Fields.PatientID.ToString() + " = ");
             query.Append(" T2." + PAssessment_v3Fields.PatientID.ToString() + " and ");
@@ -168,7 +169,8 @@ namespace ixnoLio.DataSystem.BusinessAccessLayer.Data.RENRATRA
                               ref logic, SystemConstant.Logic.And);
             addEqualParameter((Int16)0, "P1", PPatient_v3Fields.Flag_Archived.ToString(),
                               ref logic, SystemConstant.Logic.And);
-            query.Append("AND T1.Flag_Deleted = @Flag_Deleted AND T1.Flag_Archived = @Flag_Archived ");
+            query.Append("AND T1." + PAssessment_v3Fields.Flag_Deleted.ToString() + " = @Flag_Deleted AND T1."
+                + PAssessment_v3Fields.Flag_Archived.ToString() + " = @Flag_Archived ");
 
             sqlCommand.CommandText = query.ToString();
 
